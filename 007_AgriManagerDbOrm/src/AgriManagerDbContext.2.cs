@@ -6,7 +6,6 @@ using System.Data;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 
 namespace AgriManagerDbOrm
 {

@@ -6,11 +6,8 @@ namespace AgriManagerDbOrm
     using System.Data.Common;
     using System.Collections;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Query;
     
     public partial class AgriManagerDbContext : OpenAccessContext, IAgriManagerDbContextUnitOfWork
     {

@@ -7,10 +7,8 @@ namespace AgriManagerDbOrm
     using System.Linq;
     using System.Linq.Expressions;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.RuntimeTypeModel;
     using Telerik.OpenAccess.Metadata;
 
     #pragma warning disable 1591
@@ -22,40 +20,6 @@ namespace AgriManagerDbOrm
 	/// </summary>
 	public partial class AgriManagerDbContext : OpenAccessContext, IAgriManagerDbContextUnitOfWork
 	{
-		private static string connectionStringName = @"AgriManagerDb";
-		
-		
-
-		private static BackendConfiguration backend = GetBackendConfiguration();
-		private static MetadataContainer metadataContainer = new AgriManagerDbMetadataSource().GetModel();
-
-		public AgriManagerDbContext():
-			base(connectionStringName, backend, metadataContainer)
-		{
-		}
-        public AgriManagerDbContext(string connection) :
-            base(connection, backend, metadataContainer)
-        {
-        }		
-
-		protected static BackendConfiguration GetBackendConfiguration()
-		{
-#if !TELERIKEQA
-            
-            return new AgriManagerDbMetadataSource().GetBackendConfigurationForContext(@"AgriManagerDb");
-#else
-            return new AgriManagerDbMetadataSource().GetBackendConfigurationForContext(@"AgriManagerDb");
-#endif
-		}
-
-        public string DefaultConnectionString
-        {
-            get
-            {
-                return new AgriManagerDbMetadataSource().GenerateConnectionStringForContext(@"AgriManagerDb");
-            }
-        }        
-
         public IEnumerable<procInterventionsEngin> ProcInterventionsEngin(Nullable<System.DateTime> dateDeb, Nullable<System.DateTime> dateFin)
         {
             var parameters = new []

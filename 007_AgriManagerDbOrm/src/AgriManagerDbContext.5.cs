@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using AgriManagerDbOrm;
 
 namespace AgriManagerDbOrm

@@ -6,12 +6,8 @@ namespace AgriManagerDbOrm {
 	using System.Linq;
 	using System.Data.Common;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Exceptions;
 	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Query;
-	using Telerik.OpenAccess.FetchStrategies;
-	using Telerik.OpenAccess.Config;
 	using AgriManagerDbOrm;
 	
 	

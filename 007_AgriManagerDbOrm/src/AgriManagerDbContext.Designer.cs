@@ -7,11 +7,8 @@ namespace AgriManagerDbOrm {
   
 
   using Telerik.OpenAccess;
-  using Telerik.OpenAccess.Exceptions;
   using Telerik.OpenAccess.Metadata;
   using Telerik.OpenAccess.Data.Common;
-  using Telerik.OpenAccess.Linq;
-  using Telerik.OpenAccess.Linq.Iterators;
 
   
   #endregion

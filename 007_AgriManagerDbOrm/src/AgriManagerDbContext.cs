@@ -64,6 +64,30 @@ namespace AgriManagerDbOrm
 			}
 		}
 		
+		public IQueryable<Immobilisation> Immobilisations
+		{
+			get
+			{
+				return base.GetAll<Immobilisation>();
+			}
+		}
+		
+		public IQueryable<Attribut> Attributs
+		{
+			get
+			{
+				return base.GetAll<Attribut>();
+			}
+		}
+		
+		public IQueryable<Valeur_attribut_immobilisation> Valeur_attribut_immobilisations
+		{
+			get
+			{
+				return base.GetAll<Valeur_attribut_immobilisation>();
+			}
+		}
+		
 		public IQueryable<Campagne> Campagnes
 		{
 			get

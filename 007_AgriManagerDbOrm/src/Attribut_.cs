@@ -7,7 +7,6 @@ namespace AgriManagerDbOrm
     using System.Reflection;
 
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.SPI.dataobjects;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.RT.OID;

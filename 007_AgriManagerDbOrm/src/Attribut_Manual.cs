@@ -4,7 +4,6 @@ namespace AgriManagerDbOrm
     using System.Collections.Generic;
 
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.RT.OID;
 

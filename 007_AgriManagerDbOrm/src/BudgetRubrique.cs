@@ -6,7 +6,6 @@ namespace AgriManagerDbOrm
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Data.Common;
-	using Telerik.OpenAccess.Metadata.Fluent;
 	
 	
 	public class BudgetRubrique

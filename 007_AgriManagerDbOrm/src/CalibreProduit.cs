@@ -564,6 +564,7 @@ return result;
 } 
 partial class CalibreProduit
 {
+private int FetchKeyFieldValueFromKey(int key) => key;
 private int id_calibre;
 /// <summary>
 /// The properties go through the static accessors so the state manager sees every read and write.

@@ -3,8 +3,6 @@ namespace AgriManagerDbOrm {
    using System.ComponentModel;
    using Telerik.OpenAccess;
    using Telerik.OpenAccess.Metadata;
-   using Telerik.OpenAccess.Metadata.Fluent;
-   using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
    public partial class Charge_PPC : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
       /// <summary>
@@ -684,8 +682,6 @@ namespace AgriManagerDbOrm {
    using System.ComponentModel;
    using Telerik.OpenAccess;
    using Telerik.OpenAccess.Metadata;
-   using Telerik.OpenAccess.Metadata.Fluent;
-   using Telerik.OpenAccess.Metadata.Fluent.Advanced;
    
    public partial class Charge_PPC : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
    

@@ -1,12 +1,9 @@
 using System;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.CacheSupport;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Persistence.Adonet.Calculations;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.Query;
 using dataobjects = Telerik.OpenAccess.SPI.dataobjects;
 
 namespace AgriManagerDbOrm

@@ -6,10 +6,7 @@ namespace AgriManagerDbOrm {
 	using System.Linq.Expressions;
 	using System.Reflection;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Query;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Linq.Query;
-	using Telerik.OpenAccess.Data.Projections;
 	using System.ComponentModel;
 	
 	/// <summary>

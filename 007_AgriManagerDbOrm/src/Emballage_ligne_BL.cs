@@ -3,14 +3,8 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Convention;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Spatial;
 
 namespace AgriManagerDbOrm
 {

@@ -5,8 +5,6 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent;
 using System;
 using System.Collections.Generic;
 using System.Reflection;

@@ -7,7 +7,6 @@ using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.RT.OID;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.Query;
 namespace AgriManagerDbOrm {
 	/// <summary>
 	/// A persistent row holding one team's results for one daily task. Its fields are read and

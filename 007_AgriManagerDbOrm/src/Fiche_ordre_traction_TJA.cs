@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.RT;
 using System.ComponentModel;

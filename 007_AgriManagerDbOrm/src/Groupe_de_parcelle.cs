@@ -8,7 +8,6 @@ namespace AgriManagerDbOrm
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Query;
 
     public class Groupe_de_parcelle : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Async;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace AgriManagerDbOrm {
     /// <summary>

@@ -6,9 +6,7 @@ using System.Collections;
 using System;
 using System.Reflection;
 using System.Collections.Generic;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Exceptions;
 
 namespace AgriManagerDbOrm {
     using System;

@@ -2,7 +2,8 @@ namespace AgriManagerDbOrm {
     using System.ComponentModel;
     using System.Reflection;
     using Telerik.OpenAccess.SPI.dataobjects;
-    using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+    using Telerik.OpenAccess.RT;
+    using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
     using System;
     
     

@@ -2,7 +2,6 @@
 
 namespace AgriManagerDbOrm {
 	using System;
-	using Telerik.OpenAccess.Metadata.Fluent;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess;
 	

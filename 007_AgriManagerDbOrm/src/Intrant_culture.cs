@@ -3,8 +3,6 @@ namespace AgriManagerDbOrm
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using System.Data.Common;
     using System.Collections;
     using System.Collections.Generic;

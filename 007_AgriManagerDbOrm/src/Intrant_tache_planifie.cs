@@ -7,8 +7,6 @@ namespace AgriManagerDbOrm
     using Telerik.OpenAccess.SPI.dataobjects;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     
     /// <summary>

@@ -2,8 +2,6 @@ namespace AgriManagerDbOrm
 {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
     /// <summary>
     /// Persistent line of a sales invoice. Members are virtual so the ORM can override them, and

@@ -5,12 +5,9 @@ using System.Linq.Expressions;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Data;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using Telerik.OpenAccess.Query;
 using AgriManagerDbOrm;
 namespace AgriManagerDbOrm
 {

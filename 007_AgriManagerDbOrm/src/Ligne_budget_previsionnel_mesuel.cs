@@ -3,8 +3,6 @@ namespace AgriManagerDbOrm {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using System;
     using Telerik.OpenAccess.SPI;
     using System.ComponentModel;

@@ -2,12 +2,7 @@ using System;
 using System.Data.OleDb;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Descriptors;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace AgriManagerDbOrm
 {

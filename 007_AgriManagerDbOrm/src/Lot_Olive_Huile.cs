@@ -5,7 +5,8 @@ namespace AgriManagerDbOrm {
    using System.ComponentModel;
    using System.Reflection;
    using Telerik.OpenAccess.RT.OID;
-   using Telerik.OpenAccess.RT.PersistentClassesRegistry;
+   using Telerik.OpenAccess.RT;
+   using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
    using Telerik.OpenAccess.SPI.dataobjects;
    using Telerik.OpenAccess;
    using Telerik.OpenAccess.SPI;
@@ -131,559 +132,559 @@ namespace AgriManagerDbOrm {
       /// </summary>
       public virtual int Id_Lot_Olive_Huile {
          get {
-            return this.OpenAccessEnhancedGetid_Lot_Olive_Huile(this);
+            return OpenAccessEnhancedGetid_Lot_Olive_Huile(this);
          }
          set {
-            this.OpenAccessEnhancedSetid_Lot_Olive_Huile(this, value);
+            OpenAccessEnhancedSetid_Lot_Olive_Huile(this, value);
          }
       }
       
       public virtual int? Num_Lot {
          get {
-            return this.OpenAccessEnhancedGetnum_Lot(this);
+            return OpenAccessEnhancedGetnum_Lot(this);
          }
          set {
-            this.OpenAccessEnhancedSetnum_Lot(this, value);
+            OpenAccessEnhancedSetnum_Lot(this, value);
          }
       }
       
       public virtual String Num_Quitance {
          get {
-            return this.OpenAccessEnhancedGetnum_Quitance(this);
+            return OpenAccessEnhancedGetnum_Quitance(this);
          }
          set {
-            this.OpenAccessEnhancedSetnum_Quitance(this, value);
+            OpenAccessEnhancedSetnum_Quitance(this, value);
          }
       }
       
       public virtual double? Poids_Net_Olive {
          get {
-            return this.OpenAccessEnhancedGetpoids_Net_Olive(this);
+            return OpenAccessEnhancedGetpoids_Net_Olive(this);
          }
          set {
-            this.OpenAccessEnhancedSetpoids_Net_Olive(this, value);
+            OpenAccessEnhancedSetpoids_Net_Olive(this, value);
          }
       }
       
       public virtual DateTime? Date_Truturation {
          get {
-            return this.OpenAccessEnhancedGetdate_Truturation(this);
+            return OpenAccessEnhancedGetdate_Truturation(this);
          }
          set {
-            this.OpenAccessEnhancedSetdate_Truturation(this, value);
+            OpenAccessEnhancedSetdate_Truturation(this, value);
          }
       }
       
       public virtual double? Temperature {
          get {
-            return this.OpenAccessEnhancedGettemperature(this);
+            return OpenAccessEnhancedGettemperature(this);
          }
          set {
-            this.OpenAccessEnhancedSettemperature(this, value);
+            OpenAccessEnhancedSettemperature(this, value);
          }
       }
       
       public virtual double? Ph {
          get {
-            return this.OpenAccessEnhancedGetph(this);
+            return OpenAccessEnhancedGetph(this);
          }
          set {
-            this.OpenAccessEnhancedSetph(this, value);
+            OpenAccessEnhancedSetph(this, value);
          }
       }
       
       public virtual double? Acidite {
          get {
-            return this.OpenAccessEnhancedGetacidite(this);
+            return OpenAccessEnhancedGetacidite(this);
          }
          set {
-            this.OpenAccessEnhancedSetacidite(this, value);
+            OpenAccessEnhancedSetacidite(this, value);
          }
       }
       
       public virtual double? K232 {
          get {
-            return this.OpenAccessEnhancedGetk232(this);
+            return OpenAccessEnhancedGetk232(this);
          }
          set {
-            this.OpenAccessEnhancedSetk232(this, value);
+            OpenAccessEnhancedSetk232(this, value);
          }
       }
       
       public virtual double? K270 {
          get {
-            return this.OpenAccessEnhancedGetk270(this);
+            return OpenAccessEnhancedGetk270(this);
          }
          set {
-            this.OpenAccessEnhancedSetk270(this, value);
+            OpenAccessEnhancedSetk270(this, value);
          }
       }
       
       public virtual double? Delta_K {
          get {
-            return this.OpenAccessEnhancedGetdelta_K(this);
+            return OpenAccessEnhancedGetdelta_K(this);
          }
          set {
-            this.OpenAccessEnhancedSetdelta_K(this, value);
+            OpenAccessEnhancedSetdelta_K(this, value);
          }
       }
       
       public virtual double? Indice_Peroxide {
          get {
-            return this.OpenAccessEnhancedGetindice_Peroxide(this);
+            return OpenAccessEnhancedGetindice_Peroxide(this);
          }
          set {
-            this.OpenAccessEnhancedSetindice_Peroxide(this, value);
+            OpenAccessEnhancedSetindice_Peroxide(this, value);
          }
       }
       
       public virtual double? Poids_Net_Huile {
          get {
-            return this.OpenAccessEnhancedGetpoids_Net_Huile(this);
+            return OpenAccessEnhancedGetpoids_Net_Huile(this);
          }
          set {
-            this.OpenAccessEnhancedSetpoids_Net_Huile(this, value);
+            OpenAccessEnhancedSetpoids_Net_Huile(this, value);
          }
       }
       
       public virtual double? Poids_Margine {
          get {
-            return this.OpenAccessEnhancedGetpoids_Margine(this);
+            return OpenAccessEnhancedGetpoids_Margine(this);
          }
          set {
-            this.OpenAccessEnhancedSetpoids_Margine(this, value);
+            OpenAccessEnhancedSetpoids_Margine(this, value);
          }
       }
       
       public virtual double? Poids_Noyau {
          get {
-            return this.OpenAccessEnhancedGetpoids_Noyau(this);
+            return OpenAccessEnhancedGetpoids_Noyau(this);
          }
          set {
-            this.OpenAccessEnhancedSetpoids_Noyau(this, value);
+            OpenAccessEnhancedSetpoids_Noyau(this, value);
          }
       }
       
       public virtual double? Poids_pate {
          get {
-            return this.OpenAccessEnhancedGetpoids_pate(this);
+            return OpenAccessEnhancedGetpoids_pate(this);
          }
          set {
-            this.OpenAccessEnhancedSetpoids_pate(this, value);
+            OpenAccessEnhancedSetpoids_pate(this, value);
          }
       }
       
       public virtual double? Poids_Feuille_Dechet {
          get {
-            return this.OpenAccessEnhancedGetpoids_Feuille_Dechet(this);
+            return OpenAccessEnhancedGetpoids_Feuille_Dechet(this);
          }
          set {
-            this.OpenAccessEnhancedSetpoids_Feuille_Dechet(this, value);
+            OpenAccessEnhancedSetpoids_Feuille_Dechet(this, value);
          }
       }
       
       public virtual String Statu_Huile {
          get {
-            return this.OpenAccessEnhancedGetstatu_Huile(this);
+            return OpenAccessEnhancedGetstatu_Huile(this);
          }
          set {
-            this.OpenAccessEnhancedSetstatu_Huile(this, value);
+            OpenAccessEnhancedSetstatu_Huile(this, value);
          }
       }
       
       public virtual String Observation_Huile {
          get {
-            return this.OpenAccessEnhancedGetobservation_Huile(this);
+            return OpenAccessEnhancedGetobservation_Huile(this);
          }
          set {
-            this.OpenAccessEnhancedSetobservation_Huile(this, value);
+            OpenAccessEnhancedSetobservation_Huile(this, value);
          }
       }
       
       public virtual int? Tag_graissage_lubrification {
          get {
-            return this.OpenAccessEnhancedGettag_graissage_lubrification(this);
+            return OpenAccessEnhancedGettag_graissage_lubrification(this);
          }
          set {
-            this.OpenAccessEnhancedSettag_graissage_lubrification(this, value);
+            OpenAccessEnhancedSettag_graissage_lubrification(this, value);
          }
       }
       
       public virtual int? Tag_changement_eau {
          get {
-            return this.OpenAccessEnhancedGettag_changement_eau(this);
+            return OpenAccessEnhancedGettag_changement_eau(this);
          }
          set {
-            this.OpenAccessEnhancedSettag_changement_eau(this, value);
+            OpenAccessEnhancedSettag_changement_eau(this, value);
          }
       }
       
       public virtual String NumerosCiternesStock {
          get {
-            return this.OpenAccessEnhancedGetnumerosCiternesStock(this);
+            return OpenAccessEnhancedGetnumerosCiternesStock(this);
          }
          set {
-            this.OpenAccessEnhancedSetnumerosCiternesStock(this, value);
+            OpenAccessEnhancedSetnumerosCiternesStock(this, value);
          }
       }
       
       public virtual int? Id_campagne {
          get {
-            return this.OpenAccessEnhancedGetid_campagne(this);
+            return OpenAccessEnhancedGetid_campagne(this);
          }
          set {
-            this.OpenAccessEnhancedSetid_campagne(this, value);
+            OpenAccessEnhancedSetid_campagne(this, value);
          }
       }
       
       public virtual String Campagne {
          get {
-            return this.OpenAccessEnhancedGetcampagne(this);
+            return OpenAccessEnhancedGetcampagne(this);
          }
          set {
-            this.OpenAccessEnhancedSetcampagne(this, value);
+            OpenAccessEnhancedSetcampagne(this, value);
          }
       }
       
       public virtual DateTime? Date_fin_trituration {
          get {
-            return this.OpenAccessEnhancedGetdate_fin_trituration(this);
+            return OpenAccessEnhancedGetdate_fin_trituration(this);
          }
          set {
-            this.OpenAccessEnhancedSetdate_fin_trituration(this, value);
+            OpenAccessEnhancedSetdate_fin_trituration(this, value);
          }
       }
       
       public virtual int? Duree_extraction_huile {
          get {
-            return this.OpenAccessEnhancedGetduree_extraction_huile(this);
+            return OpenAccessEnhancedGetduree_extraction_huile(this);
          }
          set {
-            this.OpenAccessEnhancedSetduree_extraction_huile(this, value);
+            OpenAccessEnhancedSetduree_extraction_huile(this, value);
          }
       }
       
       public virtual String Qualite_huile {
          get {
-            return this.OpenAccessEnhancedGetqualite_huile(this);
+            return OpenAccessEnhancedGetqualite_huile(this);
          }
          set {
-            this.OpenAccessEnhancedSetqualite_huile(this, value);
+            OpenAccessEnhancedSetqualite_huile(this, value);
          }
       }
       
       public virtual double? Cout_unitaire_huile {
          get {
-            return this.OpenAccessEnhancedGetcout_unitaire_huile(this);
+            return OpenAccessEnhancedGetcout_unitaire_huile(this);
          }
          set {
-            this.OpenAccessEnhancedSetcout_unitaire_huile(this, value);
+            OpenAccessEnhancedSetcout_unitaire_huile(this, value);
          }
       }
       
       public virtual double? Cout_total_huile {
          get {
-            return this.OpenAccessEnhancedGetcout_total_huile(this);
+            return OpenAccessEnhancedGetcout_total_huile(this);
          }
          set {
-            this.OpenAccessEnhancedSetcout_total_huile(this, value);
+            OpenAccessEnhancedSetcout_total_huile(this, value);
          }
       }
       
       public virtual double? VitesseVis {
          get {
-            return this.OpenAccessEnhancedGetvitesseVis(this);
+            return OpenAccessEnhancedGetvitesseVis(this);
          }
          set {
-            this.OpenAccessEnhancedSetvitesseVis(this, value);
+            OpenAccessEnhancedSetvitesseVis(this, value);
          }
       }
       
       public virtual int? TempsSeparation {
          get {
-            return this.OpenAccessEnhancedGettempsSeparation(this);
+            return OpenAccessEnhancedGettempsSeparation(this);
          }
          set {
-            this.OpenAccessEnhancedSettempsSeparation(this, value);
+            OpenAccessEnhancedSettempsSeparation(this, value);
          }
       }
       
       public virtual int? TempsSejour {
          get {
-            return this.OpenAccessEnhancedGettempsSejour(this);
+            return OpenAccessEnhancedGettempsSejour(this);
          }
          set {
-            this.OpenAccessEnhancedSettempsSejour(this, value);
+            OpenAccessEnhancedSettempsSejour(this, value);
          }
       }
       
       public virtual int? TempsMalaxage {
          get {
-            return this.OpenAccessEnhancedGettempsMalaxage(this);
+            return OpenAccessEnhancedGettempsMalaxage(this);
          }
          set {
-            this.OpenAccessEnhancedSettempsMalaxage(this, value);
+            OpenAccessEnhancedSettempsMalaxage(this, value);
          }
       }
       
       public virtual int? TempsDecantation {
          get {
-            return this.OpenAccessEnhancedGettempsDecantation(this);
+            return OpenAccessEnhancedGettempsDecantation(this);
          }
          set {
-            this.OpenAccessEnhancedSettempsDecantation(this, value);
+            OpenAccessEnhancedSettempsDecantation(this, value);
          }
       }
       
       public virtual int? TempsBroyage {
          get {
-            return this.OpenAccessEnhancedGettempsBroyage(this);
+            return OpenAccessEnhancedGettempsBroyage(this);
          }
          set {
-            this.OpenAccessEnhancedSettempsBroyage(this, value);
+            OpenAccessEnhancedSettempsBroyage(this, value);
          }
       }
       
       public virtual double? TemperatureMalaxage {
          get {
-            return this.OpenAccessEnhancedGettemperatureMalaxage(this);
+            return OpenAccessEnhancedGettemperatureMalaxage(this);
          }
          set {
-            this.OpenAccessEnhancedSettemperatureMalaxage(this, value);
+            OpenAccessEnhancedSettemperatureMalaxage(this, value);
          }
       }
       
       public virtual double? TemperatureEauPompePatte {
          get {
-            return this.OpenAccessEnhancedGettemperatureEauPompePatte(this);
+            return OpenAccessEnhancedGettemperatureEauPompePatte(this);
          }
          set {
-            this.OpenAccessEnhancedSettemperatureEauPompePatte(this, value);
+            OpenAccessEnhancedSettemperatureEauPompePatte(this, value);
          }
       }
       
       public virtual double? QteHuileProduite {
          get {
-            return this.OpenAccessEnhancedGetqteHuileProduite(this);
+            return OpenAccessEnhancedGetqteHuileProduite(this);
          }
          set {
-            this.OpenAccessEnhancedSetqteHuileProduite(this, value);
+            OpenAccessEnhancedSetqteHuileProduite(this, value);
          }
       }
       
       public virtual int? NumBroyeur {
          get {
-            return this.OpenAccessEnhancedGetnumBroyeur(this);
+            return OpenAccessEnhancedGetnumBroyeur(this);
          }
          set {
-            this.OpenAccessEnhancedSetnumBroyeur(this, value);
+            OpenAccessEnhancedSetnumBroyeur(this, value);
          }
       }
       
       public virtual String Num_citerne_actuel {
          get {
-            return this.OpenAccessEnhancedGetnum_citerne_actuel(this);
+            return OpenAccessEnhancedGetnum_citerne_actuel(this);
          }
          set {
-            this.OpenAccessEnhancedSetnum_citerne_actuel(this, value);
+            OpenAccessEnhancedSetnum_citerne_actuel(this, value);
          }
       }
       
       public virtual String Nom__profil_compte {
          get {
-            return this.OpenAccessEnhancedGetnom__profil_compte(this);
+            return OpenAccessEnhancedGetnom__profil_compte(this);
          }
          set {
-            this.OpenAccessEnhancedSetnom__profil_compte(this, value);
+            OpenAccessEnhancedSetnom__profil_compte(this, value);
          }
       }
       
       public virtual int? Id_compte {
          get {
-            return this.OpenAccessEnhancedGetid_compte(this);
+            return OpenAccessEnhancedGetid_compte(this);
          }
          set {
-            this.OpenAccessEnhancedSetid_compte(this, value);
+            OpenAccessEnhancedSetid_compte(this, value);
          }
       }
       
       public virtual DateTime? HrFinSeparation {
          get {
-            return this.OpenAccessEnhancedGethrFinSeparation(this);
+            return OpenAccessEnhancedGethrFinSeparation(this);
          }
          set {
-            this.OpenAccessEnhancedSethrFinSeparation(this, value);
+            OpenAccessEnhancedSethrFinSeparation(this, value);
          }
       }
       
       public virtual DateTime? HrFinMalaxage {
          get {
-            return this.OpenAccessEnhancedGethrFinMalaxage(this);
+            return OpenAccessEnhancedGethrFinMalaxage(this);
          }
          set {
-            this.OpenAccessEnhancedSethrFinMalaxage(this, value);
+            OpenAccessEnhancedSethrFinMalaxage(this, value);
          }
       }
       
       public virtual DateTime? HrFinDecontation {
          get {
-            return this.OpenAccessEnhancedGethrFinDecontation(this);
+            return OpenAccessEnhancedGethrFinDecontation(this);
          }
          set {
-            this.OpenAccessEnhancedSethrFinDecontation(this, value);
+            OpenAccessEnhancedSethrFinDecontation(this, value);
          }
       }
       
       public virtual DateTime? HrFinBroyage {
          get {
-            return this.OpenAccessEnhancedGethrFinBroyage(this);
+            return OpenAccessEnhancedGethrFinBroyage(this);
          }
          set {
-            this.OpenAccessEnhancedSethrFinBroyage(this, value);
+            OpenAccessEnhancedSethrFinBroyage(this, value);
          }
       }
       
       public virtual DateTime? HrDebutSeparation {
          get {
-            return this.OpenAccessEnhancedGethrDebutSeparation(this);
+            return OpenAccessEnhancedGethrDebutSeparation(this);
          }
          set {
-            this.OpenAccessEnhancedSethrDebutSeparation(this, value);
+            OpenAccessEnhancedSethrDebutSeparation(this, value);
          }
       }
       
       public virtual DateTime? HrDebutMalaxage {
          get {
-            return this.OpenAccessEnhancedGethrDebutMalaxage(this);
+            return OpenAccessEnhancedGethrDebutMalaxage(this);
          }
          set {
-            this.OpenAccessEnhancedSethrDebutMalaxage(this, value);
+            OpenAccessEnhancedSethrDebutMalaxage(this, value);
          }
       }
       
       public virtual DateTime? HrDebutDecontation {
          get {
-            return this.OpenAccessEnhancedGethrDebutDecontation(this);
+            return OpenAccessEnhancedGethrDebutDecontation(this);
          }
          set {
-            this.OpenAccessEnhancedSethrDebutDecontation(this, value);
+            OpenAccessEnhancedSethrDebutDecontation(this, value);
          }
       }
       
       public virtual DateTime? HrDebutBroyage {
          get {
-            return this.OpenAccessEnhancedGethrDebutBroyage(this);
+            return OpenAccessEnhancedGethrDebutBroyage(this);
          }
          set {
-            this.OpenAccessEnhancedSethrDebutBroyage(this, value);
+            OpenAccessEnhancedSethrDebutBroyage(this, value);
          }
       }
       
       public virtual double? DebitPompePatte {
          get {
-            return this.OpenAccessEnhancedGetdebitPompePatte(this);
+            return OpenAccessEnhancedGetdebitPompePatte(this);
          }
          set {
-            this.OpenAccessEnhancedSetdebitPompePatte(this, value);
+            OpenAccessEnhancedSetdebitPompePatte(this, value);
          }
       }
       
       public virtual DateTime? Date_action {
          get {
-            return this.OpenAccessEnhancedGetdate_action(this);
+            return OpenAccessEnhancedGetdate_action(this);
          }
          set {
-            this.OpenAccessEnhancedSetdate_action(this, value);
+            OpenAccessEnhancedSetdate_action(this, value);
          }
       }
       
       public virtual double? CompteurEauFinSeparation {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauFinSeparation(this);
+            return OpenAccessEnhancedGetcompteurEauFinSeparation(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauFinSeparation(this, value);
+            OpenAccessEnhancedSetcompteurEauFinSeparation(this, value);
          }
       }
       
       public virtual double? CompteurEauFinPompePatte {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauFinPompePatte(this);
+            return OpenAccessEnhancedGetcompteurEauFinPompePatte(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauFinPompePatte(this, value);
+            OpenAccessEnhancedSetcompteurEauFinPompePatte(this, value);
          }
       }
       
       public virtual double? CompteurEauFinNettoyage {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauFinNettoyage(this);
+            return OpenAccessEnhancedGetcompteurEauFinNettoyage(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauFinNettoyage(this, value);
+            OpenAccessEnhancedSetcompteurEauFinNettoyage(this, value);
          }
       }
       
       public virtual double? CompteurEauFinMalaxage {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauFinMalaxage(this);
+            return OpenAccessEnhancedGetcompteurEauFinMalaxage(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauFinMalaxage(this, value);
+            OpenAccessEnhancedSetcompteurEauFinMalaxage(this, value);
          }
       }
       
       public virtual double? CompteurEauFinBroyage {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauFinBroyage(this);
+            return OpenAccessEnhancedGetcompteurEauFinBroyage(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauFinBroyage(this, value);
+            OpenAccessEnhancedSetcompteurEauFinBroyage(this, value);
          }
       }
       
       public virtual double? CompteurEauDebutSeparation {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauDebutSeparation(this);
+            return OpenAccessEnhancedGetcompteurEauDebutSeparation(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauDebutSeparation(this, value);
+            OpenAccessEnhancedSetcompteurEauDebutSeparation(this, value);
          }
       }
       
       public virtual double? CompteurEauDebutPompePatte {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauDebutPompePatte(this);
+            return OpenAccessEnhancedGetcompteurEauDebutPompePatte(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauDebutPompePatte(this, value);
+            OpenAccessEnhancedSetcompteurEauDebutPompePatte(this, value);
          }
       }
       
       public virtual double? CompteurEauDebutNettoyage {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauDebutNettoyage(this);
+            return OpenAccessEnhancedGetcompteurEauDebutNettoyage(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauDebutNettoyage(this, value);
+            OpenAccessEnhancedSetcompteurEauDebutNettoyage(this, value);
          }
       }
       
       public virtual double? CompteurEauDebutMalaxage {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauDebutMalaxage(this);
+            return OpenAccessEnhancedGetcompteurEauDebutMalaxage(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauDebutMalaxage(this, value);
+            OpenAccessEnhancedSetcompteurEauDebutMalaxage(this, value);
          }
       }
       
       public virtual double? CompteurEauDebutBroyage {
          get {
-            return this.OpenAccessEnhancedGetcompteurEauDebutBroyage(this);
+            return OpenAccessEnhancedGetcompteurEauDebutBroyage(this);
          }
          set {
-            this.OpenAccessEnhancedSetcompteurEauDebutBroyage(this, value);
+            OpenAccessEnhancedSetcompteurEauDebutBroyage(this, value);
          }
       }
       
@@ -693,19 +694,19 @@ namespace AgriManagerDbOrm {
       /// </summary>
       public virtual IList<Chargement_Olive> Chargement_Olives {
          get {
-            return this.OpenAccessEnhancedGetchargement_Olives(this);
+            return OpenAccessEnhancedGetchargement_Olives(this);
          }
       }
       
       public virtual IList<StockageLotHuile> StockageLotHuiles {
          get {
-            return this.OpenAccessEnhancedGetstockageLotHuiles(this);
+            return OpenAccessEnhancedGetstockageLotHuiles(this);
          }
       }
       
       public virtual IList<Lot_pate> Lot_pates {
          get {
-            return this.OpenAccessEnhancedGetlot_pates(this);
+            return OpenAccessEnhancedGetlot_pates(this);
          }
       }
       

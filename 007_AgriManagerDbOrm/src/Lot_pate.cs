@@ -4,9 +4,6 @@ namespace AgriManagerDbOrm
 	using System.ComponentModel;
 	using global::Telerik.OpenAccess;
 	using global::Telerik.OpenAccess.SPI.dataobjects;
-	using global::Telerik.OpenAccess.Exceptions;
-	using global::Telerik.OpenAccess.Exceptions.SchemaExceptions;
-	using global::Telerik.OpenAccess.Exceptions.DataExceptions;
 	
 	public class Lot_pate:global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{		

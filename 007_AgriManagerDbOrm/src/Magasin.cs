@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace AgriManagerDbOrm {
     public class Magasin : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {

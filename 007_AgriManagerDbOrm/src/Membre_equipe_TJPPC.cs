@@ -2,18 +2,10 @@ namespace AgriManagerDbOrm {
     using System;
     using System.ComponentModel;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Core;
     using Telerik.OpenAccess.Data.Common;
     using global::System.Data;
     using global::System.Data.Common;
-    using Telerik.OpenAccess.Exceptions;
-    using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.Util;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Metadata.Fluent.Mapping;
-    using Telerik.OpenAccess.Metadata.Fluent.Mapping.Conventions;
     
     /// <summary>
     /// Persistent record linking one team member entry to one daily task. All field access goes

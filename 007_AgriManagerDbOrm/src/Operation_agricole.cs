@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.SPI.dataobjects;
 #pragma warning disable 1591
 

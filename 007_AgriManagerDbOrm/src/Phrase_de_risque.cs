@@ -6,9 +6,6 @@ namespace AgriManagerDbOrm {
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.RT.Utility;
-    using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.Query.Iterators;
     using Telerik.OpenAccess.RT.OID;
     using Telerik.OpenAccess.RT;
     using Telerik.OpenAccess.FetchOptimization;

@@ -3,12 +3,8 @@ namespace AgriManagerDbOrm {
     using System.ComponentModel;
     using System.Collections.Generic;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Exceptions;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Query.Execution;
-    using Telerik.OpenAccess.Data.Common.Utility;
     using System.Linq;
     
     using AgriManagerDbOrm;

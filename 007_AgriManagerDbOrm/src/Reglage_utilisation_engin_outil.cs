@@ -3,11 +3,8 @@ using System;
 using System.Linq.Expressions;
 
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace AgriManagerDbOrm
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.FetchOptimization;
 namespace AgriManagerDbOrm
 {

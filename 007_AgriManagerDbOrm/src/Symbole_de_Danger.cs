@@ -6,9 +6,6 @@ using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Exceptions;
 
 namespace AgriManagerDbOrm
 {

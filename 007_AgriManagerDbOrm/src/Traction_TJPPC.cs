@@ -5,12 +5,8 @@ namespace AgriManagerDbOrm
     using System.Data;
     using System.Data.Common;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Exceptions;
-    using Telerik.OpenAccess.Query;
-    using Telerik.OpenAccess.Linq;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.RT;
-    using Telerik.OpenAccess.RT.Fetch;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.SPI.dataobjects;
     

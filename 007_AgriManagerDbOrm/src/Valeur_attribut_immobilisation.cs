@@ -4,7 +4,6 @@ namespace AgriManagerDbOrm
     using System.ComponentModel;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.RT.PCVersioning;
 
     
     /// <summary>

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
@@ -16,6 +14,7 @@ namespace AgriManagerDbOrm
     ///<summary>Source class Campagne<summary>
     public partial class Campagne: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
+		partial void OpenAccessOnInit();
 		//fields
         private int idCampagne;
 

@@ -5,7 +5,6 @@ namespace AgriManagerDbOrm
     using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
     
     /// <summary>
     /// One row of the daily olive-load report, with one property per result column. Every column

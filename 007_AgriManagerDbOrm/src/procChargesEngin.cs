@@ -5,7 +5,6 @@ namespace AgriManagerDbOrm
     using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
     
     /// <summary>
     /// Cost totals for machines, one row per type of equipment charge.

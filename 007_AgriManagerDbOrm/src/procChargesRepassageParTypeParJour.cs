@@ -5,7 +5,6 @@ namespace AgriManagerDbOrm
     using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
     
     /// <summary>
     /// Per-type daily cost report with the same shape as procChargesHuilerieParTypeParJour, but

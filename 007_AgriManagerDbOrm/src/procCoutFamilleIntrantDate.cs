@@ -5,7 +5,6 @@ namespace AgriManagerDbOrm
     using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
     
     /// <summary>
     /// Same shape as procCoutFamilleIntrant, but the cost column comes back unnamed as Expr1.

@@ -5,7 +5,6 @@ namespace AgriManagerDbOrm
     using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
     
     /// <summary>
     /// Service purchase-order lines. This is the same layout as procDALigneDABien, but the order

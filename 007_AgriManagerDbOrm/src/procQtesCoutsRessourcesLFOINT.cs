@@ -1,7 +1,5 @@
 using System;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Data.Common;
 
 namespace AgriManagerDbOrm

@@ -1,7 +1,6 @@
 using AgriManagerDbOrm;
 using System;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata.Fluent;
 namespace AgriManagerDbOrm
 {
     /// <summary>

@@ -29,10 +29,10 @@ namespace UnitePesageChargementOlive
         private delegate void SetTextCallback(string text);
 
         SerialPort ComPort = new SerialPort();
-        public FormAjoutPoidsSortie(Chargement_Olive lotOliveCharge, bool Emplacement)
+        public FormAjoutPoidsSortie(Chargement_Olive lotOliveCharge, bool isModifLotOlive)
         {
             lotOliveCourant = lotOliveCharge;
-            emplacement = Emplacement;
+            emplacement = isModifLotOlive;
             InitializeComponent();
             radLabel17.Visible = false;
             dropDownListQualite.Visible = false;
@@ -110,7 +110,7 @@ namespace UnitePesageChargementOlive
 
             #region Start Com
 
-            ComPort.PortName = "COM3";
+            ComPort.PortName = System.Configuration.ConfigurationManager.AppSettings["PortBascule"] ?? "COM3";
             ComPort.BaudRate = 9600;
             ComPort.DataBits = 8;
             ComPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "1");

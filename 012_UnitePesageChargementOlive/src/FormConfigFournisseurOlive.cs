@@ -199,7 +199,8 @@ namespace UnitePesageChargementOlive
             if (this.bindingSourceListeFournisseur.Count != 0)
             {
                 fournisseurCourant = (Fournisseur_Olive)bindingSourceListeFournisseur.Current;
-            
+                // A selected row can be deleted; both modes disable the button until then.
+                buttonSupprimer.Enabled = true;
             }
           
         }
@@ -404,7 +405,7 @@ namespace UnitePesageChargementOlive
         {
             HttpClient client = new HttpClient();
             client.BaseAddress = new Uri(getHuilerieCaisseUrl());
-            string json = JsonConvert.SerializeObject(thirdParty);
+            string json = JsonConvert.SerializeObject(thirdParty, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
             var data = new StringContent(json, Encoding.UTF8, "application/json");
 
 
@@ -415,7 +416,7 @@ namespace UnitePesageChargementOlive
         {
             HttpClient client = new HttpClient();
             client.BaseAddress = new Uri(getHuilerieCaisseUrl());
-            string json = JsonConvert.SerializeObject(thirdParty);
+            string json = JsonConvert.SerializeObject(thirdParty, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
             var data = new StringContent(json, Encoding.UTF8, "application/json");
 
 

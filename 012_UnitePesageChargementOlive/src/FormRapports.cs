@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Telerik.Reporting.XmlSerialization;
 using ClassUtilitairesAgriManager;
 using Telerik.ReportViewer.WinForms;
-using Telerik.ReportViewer.Common;
 using Telerik.Reporting.Processing;
 using System.Linq;
 using  Telerik.Reporting;

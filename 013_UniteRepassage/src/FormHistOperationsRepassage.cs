@@ -100,7 +100,7 @@ namespace UniteRepassage
             DateTime dateFinTime = dateTimeFinPeriode.Value.AddDays(1).AddSeconds(-1);
 
             // on appelle le rapport
-            (new UtilitaireAgriManager.FormRapportsUR(nomDuRapport, idCampagne, dateDebutTime, dateFinTime)).ShowDialog();
+            (new FormRapportsUR(nomDuRapport, idCampagne, dateDebutTime, dateFinTime)).ShowDialog();
         }
 
 

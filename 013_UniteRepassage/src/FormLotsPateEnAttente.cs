@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using ClassUtilitairesAgriManager;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Localization;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI.Export;
 using AgriManagerDbOrm;

@@ -495,7 +495,7 @@ namespace UniteRepassage
             // amConfigurationBindingSource
             // 
             this.amConfigurationBindingSource.DataMember = "Am_configuration";
-            this.amConfigurationBindingSource.DataSource = typeof(AgriManagerDbOrm.DbContextAgriManager);
+            this.amConfigurationBindingSource.DataSource = typeof(AgriManagerDbOrm.AgriManagerDbContext);
             // 
             // spinEditorNbrHeureNormal
             // 
@@ -770,7 +770,7 @@ namespace UniteRepassage
             // amConfigurationTRBindingSource
             // 
             this.amConfigurationTRBindingSource.DataMember = "Am_configuration";
-            this.amConfigurationTRBindingSource.DataSource = typeof(AgriManagerDbOrm.DbContextAgriManager);
+            this.amConfigurationTRBindingSource.DataSource = typeof(AgriManagerDbOrm.AgriManagerDbContext);
             this.amConfigurationTRBindingSource.CurrentChanged += new System.EventHandler(this.amConfigurationTRBindingSource_CurrentChanged);
             // 
             // textBoxCoutHoraireTracteurEngin
@@ -1015,7 +1015,7 @@ namespace UniteRepassage
             // bindingSourceListeAttelage
             // 
             this.bindingSourceListeAttelage.DataMember = "Engin_outil";
-            this.bindingSourceListeAttelage.DataSource = typeof(AgriManagerDbOrm.DbContextAgriManager);
+            this.bindingSourceListeAttelage.DataSource = typeof(AgriManagerDbOrm.AgriManagerDbContext);
             this.bindingSourceListeAttelage.CurrentChanged += new System.EventHandler(this.bindingSourceListeAttelage_CurrentChanged);
             // 
             // buttonAnnulerAjoutLotHuile
@@ -1195,7 +1195,6 @@ namespace UniteRepassage
             // 
             // bindingSourceListeTracteur
             // 
-            this.bindingSourceListeTracteur.SupportsFiltering = true;
             this.bindingSourceListeTracteur.CurrentChanged += new System.EventHandler(this.bindingSourceListeTracteur_CurrentChanged);
             // 
             // errorProvider1

@@ -1,6 +1,5 @@
 namespace UniteTransformation {
     using AgriManagerDbOrm;
-    using ClassUtilitairesAgriManager;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -15,7 +14,6 @@ namespace UniteTransformation {
     using Telerik.WinControls.UI.Export;
     using Telerik.ReportViewer.WinForms;
     using Telerik.OpenAccess;
-    using GestionImmobilisationsAgriManager;
 
     /// <summary>
     /// Lists olive lots that are awaiting extraction, being extracted, or paused, and refreshes

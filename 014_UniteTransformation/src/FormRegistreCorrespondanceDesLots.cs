@@ -49,7 +49,7 @@ namespace UniteTransformation
                     // Current is the row selected in the grid, since the grid is bound to this
                     // binding source.
                     ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete((AgriManagerDbOrm.Registre_Correspondance_Lot)registreCorrespondanceLotBindingSource.Current);
-                    AgriManagerDbOrm.dbAgrimanager dbContext2 = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext;
+                    AgriManagerDbOrm.AgriManagerDbContext dbContext2 = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext;
                     dbContext2.SaveChanges();
 
                     chargerListeRegistreCorresp();
@@ -165,7 +165,7 @@ namespace UniteTransformation
                 nouv.Lot_production_registre = this.textBoxLotProduction.Text;
 
                 ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(nouv);
-                AgriManagerDbOrm.dbAgrimanager dbContext2 = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext;
+                AgriManagerDbOrm.AgriManagerDbContext dbContext2 = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext;
                 dbContext2.SaveChanges();
 
                 this.modeNouvelCorresp(false);

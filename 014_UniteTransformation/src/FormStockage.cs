@@ -155,6 +155,7 @@ namespace UniteTransformation
 					nouvellePMP = coutArrivage;
 				}
 			}
+			ligneStock.Prix_unitaire_entree_pmp = nouvellePMP;
 
 			ligneSp.Id_ligne_stock_production = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.LigneStockProductions.Where(l => l.Id_stock_production == futSelectionne.Id_Fut_Olive).FirstOrDefault().Id_ligne_stock_production;
 			ligneSp.Nouveau_solde_ligne_stock_produit = futSelectionne.Poids_Cumule;

@@ -7,7 +7,6 @@ using Telerik.WinControls.UI;
 using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES;
 using ClassUtilitairesAgriManager;
 using AgriManagerDbOrm;
-using TelerikDataAccess;
 
 namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 {

@@ -7,7 +7,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using Telerik.WinControls;
 using AgriManagerDbOrm;
-using GestionAgricoleAgriManager.MessageBox;
 using Telerik.Reporting.Processing;
 using Telerik.ReportViewer.WinForms;
 namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole

@@ -1,13 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using GestionAgricoleAgriManager.Class_Utilitaire;
-using GestionAgricoleAgriManager.Gestion_parcelle;
-using GestionAgricoleAgriManager.Gestion_de_stock;
-using GestionAgricoleAgriManager.Gestion_travail_chantier;
-using GestionAgricoleAgriManager.Gestion_Documents;
-using GestionAgricoleAgriManager.Gestion_main_oeuvre;
-using GestionAgricoleAgriManager.Comptabilite;
 
 
 namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole

@@ -11,12 +11,9 @@ using ClassUtilitairesAgriManager;
 using static ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
 using Telerik.OpenAccess;
 using UtilitaireAgriManager;
-using AgriManager.FicheParcelle;
 using Telerik.OpenAccess.Metadata;
 using Telerik.WinControls.UI.Docking;
-using Telerik.Reporting.Design;
 using Telerik.Reporting;
-using AgriMangerInitialisationDonneesSql;
 
 namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 {

@@ -9,7 +9,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
 
 using AgriManagerDbOrm;
-using Telerik.Collections.Generic;
 using ClassUtilitairesAgriManager;
 using Telerik.OpenAccess;
 using Microsoft.Win32;

@@ -1,16 +1,8 @@
-using AgGestion;
-using AgManager.Controllers;
 using AgriManagerDbOrm;
-using GestionAgricoleAgriManager.Classe_de_Base;
 
-using GestionAgricoleAgriManager.Gestion_des_TravDelegues;
-using GestionAgricoleAgriManager.Gestion_Stock;
-using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using TelerikData;
-using static GestionAgricoleAgriManager.Classe_de_Base.UtilitairesAgriManager;
 
 
 namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole

@@ -1,12 +1,8 @@
 using Telerik.Reporting;
 using Telerik.Reporting.Drawing;
 using AgriManagerDbOrm;
-using UtilitaireAgriManager.Collections;
-using UtilitaireAgriManager.Dbs;
 using UtilitaireAgriManager;
-using UtilitaireAgriManager.Forms;
 using System.Windows.Forms;
-using UtilitaireAgriManager.Events;
 using Telerik.WinControls.UI;
 
 namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Events;
-using Telerik.WinControls.UI.Localization;
 using AgriManagerDbOrm;
 using System.Data.SqlClient;
 using Telerik.WinControls.Data;
@@ -10,16 +8,7 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls;
-using Telerik.WinControls.Interfaces;
-using System.Windows.Threading;
-using AvailableUsageIntrant;
-using GestionAgricoleAgriManager.FORMS;
-using GestionAgricoleAgriManager.FORMS_SARCLAGE;
-using GestionAgricoleAgriManager.FORMS_RECOLTE;
-using GestionAgricoleAgriManager.FORMS_PLANTATION;
-using GestionAgricoleAgriManager.CARTOGRAPHIE;
 using System.Data;
-using AgriManagerDbOrm.QueryResult;
 using ClassUtilitairesAgriManager;
 
 

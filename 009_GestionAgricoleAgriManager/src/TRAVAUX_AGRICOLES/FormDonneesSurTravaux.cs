@@ -7,10 +7,7 @@ using Telerik.WinControls.Data;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
 using Telerik.WinControls.UI.Export;
-using Telerik.WinControls.Export;
 using Telerik.WinControls;
-using GestionAgricoleAgriManager.POSSESSIONS;
-using GestionAgricoleAgriManager.PAIES_Formation;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

@@ -164,7 +164,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
         private void radDateTimeJourPresence_ValueChanged(object sender, EventArgs e)
         {            
-            nbrHeuresTravail = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.nombreHeuresTravail(radDateTimeJourPresence.Value);
+            nbrHeuresTravail = (int)ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.nombreHeuresTravail(radDateTimeJourPresence.Value);
             chargerListeEmployePresence(0);
         }
 

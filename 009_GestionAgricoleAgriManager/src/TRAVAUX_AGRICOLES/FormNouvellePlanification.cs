@@ -8,12 +8,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
     using UtilitaireAgriManager;
     using Telerik.WinControls;
     using Telerik.WinControls.Data;
-    using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES.Outils;
     using System.Globalization;
-    using UtilitaireAgriManager.ObjectDependency;
-    using UtilitaireAgriManager.VariablesStatic;
-    using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES.Classe;
-    using GestionAgricoleAgriManager.Composants.Dialogue_Maintenance;
     using Telerik.OpenAccess;
     using AgriManagerDbOrm;
 

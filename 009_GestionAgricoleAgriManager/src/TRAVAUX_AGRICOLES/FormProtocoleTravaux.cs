@@ -6,10 +6,8 @@ using System.Linq;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using GestionAgricoleAgriManager.UserControles_Metier;
 using ClassUtilitairesAgriManager;
 using AgriManagerDbOrm;
-using GestionAgricoleAgriManager.DATA_ENTRY;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

@@ -1,7 +1,6 @@
 #region namespaces
 
 using AgriManagerDbOrm;
-using ReportAgriManager.TRAVAUX_AGRICOLES;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -7,18 +7,11 @@ using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
-using Telerik.WinControls.RichTextEditor.UI.Export;
 using Telerik.WinControls.Primitives;
-using Telerik.WinControls.UI.Gallery;
 using Telerik.OpenAccess;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Security.Permissions;
-using GMap;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET;
-using GMap.NET.WindowsForms.ToolTips;
 using Telerik.Reporting;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES.V3.ValidationBesoin;
 using AgriManagerDbOrm;
 
 

@@ -6,11 +6,9 @@ using Telerik.WinControls.UI;
 using AgriManagerDbOrm;
 using System.ComponentModel;
 using Telerik.WinControls.UI.Docking;
-using Newtonsoft.Json;
 using Telerik.WinControls.UI.Data;
 using System.Data.SqlClient;
 using ClassUtilitairesAgriManager;
-using Telerik.WinControls.UI.Calendar;
 using System.Data;
 using Telerik.WinControls.Data;
 using Telerik.WinControls;
@@ -22,26 +20,6 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {
     public partial class FormTacheAgricole : RadForm
     {
-        private Tache_agricole tacheAgricoleCourante;
-        private Tache_journaliere tacheJournaliereCourante;
-        private Fiche_ordre_intrant ficheOrdreIntrantCourante;
-        private Fiche_ordre_main_oeuvre_TJA ficheOrdreMainOeuvreCourante;
-        private Fiche_ordre_irrigation_TJA ficheOrdreIrrigationCourante;
-        private Fiche_ordre_traction_TJA ficheOrdreTractionCourante;
-        private BindingSource bindingSourceTachesJournalieres;
-        private BindingSource bindingSourceTotalRessourcesRealisation;
-        RadSpinEditor spinEditorQteTravailRealiseeTJ;
-        RadTextBox textBoxRendementTravailRealiseTJ;
-        private RadButton buttonModifierFoMainOeuvre;
-        private RadButton buttonModifierFoTraction;
-        private RadButton buttonModifierFoIrrigation;
-        private RadButton buttonModifierFoIntrants;
-        RadSpinEditor spinEditorSurfaceTraitee;
-        List<Tache_journaliere_PPTA> listeTjPPTA;
-        List <Charge_preparation_pp> listeChargePrepMO;
-        List <Charge_preparation_pp> listeChargePrepINTR;
-        List <Charge_preparation_pp> listeChargePrepTR;
-        List<Charge_preparation_pp> listeChargePrepIRRIG;
 
         private void supprimerDonnesTJ()
         {

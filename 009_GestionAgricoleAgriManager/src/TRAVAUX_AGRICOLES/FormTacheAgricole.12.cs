@@ -12,9 +12,6 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.Layouts;
-using GestionAgricoleAgriManager.Commun;
-using GestionAgricoleAgriManager.COMMUN.FormConfirmationAvecValidateur;
-using GestionAgricoleAgriManager.COMMUN;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

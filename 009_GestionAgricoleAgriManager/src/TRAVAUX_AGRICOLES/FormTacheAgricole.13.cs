@@ -7,7 +7,6 @@ using Telerik.WinControls.UI;
 using ClassUtilitairesAgriManager;
 using System.Data.OleDb;
 using AgriManagerDbOrm;
-using ClassesUtilisateur;
 using Telerik.OpenAccess;
 using Telerik.WinControls.Data;
 

@@ -7,22 +7,10 @@ using System.Windows.Forms;
 using Telerik.WinControls.Data;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Query;
 using Telerik.WinControls.UI;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
-using System.Transactions;
-using Contrôles_métier_AgriManager;
-using GestionAgricoleAgriManager.REF_PRODUIT_PHYTO;
-using GestionAgricoleAgriManager.REF_PRODUIT_FONGICIDE;
-using GestionAgricoleAgriManager.REF_PRODUIT_HERBICIDE;
-using GestionAgricoleAgriManager.REF_PRODUIT_INSECTICIDE;
-using GestionAgricoleAgriManager.REF_ENGRAIS;
-using GestionAgricoleAgriManager.REF_PRODUIT_SEMENCE;
-using GestionAgricoleAgriManager.REF_CARBURANT;
 using Telerik.WinControls;
-using GestionAgricoleAgriManager.FICHE_PARAMETRE;
 
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES

@@ -1,14 +1,4 @@
-using GestionAgricoleAgriManager.EQUIPEMENTS;
-using GestionAgricoleAgriManager.GESTION_DES_PRODUITS;
-using GestionAgricoleAgriManager.GESTION_DES_CULTURES;
-using GestionAgricoleAgriManager.GESTION_DOMAINE;
-using GestionAgricoleAgriManager.GESTION_STOCK;
-using GestionAgricoleAgriManager.PERSONNEL;
-using GestionAgricoleAgriManager.PLANIFICATION_AGRICOLE;
-using GestionAgricoleAgriManager.UTILITAIRE;
 using AgriManagerDbOrm;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms;
 using Telerik.OpenAccess;
 using Telerik.WinControls.UI;
 using System.Linq.Expressions;
@@ -18,10 +8,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using System.Windows.Forms.Integration;
-using System.Windows.Controls;
-using LiveCharts;
-using LiveCharts.Wpf;
 using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES;
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.GridView;
-using Telerik.Data;
 using Telerik.OpenAccess;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.Primitives;

@@ -3,20 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using GestionAgricoleAgriManager.ClassUtilitairesAgriManager;
 
 using AgriManagerDbOrm;
 using Telerik.OpenAccess;
-using Newtonsoft.Json;
 
 using System.Net.NetworkInformation;
-using GestionAgricoleAgriManager.PRODUCTIONS_VEGETALES;
-using GEsion_agricole_Agri_manager_BD;
-using static GestionAgricoleAgriManager.TRAVAUX_AGRICOLES.ClassActualiserDetailTJDetail;
 
-using Telerik.WinControls.UI.Localization;
-using LiveCharts;
-using LiveCharts.Wpf;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using AgriManagerDbOrm;
-using ClassGrid;
 using ClassUtilitairesAgriManager;
 using Telerik.OpenAccess;
 

@@ -7,16 +7,9 @@ using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
 using System.Data.Common;
 using System.Data;
-using Telerik.Charting;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms.ToolTips;
-using GMap.NET;
 using System.Windows.Forms;
-using GMap.NET.MapProviders;
 using System.Windows;
 using Telerik.WinControls.UI.Docking;
-using GestionAgricoleAgriManager.ACHATS;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

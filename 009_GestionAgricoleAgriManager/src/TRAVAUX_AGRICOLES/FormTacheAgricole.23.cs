@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.RadDock;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
 using Telerik.WinControls.Data;
@@ -12,22 +11,10 @@ using Telerik.WinControls.Primitives;
 
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls;
-using GestionAgricoleAgriManager.TIERS;
 using Telerik.WinControls.Enumerations;
-using GestionAgricoleAgriManager.SECURITE;
-using GestionAgricoleAgriManager.PARAMETRAGES.PROFILS.EmployeDossier;
 using System.Drawing.Imaging;
-using Telerik.WinControls.UI.Localization;
 using System.Net.Mail;
-using GestionAgricoleAgriManager.ACHATS;
-using GestionAgricoleAgriManager.STOCK.GESTION_STOCK;
-using GestionAgricoleAgriManager.STOCK.STOCKAGE;
-using GestionAgricoleAgriManager.REPORTINGS;
-using GestionAgricoleAgriManager.Metier_Mouvement_Appro;
 using System.Data;
-using GestionAgricoleAgriManager.PARC;
-using CYVOLOR_Maraichage_CommercialisationManager.METIER;
-using GestionAgricoleAgriManager.PARC.CIRCULATION;
 
 
 

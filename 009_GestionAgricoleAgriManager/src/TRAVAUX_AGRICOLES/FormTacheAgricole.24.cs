@@ -4,21 +4,16 @@ using System.Data;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.RadControls.Grid;
 using Telerik.WinControls.UI.Data;
 using Telerik.WinControls.UI.Docking;
 
 
 #region LiveChart
 
-using  LiveCharts;
 using System.Windows;
 
 
-using  LiveCharts.Wpf;
-using LiveCharts.WinForms;
 
-using System.Windows.Controls;
 
 
 #endregion

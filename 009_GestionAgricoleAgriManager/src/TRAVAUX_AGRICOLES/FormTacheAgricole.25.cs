@@ -7,7 +7,6 @@ using ClassUtilitairesAgriManager;
 using AgriManagerDbOrm;
 using Telerik.WinControls.Data;
 using Telerik.OpenAccess;
-using Telerik.WinControls.UI.Localization;
 using Telerik.WinControls.Primitives;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;

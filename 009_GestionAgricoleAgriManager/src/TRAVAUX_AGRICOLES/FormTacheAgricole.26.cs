@@ -7,7 +7,6 @@ using Telerik.WinControls.UI;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
 using Telerik.WinControls;
-using LiveCharts.Wpf;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

@@ -7,8 +7,6 @@ using ClassUtilitairesAgriManager;
 using Telerik.Reporting;
 using Telerik.WinControls;
 using AgriManagerDbOrm;
-using LiveCharts;
-using LiveCharts.Wpf;
 
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES

@@ -6,9 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
-using GestionAgricoleAgriManager.BASE_DE_DONNEES;
-using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES.PLANIFICATION;
-using GestionAgricoleAgriManager.TIERS;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
 using Telerik.Reporting;
@@ -21,16 +18,6 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
     public partial class FormTacheAgricole : RadForm
 
     {
-        private Tache_agricole tacheAgricoleCourante; //Instance de liaison avec la Tache Agricole de l'affichage actuel
-        private Tache_journaliere tacheJournaliereCourante; //Instance de liaison avec la Tache journaliere de l'affichage actuel
-        private Fiche_ordre_main_oeuvre_TJA ficheOrdreMainOeuvreCourante; //Instance de liaison avec la Fiche d'ordre main d'oeuvre de l'affichage actuel
-        private BindingSource bindingSourceTachesJournalieres;
-        private DocumentWindow documentWindowFOMO;
-        private RadGridView gridViewMO;
-        private RadButton buttonValiderFoMainOeuvre;
-        private RadTextBox textBoxObservationsFOMainOeuvre;
-        private RadButton buttonModifierFoMainOeuvre;
-        private List<Charge_preparation_pp> listeChargePrepMO;
 
         /// <summary>
         /// Pre-validates the current labour order sheet. Holders of "ToleranceValidation" must also

@@ -12,7 +12,6 @@ using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
 using Telerik.OpenAccess;
-using GMap.NET.MapProviders;
 using Telerik.WinControls.UI.Data;
 using System.Data.SqlClient;
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES

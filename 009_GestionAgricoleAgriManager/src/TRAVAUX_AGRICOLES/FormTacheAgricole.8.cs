@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
 using UtilitaireAgriManager;
 
 using AgriManagerDbOrm;

@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GestionAgricoleAgriManager.Classes;
 using AgriManagerDbOrm;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.ReportViewer.WinForms;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
-using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES.RapportAgricole;
-using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES.DataSet_AgrimanagerTableAdapters;
 using Telerik.WinControls.UI.Docking;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES

@@ -6,16 +6,11 @@ using System.Linq;
 using Telerik.WinControls.UI;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
-using GestionAgricoleAgriManager.SERVICES_ET_EMPLOYES;
 using Telerik.WinControls.Data;
 using Telerik.WinControls;
 using System.Windows.Forms;
 using Telerik.Reporting;
-using GestionAgricoleAgriManager.ARBORICULTURE;
-using SaisieItemDevisTache;
 using Telerik.Reporting.Processing;
-using GestionAgricoleAgriManager.SIM;
-using GestionAgricoleAgriManager.GESTION_IRRIGATION;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

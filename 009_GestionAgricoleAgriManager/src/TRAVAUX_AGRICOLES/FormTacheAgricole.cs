@@ -6,13 +6,7 @@ using UtilitaireAgriManager;
 using ClassUtilitairesAgriManager;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.Primitives;
-using Telerik.Charting;
-using ClassesGestionValidationFicheOrdre;
-using GestionAgricoleAgriManager.GESTION_AGRIMANAGER;
 using Telerik.WinControls.Data;
-using GestionMateriel.GESTION_CARBURANT;
-using DemarageTelerikApplication.SYNCHRONISATION;
-using GestionAgricoleAgriManager.GESTION_DES_INTRANTS;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

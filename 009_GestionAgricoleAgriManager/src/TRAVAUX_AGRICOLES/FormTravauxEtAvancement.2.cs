@@ -1,12 +1,4 @@
 using AgriManagerDbOrm;
-using GestionAgricoleAgriManager.Evenements;
-using GestionAgricoleAgriManager.Outils.Evenements;
-using GestionAgricoleAgriManager.Taches_et_avancement;
-using GestionAgricoleAgriManager.VUES;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -8,8 +8,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using Telerik.WinControls;
 using Telerik.OpenAccess;
-using GMap.NET.MapProviders;
-using GMap.NET;
 
 #endregion
 

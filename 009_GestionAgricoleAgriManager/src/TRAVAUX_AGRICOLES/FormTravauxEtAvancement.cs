@@ -8,9 +8,6 @@ using AgriManagerDbOrm;
 
 using ClassUtilitairesAgriManager;
 using System.Collections.Generic;
-using GestionAgricoleAgriManager.TACHES_AGRICOLES;
-using GestionAgricoleAgriManager.BILAN_PERIODIQUE;
-using GestionAgricoleAgriManager.SUIVI_PHYSIOLOGIQUE;
 
 
 
@@ -24,6 +21,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         /// <summary>
         /// Evenement envoyé au formulaire parent pour lui demander d'afficher le formulaire de la tache sélectionnée.
         /// </summary>
+        public delegate void clickAfficherFormTache(int id, int idTacheJour);
         public event clickAfficherFormTache click_Afficher_Tache;
 
         public Tache_agricole tacheAgricoleCourant;

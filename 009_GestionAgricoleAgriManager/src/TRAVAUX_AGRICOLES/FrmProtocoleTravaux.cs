@@ -4,17 +4,10 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
-using LiveCharts;
-using LiveCharts.Wpf;
-using LiveCharts.WinForms;
 using Telerik.WinControls.Data;
 using System.Drawing.Drawing2D;
 using Telerik.WinControls.UI.Docking;
-using Newtonsoft.Json.Linq;
-using Newtonsoft.Json;
 using Telerik.WinControls.UI.Export;
-using Excel_GA;
-using Outils_GA;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GestionStockAgriManager.ClassUtilitairesAgriManager;
 using Telerik.WinControls;
 using GestionStockAgriManager.Accueil___Gestion_Stock;
 using UtilitaireAgriManager;

@@ -8,11 +8,9 @@ namespace GestionStockAgriManager.Intrants_et_Articles
     using Telerik.WinControls;
     using Telerik.WinControls.Data;
     using Telerik.WinControls.Layouts;
-    using Telerik.WinControls.Localization;
     using Telerik.WinControls.UI;
     using Telerik.WinControls.UI.Docking;
     using AgriManagerDbOrm;
-    using Telerik.OpenAccess.Linq;
     using Telerik.OpenAccess;
 
     public partial class FormSubstancesActives: RadForm

@@ -7,13 +7,11 @@ using Telerik.WinControls.UI;
 using Telerik.OpenAccess;
 using GestionStockAgriManager.Accueil___Gestion_Stock;
 using GestionStockAgriManager.Intrants_et_Articles;
-using GestionStockAgriManager.Calendrier;
 using GestionStockAgriManager.Carburant;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
 using Telerik.ReportViewer.WinForms;
 using Telerik.Reporting;
-using GestionStockAgriManager.Configuration;
 
 namespace GestionStockAgriManager.Onglets
 {

@@ -1,0 +1,9 @@
+namespace AgriManagerDbOrm
+{
+    /// <summary>
+    /// Result row of the stored procedure procQtesCoutsPpActivitesRessourcesParcellesIvestissement; it has the columns of procQtesCoutsRessourcesParcellesIvestissement.
+    /// </summary>
+    public class procQtesCoutsPpActivitesRessourcesParcellesIvestissement : procQtesCoutsRessourcesParcellesIvestissement
+    {
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AgriManagerDbOrm;
+using GestionAgricoleAgriManager.EXPLOITATION;
+using static ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
+
+namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
+{
+    /// <summary>
+    /// Employees (plainest form, written from its callers). With nouvelEmploye set, a new employee row
+    /// is added at once (the labour order's "add a worker"); idEmploye holds the last employee saved,
+    /// or the current one, for the caller to select.
+    /// </summary>
+    public class FormNouvelEmploye : FormListeEntites<Employe>
+    {
+        public int idEmploye = 0;
+        private bool nouvelEmploye;
+
+        public FormNouvelEmploye(bool nouvelEmploye)
+            : base("Employés", () => dbContext.Employes.OrderBy(emp => emp.Nom_employe))
+        {
+            this.nouvelEmploye = nouvelEmploye;
+            grille.ReadOnly = false;
+            ajouterBouton("Nouvel employé", (s, e) => ajouterEntite(new Employe { Tag_actif = 1 }));
+            ajouterBouton("Enregistrer", (s, e) => enregistrerEmploye());
+            this.Shown += (s, e) => { if (this.nouvelEmploye) ajouterEntite(new Employe { Tag_actif = 1 }); };
+        }
+
+        private void enregistrerEmploye()
+        {
+            grille.EndEdit();
+            if (sourceEntites.List.OfType<Employe>().Any(emp => string.IsNullOrWhiteSpace(emp.Nom_employe)))
+            {
+                MessageBox.Show("Le nom de chaque employé est obligatoire.");
+                return;
+            }
+            enregistrerEntites();
+            grille.ReadOnly = false;
+            if (entiteCourante != null)
+                idEmploye = entiteCourante.Id_employe;
+            if (nouvelEmploye)
+                this.Close();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
+{
+    /// <summary>
+    /// Report of the monthly attendance of the labour (plainest form: its parameters and one data source over
+    /// AgriManagerDbContext.ProcPresenceMensuelleMO).
+    /// </summary>
+    public partial class RapportPresenceMO : Telerik.Reporting.Report
+    {
+        public RapportPresenceMO()
+        {
+            var source = new Telerik.Reporting.OpenAccessDataSource();
+            source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
+            source.ObjectContextMember = "ProcPresenceMensuelleMO";
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("fromdate", typeof(System.DateTime?), "= Parameters.fromdate.Value"));
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("todate", typeof(System.DateTime?), "= Parameters.todate.Value"));
+            this.DataSource = source;
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fromdate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "todate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.Name = "RapportPresenceMO";
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace GestionStockAgriManager.Intrants_et_Articles
+{
+    /// <summary>Etat du stock par article et cellule (procEtatStock), avec ou sans les quantites nulles.</summary>
+    public partial class RapportEtatStock : Telerik.Reporting.Report
+    {
+        public RapportEtatStock()
+        {
+            var source = new Telerik.Reporting.OpenAccessDataSource();
+            source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
+            source.ObjectContextMember = "ProcEtatStock";
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("qteNul", typeof(bool?), "= Parameters.qteNul.Value"));
+            this.DataSource = source;
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "qteNul", Type = Telerik.Reporting.ReportParameterType.Boolean });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "cellule", MultiValue = true, Visible = true });
+            this.ReportParameters["cellule"].AvailableValues.DisplayMember = "Nom_cellule_stock";
+            this.ReportParameters["cellule"].AvailableValues.ValueMember = "Id_cellule_stock";
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "categorie", MultiValue = true, Visible = true });
+            this.ReportParameters["categorie"].AvailableValues.DisplayMember = "catg_intr";
+            this.ReportParameters["categorie"].AvailableValues.ValueMember = "catg_intr";
+            this.Name = "RapportEtatStock";
+        }
+    }
+}

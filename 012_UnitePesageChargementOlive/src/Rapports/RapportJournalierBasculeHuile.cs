@@ -1,0 +1,23 @@
+namespace UnitePesageChargementOlive
+{
+    /// <summary>
+    /// Daily oil report: the loads weighed over the period (FormRapports "Rapport Journalier Huile").
+    /// </summary>
+    public partial class RapportJournalierBasculeHuile : Telerik.Reporting.Report
+    {
+        public RapportJournalierBasculeHuile()
+        {
+            var source = new Telerik.Reporting.OpenAccessDataSource();
+            source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
+            source.ObjectContextMember = "ProcChargementsOliveJourneeTrimier";
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateDeb", typeof(System.DateTime?), "= Parameters.date.Value"));
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("datefin", typeof(System.DateTime?), "= Parameters.datefin.Value"));
+            this.DataSource = source;
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "date", Type = Telerik.Reporting.ReportParameterType.DateTime });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "datefin", Type = Telerik.Reporting.ReportParameterType.DateTime });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "typEntree", Type = Telerik.Reporting.ReportParameterType.String });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fournisseur", Type = Telerik.Reporting.ReportParameterType.String });
+            this.Name = "RapportJournalierBasculeHuile";
+        }
+    }
+}

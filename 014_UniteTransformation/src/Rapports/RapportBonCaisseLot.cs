@@ -1,0 +1,17 @@
+namespace UniteTransformation
+{
+    /// <summary>Cash slip of one load (FormRapportsHuillerie "BonCaisse"; part 012 has the same report in its own namespace).</summary>
+    public partial class RapportBonCaisseLot : Telerik.Reporting.Report
+    {
+        public RapportBonCaisseLot()
+        {
+            var source = new Telerik.Reporting.OpenAccessDataSource();
+            source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
+            source.ObjectContextMember = "ProcBonCaisseOlive";
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("idChargement", typeof(int?), "= Parameters.idChargement.Value"));
+            this.DataSource = source;
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "idChargement", Type = Telerik.Reporting.ReportParameterType.Integer });
+            this.Name = "RapportBonCaisseLot";
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace UniteTransformation
+{
+    /// <summary>Olive loads of the mill in a period; entry type, supplier and product are the choices offered with it.</summary>
+    public partial class RapportJounalierHuilerie : Telerik.Reporting.Report
+    {
+        public RapportJounalierHuilerie()
+        {
+            var source = new Telerik.Reporting.OpenAccessDataSource();
+            source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
+            source.ObjectContextMember = "ProcChargementsOliveJourneeTrimier";
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateDeb", typeof(System.DateTime?), "= Parameters.dateDeb.Value"));
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("datefin", typeof(System.DateTime?), "= Parameters.dateFin.Value"));
+            this.DataSource = source;
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateDeb", Type = Telerik.Reporting.ReportParameterType.DateTime });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateFin", Type = Telerik.Reporting.ReportParameterType.DateTime });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "typEntree", Type = Telerik.Reporting.ReportParameterType.String });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fournisseur", Type = Telerik.Reporting.ReportParameterType.String });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "typProduit", Type = Telerik.Reporting.ReportParameterType.String });
+            this.Name = "RapportJounalierHuilerie";
+        }
+    }
+}
