@@ -15,6 +15,7 @@ namespace AgriManagerFinal
             { "moduleHuillerieUnitePesage", () => new UnitePesageChargementOlive.FormAccueilUnitePesage1() },
             { "moduleHuillerieUniteRepassage", () => new UniteRepassage.AccueilRepassage() },
             { "moduleHuillerieUniteTransformation", () => new UniteTransformation.AccueilExtractionHuile() },
+            { "moduleGestionBudgets", () => new GestionDesBudgets.FormGestionBudgets() },
         };
 
         public FormMenuModules()

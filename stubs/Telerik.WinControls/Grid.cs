@@ -103,7 +103,8 @@ namespace Telerik.WinControls.UI
         }
         public GridViewColumn CurrentColumn => (current?.template.table.CurrentCell?.OwningColumn)?.Tag as GridViewColumn;
         public IList<GridViewRowInfo> SelectedRows => MasterTemplate.SelectedRows();
-        public object ActiveEditor => null;
+        /// <summary>The editor of the cell being edited (a RadDateTimeEditor for date columns), else null.</summary>
+        public object ActiveEditor { get; private set; }
 
         public void EndEdit() { MasterTemplate.table.EndEdit(); foreach (GridViewTemplate t in MasterTemplate.Templates) t.table.EndEdit(); }
         public void CancelEdit() => MasterTemplate.table.CancelEdit();
@@ -140,10 +141,19 @@ namespace Telerik.WinControls.UI
                 if (a != null && g.Columns[e.ColumnIndex] is DataGridViewButtonColumn) CommandCellClick?.Invoke(a.Row.Cells[e.ColumnIndex], a);
             };
             g.CellValueChanged += (s, e) => { var a = Args(e); if (a != null) { CellValueChanged?.Invoke(this, a); MasterTemplate.UpdateTotals(); } };
-            g.CellEndEdit += (s, e) => { var a = Args(e); if (a != null) CellEndEdit?.Invoke(this, a); };
+            g.CellEndEdit += (s, e) => { ActiveEditor = null; var a = Args(e); if (a != null) CellEndEdit?.Invoke(this, a); };
+            g.CellParsing += (s, e) =>
+            {
+                if (ActiveEditor is RadDateTimeEditor d && DateTime.TryParse(e.Value as string, out DateTime v))
+                {
+                    e.Value = v < d.MinValue ? d.MinValue : v > d.MaxValue ? d.MaxValue : v;
+                    e.ParsingApplied = true;
+                }
+            };
             g.CellBeginEdit += (s, e) =>
             {
                 var a = e.RowIndex < 0 ? null : new GridViewCellCancelEventArgs(t.Row(g.Rows[e.RowIndex]), g.Columns[e.ColumnIndex].Tag as GridViewColumn);
+                ActiveEditor = a?.Column is GridViewDateTimeColumn ? new RadDateTimeEditor() : null;
                 if (a != null) { CellBeginEdit?.Invoke(this, a); e.Cancel = a.Cancel; }
             };
             g.CellValidated += (s, e) => { var a = Args(e); if (a != null) CellValidated?.Invoke(this, new CellValidatedEventArgs(a.Row, a.Column, a.Value)); };
@@ -351,7 +361,7 @@ namespace Telerik.WinControls.UI
         public GridViewSelectionMode SelectionMode { get; set; }
         public ScrollState HorizontalScrollState { get; set; }
 
-        internal GridViewRowInfo Row(DataGridViewRow r) => r.Tag as GridViewRowInfo ?? (GridViewRowInfo)(r.Tag = new GridViewRowInfo(this, r));
+        internal GridViewRowInfo Row(DataGridViewRow r) => r.Tag as GridViewRowInfo ?? (GridViewRowInfo)(r.Tag = new GridViewDataRowInfo(this, r));
 
         internal IList<GridViewRowInfo> SelectedRows() =>
             table.SelectedRows.Cast<DataGridViewRow>().Concat(table.SelectedCells.Cast<DataGridViewCell>().Select(c => c.OwningRow))
@@ -627,6 +637,18 @@ namespace Telerik.WinControls.UI
         object tag;
         public int Height { get => row.Height; set => row.Height = value; }
         public void Delete() => template.Rows.Remove(this);
+    }
+
+    public partial class GridViewDataRowInfo : GridViewRowInfo
+    {
+        internal GridViewDataRowInfo(GridViewTemplate template, DataGridViewRow row) : base(template, row) { }
+    }
+
+    /// <summary>The date editor of a grid cell: an entered date is held within MinValue and MaxValue.</summary>
+    public partial class RadDateTimeEditor
+    {
+        public DateTime MinValue { get; set; } = DateTime.MinValue;
+        public DateTime MaxValue { get; set; } = DateTime.MaxValue;
     }
 
     public partial class GridViewCellInfo

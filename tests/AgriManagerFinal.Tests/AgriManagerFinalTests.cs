@@ -55,16 +55,16 @@ public class AgriManagerFinalTests
                 Session.Field<Button>(login, "buttonSeConnecter").PerformClick();
             };
             timer.Start();
-            bouton("moduleHuillerieUniteTransformation").PerformClick();
+            bouton("moduleHuillerieUniteRepassage").PerformClick();
             timer.Dispose();
             Assert.Equal(Session.AdminLogin, U.compteConnecte.Login_compte.Trim());
-            var accueil = Application.OpenForms.OfType<UniteTransformation.AccueilExtractionHuile>().Single();
+            var accueil = Application.OpenForms.OfType<UniteRepassage.AccueilRepassage>().Single();
             accueil.Close();
 
             U.compteConnecte = new Compte { Profil_utilisation = new Profil_utilisation() };
-            var messages = Session.Messages(bouton("moduleHuillerieUniteRepassage").PerformClick);
+            var messages = Session.Messages(bouton("moduleHuillerieUniteTransformation").PerformClick);
             Assert.Equal(new[] { "Vous n'avez pas le droit d'accèder à ce module !" }, messages);
-            Assert.Empty(Application.OpenForms.OfType<UniteRepassage.AccueilRepassage>());
+            Assert.Empty(Application.OpenForms.OfType<UniteTransformation.AccueilExtractionHuile>());
             U.compteConnecte = null;
         }
     }

@@ -42,7 +42,7 @@ namespace TestsCommon
         }
 
         /// <summary>Runs the action and returns the text of each message box it showed, closing each one.</summary>
-        public static List<string> Messages(Action action)
+        public static List<string> Messages(Action action, DialogResult answer = DialogResult.None)
         {
             var texts = new List<string>();
             var timer = new Timer { Interval = 50 };
@@ -52,7 +52,7 @@ namespace TestsCommon
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         texts.Add(Field<string>(f, "msgbox_text"));
-                        f.Close();
+                        if (answer == DialogResult.None) f.Close(); else f.DialogResult = answer;
                         break;
                     }
             };

@@ -30,7 +30,6 @@ public class TacheAgricoleTests
             form.Show();
             Choisir<Groupe_de_parcelle>(Champ<BindingSource>(form, "groupedeparcelleBindingSource"), g => g.Id_groupe_parcelle == e.Groupe.Id_groupe_parcelle);
             Appel(form, "chargerListeParcelle", e.Groupe.Id_groupe_parcelle);
-            Console.WriteLine("DBG pp=" + Champ<BindingSource>(form, "listeParcellesBindingSource").Count + " rows=" + Champ<RadGridView>(form, "gridViewListeParcelles").Rows.Count + " camp=" + (Champ<Campagne>(form, "campagneCourant")?.Id_campagne));
             Clic(form, "buttonAjouterTtLeGroupe_Click");
             Clic(form, "buttonFinEtapeAffectation_Click");
 
@@ -62,5 +61,57 @@ public class TacheAgricoleTests
         Assert.Equal(1, tp.Nombre_jours_tache_planifiee);
         Assert.Equal(new[] { e.Plantations[0].Id_produit_parcelle, e.Plantations[1].Id_produit_parcelle }, tp.Produit_parcelle_tache_planifiees.Select(p => p.Id_produit_parcelle.Value).OrderBy(i => i));
         Assert.Equal(6, tp.Intrant_tache_planifies.Single(i => i.Id_intrant == e.Intrant.Id_intrant).Quantite_totale_intrant_tache_planifiee);
+    }
+}
+
+public class TacheAgricoleExecutionTests
+{
+    public TacheAgricoleExecutionTests()
+    {
+        Connecter();
+    }
+
+    static void Choisir<T>(BindingSource source, Func<T, bool> quoi)
+    {
+        source.Position = source.IndexOf(source.List.OfType<T>().First(quoi));
+    }
+
+    static void Etape(string nom, Action a)
+    {
+        var m = Repondre(DialogResult.Yes, a);
+        Console.WriteLine("DBG " + nom + ": " + string.Join(" | ", m));
+    }
+
+    [Fact]
+    public void Preparer_puis_executer_une_journee()
+    {
+        var e = new Exploitation();
+        Tache_planifiee tp = TacheAgricoleTests.Planifier(e);
+        using (var form = new FormTacheAgricole(tp.Id_tache_planifiee))
+            Etape("preparation", () => { form.Show(); Application.DoEvents(); });
+        var db = new AgriManagerDbContext();
+        Tache_agricole ta = db.Tache_agricoles.OrderByDescending(t => t.Id_tache_agricole).First();
+        Tache_journaliere tj = ta.Tache_journalieres.Single();
+        using (var form = new FormTacheAgricole(ta.Id_tache_agricole, tj.Id_tache_journaliere))
+        {
+            Etape("ouverture", () => { form.Show(); Application.DoEvents(); });
+            Etape("ajout ouvrier", () => Clic(form, "buttonMenuAjoutOuvrierFOMO_Click"));
+            Choisir<Employe>(Champ<BindingSource>(form, "bindingSourceListeEmploye"), o => o.Id_employe == e.Ouvrier.Id_employe);
+            Etape("valider ouvrier", () => Clic(form, "buttonMenuValiderAjoutOuvrierFOMO_Click"));
+            Etape("valider FOMO", () => Clic(form, "buttonValiderFoMainOeuvre_Click"));
+            Etape("valider FOINT", () => Clic(form, "buttonValiderFoIntrant_Click"));
+            Etape("changer tracteur", () => Clic(form, "buttonChangerTracteur_Click"));
+            Choisir<Engin_outil>(Champ<BindingSource>(form, "bindingSourceListeTracteurs"), t => t.Id_engin_outil == e.Tracteur.Id_engin_outil);
+            Etape("ok tracteur", () => Clic(form, "buttonOkEditionTracteur_Click"));
+            Etape("valider FOTR", () => Clic(form, "buttonValiderFoTraction_Click"));
+            Champ<RadSpinEditor>(form, "spinEditorQteTravailRealiseeTJ").Value = 3;
+            Etape("pret validation", () => Clic(form, "buttonPretValidationTJ_Click"));
+            Etape("valider TJ", () => Clic(form, "buttonValiderTacheJournaliere_Click"));
+        }
+        db = new AgriManagerDbContext();
+        tj = db.Tache_journalieres.Single(t => t.Id_tache_journaliere == tj.Id_tache_journaliere);
+        Console.WriteLine("DBG TJ " + tj.Statu_tache_journaliere + " MO=" + tj.Fiche_ordre_main_oeuvre_TJAs.Single().Statu + "/" + tj.Fiche_ordre_main_oeuvre_TJAs.Single().Ligne_fiche_ordre_main_oeuvres.Count
+            + " INT=" + tj.Fiche_ordre_intrants.Single().Statu + " TR=" + tj.Fiche_ordre_traction_TJAs.Single().Statu + " stock=" + db.Ligne_stocks.Single(l => l.Id_ligne_stock == e.Stock.Id_ligne_stock).Qte_intrant
+            + " chargesPPC=" + db.Charge_PPCs.Count(c => c.Id_tache_agricole_charge_PPC == ta.Id_tache_agricole));
     }
 }

@@ -318,6 +318,8 @@ public class UnitePesageTests
         Assert.True(recharges > 0);
         Assert.Equal("71 000 000", U.dbContext.Fournisseur_Olives.Single(x => x.Id_fournisseur_olive == cree.Id_fournisseur_olive).Tel_fournisseur_olive);
 
+        U.dbContext.Add(new Fournisseur_Olive { Nom_fournisseur_olive = Nom("Autre"), Tag_actif = true, Code_comptable_fournisseur_olive = Nom("C") });
+        U.dbContext.SaveChanges();
         using (var form = new FormConfigFournisseurOlive())
         {
             form.recharger += () => { };

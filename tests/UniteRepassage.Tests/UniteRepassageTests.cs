@@ -103,7 +103,8 @@ public class UniteRepassageTests
     public void History_lists_the_operations_of_the_period_and_its_report_shows_them()
     {
         Campagne campagne = Courante();
-        var op = new Operation_repassage { Date_operation_repassage = DateTime.Now, Numero_operation_repassage = 8000, Id_campagne = campagne.Id_campagne, Poids_huile_repassage = 7, Poids_net_pate = 300 };
+        int numero = (U.dbContext.Operation_repassages.Max(o => o.Numero_operation_repassage) ?? 0) + 1;
+        var op = new Operation_repassage { Date_operation_repassage = DateTime.Now, Numero_operation_repassage = numero, Id_campagne = campagne.Id_campagne, Poids_huile_repassage = 7, Poids_net_pate = 300 };
         op.Lot_pates.Add(new Lot_pate { Numero_lot_pate = 8001, Poids_lot_pate = 300, Etat_lot_pate = "Repassé", Id_campagne = campagne.Id_campagne });
         U.dbContext.Add(op);
         U.dbContext.SaveChanges();
@@ -118,7 +119,7 @@ public class UniteRepassageTests
             int lignes = -1;
             PendantDialogue<FormRapportsUR>(form.rapportDesOperationsRepassage, rapport =>
             {
-                lignes = Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(rapport, "reportViewer1").Data.Select("numero_operation_repassage = 8000").Length;
+                lignes = Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(rapport, "reportViewer1").Data.Select("numero_operation_repassage = " + numero).Length;
                 rapport.Close();
             });
             Assert.Equal(1, lignes);

@@ -71,7 +71,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         {
             // Max throws on an empty table, so this needs at least one existing task. The new
             // number is the current maximum plus one.
-            int numMax = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Max(t => t.Numero_tache_agricole.Value);
+            int numMax = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Max(t => t.Numero_tache_agricole) ?? 0;
             return numMax += 1;
         }
 

@@ -70,7 +70,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         {
             // The next order number is one more than the highest stored number. Two forms saving
             // at the same time could get the same number.
-            int nouveauNumero = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_main_oeuvre_TJAs.Max(t => t.Num_fo_main_oeuvre_TJA);
+            int nouveauNumero = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_main_oeuvre_TJAs.Max(t => (int?)t.Num_fo_main_oeuvre_TJA) ?? 0;
             return ++nouveauNumero;
         }
 
@@ -258,7 +258,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private int obtenirNumeroNouvelleFicheOrdreTraction()
         {
             // This uses the same max-plus-one numbering as the labour orders.
-            int nouveauNumero = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_traction_TJAs.Max(t => t.Num_fo_traction_TJA);
+            int nouveauNumero = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_traction_TJAs.Max(t => (int?)t.Num_fo_traction_TJA) ?? 0;
             return ++nouveauNumero;
         }
 

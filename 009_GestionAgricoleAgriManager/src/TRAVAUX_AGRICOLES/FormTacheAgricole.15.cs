@@ -432,7 +432,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         /// </summary>
         private int obtenirNumeroNouvelleTacheAgricole()
         {
-            int numero = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Where<Tache_agricole>(t => t.Numero_tache_agricole.HasValue).Max(t => t.Numero_tache_agricole.Value);
+            int numero = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Where<Tache_agricole>(t => t.Numero_tache_agricole.HasValue).Max(t => t.Numero_tache_agricole) ?? 0;
 
             return numero += 1;
         }

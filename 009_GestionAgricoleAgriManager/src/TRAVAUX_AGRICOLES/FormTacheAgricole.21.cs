@@ -201,7 +201,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             {
                 // The database maximum is read only while the cached counter is 0. Later calls in
                 // this form count up locally: a maximum of 57 gives 58, then 59.
-                this.numerosFichesOrdresIntrants = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_intrants.Max(t => t.Num_fiche_ordre_intrant);
+                this.numerosFichesOrdresIntrants = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_intrants.Max(t => (int?)t.Num_fiche_ordre_intrant) ?? 0;
             }
 
             return ++this.numerosFichesOrdresIntrants;

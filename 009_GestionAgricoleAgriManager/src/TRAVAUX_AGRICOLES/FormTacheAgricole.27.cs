@@ -102,7 +102,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             // Zero means the counter is not loaded yet, so the database maximum is read only on
             // the first call. Later calls count up from the cached value without querying again.
             if (numerosFichesOrdresTractions == 0)
-                numerosFichesOrdresTractions = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_traction_TJAs.Max(t => t.Num_fo_traction_TJA);
+                numerosFichesOrdresTractions = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_traction_TJAs.Max(t => (int?)t.Num_fo_traction_TJA) ?? 0;
 
             // Pre-increment returns the number after the stored one. If the highest stored number
             // is 41, this returns 42, and the next call returns 43.

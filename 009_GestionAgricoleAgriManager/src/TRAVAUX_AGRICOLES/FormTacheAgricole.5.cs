@@ -277,7 +277,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         int obtenirNumeroNouvelleFicheOrdreMainOeuvre()
         {
             if (numerosFichesOrdresMainOeuvre == 0)
-                numerosFichesOrdresMainOeuvre = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_main_oeuvre_TJAs.Max(t => t.Num_fo_main_oeuvre_TJA);
+                numerosFichesOrdresMainOeuvre = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_main_oeuvre_TJAs.Max(t => (int?)t.Num_fo_main_oeuvre_TJA) ?? 0;
 
             return ++numerosFichesOrdresMainOeuvre;
         }
