@@ -5,6 +5,8 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build AgriManager.sln -nologo -v q -clp:ErrorsOnly || exit 1
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The weighing scale stand-in answers Mono's modem-line calls on its pseudo terminal.
+export LD_PRELOAD=$(stubs/ScaleStandIn/scale-standin.sh --preload)
 rc=0
 for dll in tests/*.Tests/bin/Debug/net48/*.Tests.dll; do
   echo "== $dll"

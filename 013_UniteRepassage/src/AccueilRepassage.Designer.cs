@@ -138,6 +138,7 @@ namespace UniteRepassage
             this.Name = "AccueilRepassage";
             this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "AgriManager - Huillerie Unité de Repassage";
             this.Load += new System.EventHandler(this.AccueilRepassage_Load);
             this.flowLayoutPanelBoutons.ResumeLayout(false);

@@ -388,6 +388,7 @@ namespace UniteTransformation
             this.Name = "AccueilExtractionHuile";
             this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "AgriManager - Huillerie Unité de Transformation";
             this.Load += new System.EventHandler(this.AccueilExtractionHuile_Load);
             this.flowLayoutPanelBoutons.ResumeLayout(false);

@@ -86,7 +86,7 @@ namespace UniteTransformation
             // 
             this.textBoxDate.Location = new System.Drawing.Point(460, 32);
             this.textBoxDate.Name = "textBoxDate";
-            this.textBoxDate.Size = new System.Drawing.Size(260, 20);
+            this.textBoxDate.Size = new System.Drawing.Size(220, 20);
             this.textBoxDate.Text = "";
             this.textBoxDate.ReadOnly = true;
             // 

@@ -25,7 +25,7 @@ if [ "${1:-}" = "--frames" ]; then
   # a full buffer still ends on a whole frame.
   while :; do
     if [ -f "$2" ]; then w=$(tr -d ' \r\n' < "$2"); else w=$2; fi
-    printf '$%10s kg\r\n' "${w}0"
+    printf '$%10s kg\r\n' "${w}0" || exit 0
     sleep 0.5
   done
 fi

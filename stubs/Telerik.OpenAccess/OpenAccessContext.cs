@@ -139,7 +139,7 @@ namespace Telerik.OpenAccess
         /// <summary>Navigation members read again on next access; those the user changed stay.</summary>
         void ResetNavs(EntityState s, bool collections)
         {
-            if (!s.M.Enhanced && !SetSm(s, null, true)) return;
+            if (!SetSm(s, null, true)) return;
             foreach (var n in s.M.Navs)
                 if (n.IsColl ? collections : ReferenceEquals(s.M.RawNav(n, s.Obj), s.NavSnap[n.Index])) s.Loaded[n.Index] = false;
         }
@@ -222,6 +222,17 @@ namespace Telerik.OpenAccess
             s.NavSnap[n.Index] = Unset;
         }
 
+        /// <summary>Puts back the references as they were loaded.</summary>
+        void RestoreNavs(EntityState s)
+        {
+            for (int i = 0; i < s.NavSnap.Length; i++)
+            {
+                if (!s.Loaded[i] || s.M.Navs[i].IsColl) continue;
+                if (s.NavSnap[i] == Unset) s.NavSnap[i] = null;
+                s.M.SetNav(s.M.Navs[i], s.Obj, s.NavSnap[i]);
+            }
+        }
+
         // ---- unit of work ----
         public IQueryable<T> GetAll<T>() => new OAQuery<T>(new OAQueryProvider(this, Model.For(typeof(T)) ?? throw new InvalidOperationException("Not a persistent type: " + typeof(T))));
 
@@ -232,6 +243,7 @@ namespace Telerik.OpenAccess
             if (m == null) { if (entity is IEnumerable e) foreach (var o in e.Cast<object>().ToList()) Add(o); return; }
             var s = StateOf(entity);
             if (s != null) { s.Deleted = false; return; }
+            if (Foreign(entity)) { AttachCopy(entity); return; }
             s = new EntityState { M = m, Obj = entity, New = true, NavSnap = new object[m.Navs.Count], Loaded = Enumerable.Repeat(true, m.Navs.Count).ToArray() };
             byObj[entity] = s;
             SetSm(s, sm);
@@ -242,9 +254,17 @@ namespace Telerik.OpenAccess
             if (entity == null) return;
             var m = Model.For(entity.GetType());
             if (m == null) { if (entity is IEnumerable e) foreach (var o in e.Cast<object>().ToList()) Delete(o); return; }
-            var s = StateOf(entity);
+            var s = StateOf(entity) ?? (Foreign(entity) ? StateOf(Find(m, m.Key.Get(entity))) : null);
             if (s == null) return;
             if (s.New) Detach(s); else s.Deleted = true;
+        }
+
+        /// <summary>True for an object loaded by another context: it is saved there, not inserted here.</summary>
+        bool Foreign(object o)
+        {
+            var m = Model.For(o.GetType());
+            var other = m.SmField?.GetValue(o) ?? (m.ProxyType != null && m.ProxyType.IsInstanceOfType(o) ? m.ProxySm.GetValue(o) : null);
+            return other != null && other != sm;
         }
 
         static bool IsDirty(EntityState s)
@@ -269,7 +289,7 @@ namespace Telerik.OpenAccess
                     foreach (var o in n.IsColl ? ((IEnumerable)v).Cast<object>() : new[] { v })
                     {
                         if (o == null) continue;
-                        if (StateOf(o) == null) { Add(o); var ns = StateOf(o); if (ns != null) work.Enqueue(ns); }
+                        if (StateOf(o) == null && !Foreign(o)) { Add(o); work.Enqueue(StateOf(o)); }
                         if (n.IsColl) { if (!owners.TryGetValue(o, out var l)) owners[o] = l = new List<(EntityState, Nav)>(); l.Add((s, n)); }
                     }
                 }
@@ -286,9 +306,8 @@ namespace Telerik.OpenAccess
                 if (ReferenceEquals(v, s.NavSnap[n.Index]) && !(v != null && StateOf(v)?.New == true)) continue;
                 if (v == null) { n.Fk.Set(s.Obj, Conv(null, n.Fk.Type)); continue; }
                 var t = StateOf(v);
-                if (t == null) continue;
-                if (t.New) insert(t);
-                n.Fk.Set(s.Obj, Conv(KeyOf(t), n.Fk.Type));
+                if (t?.New == true) insert(t);
+                n.Fk.Set(s.Obj, Conv(n.Target.Key.Get(v), n.Fk.Type));
             }
             if (owners.TryGetValue(s.Obj, out var ps))
                 foreach (var (p, n) in ps)
@@ -305,6 +324,7 @@ namespace Telerik.OpenAccess
         {
             var owners = Reach();
             var done = new HashSet<object>(RefComparer.I);
+            var keyed = new List<EntityState>();
             txConn = new MySqlConnection(connectionString);
             txConn.Open();
             tx = txConn.BeginTransaction();
@@ -322,7 +342,7 @@ namespace Telerik.OpenAccess
                         {
                             for (int i = 0; i < cols.Count; i++) c.Parameters.AddWithValue("@p" + i, DbValue(cols[i].Get(s.Obj)));
                             c.ExecuteNonQuery();
-                            if (auto) m.Key.Set(s.Obj, Conv(c.LastInsertedId, m.Key.Type));
+                            if (auto) { m.Key.Set(s.Obj, Conv(c.LastInsertedId, m.Key.Type)); keyed.Add(s); }
                             return 0;
                         });
                 }
@@ -345,7 +365,12 @@ namespace Telerik.OpenAccess
                     { c.Parameters.AddWithValue("@k", DbValue(KeyOf(s))); return c.ExecuteNonQuery(); });
                 tx.Commit();
             }
-            catch { tx.Rollback(); throw; }
+            catch
+            {
+                tx.Rollback();
+                foreach (var s in keyed) s.M.Key.Set(s.Obj, Conv(0, s.M.Key.Type));
+                throw;
+            }
             finally { tx = null; txConn.Dispose(); txConn = null; }
             foreach (var s in byObj.Values.ToList())
             {
@@ -354,8 +379,22 @@ namespace Telerik.OpenAccess
                 s.Snap = s.M.Cols.Select(c => c.Get(s.Obj)).ToArray();
                 for (int i = 0; i < s.NavSnap.Length; i++) if (s.Loaded[i] && !s.M.Navs[i].IsColl) s.NavSnap[i] = s.M.RawNav(s.M.Navs[i], s.Obj);
                 ResetNavs(s, true);
+                if (!SetSm(s, null, true)) FillRefs(s);
             }
             scope.Clear();
+        }
+
+        /// <summary>An object created by the caller cannot load lazily: once saved, its references
+        /// are set from its foreign keys.</summary>
+        void FillRefs(EntityState s)
+        {
+            foreach (var n in s.M.Navs)
+            {
+                if (n.IsColl || n.Fk == null || n.Target == null) continue;
+                var fk = n.Fk.Get(s.Obj); var v = s.M.RawNav(n, s.Obj);
+                if (v != null && Equals(Conv(n.Target.Key.Get(v), n.Fk.Type), fk)) continue;
+                s.M.SetNav(n, s.Obj, s.NavSnap[n.Index] = Find(n.Target, fk));
+            }
         }
 
         public void ClearChanges()
@@ -365,7 +404,7 @@ namespace Telerik.OpenAccess
                 if (s.New) { Detach(s); continue; }
                 s.Deleted = false;
                 for (int i = 0; i < s.Snap.Length; i++) s.M.Cols[i].Set(s.Obj, s.Snap[i]);
-                for (int i = 0; i < s.NavSnap.Length; i++) if (s.Loaded[i] && !s.M.Navs[i].IsColl) s.M.SetNav(s.M.Navs[i], s.Obj, s.NavSnap[i]);
+                RestoreNavs(s);
                 ResetNavs(s, true);
             }
         }
@@ -409,7 +448,7 @@ namespace Telerik.OpenAccess
                         s.Snap[i] = vals[i];
                     }
                     if (mode != RefreshMode.PreserveChanges) s.Deleted = false;
-                    if (mode != RefreshMode.PreserveChanges) for (int i = 0; i < s.NavSnap.Length; i++) if (s.Loaded[i] && !m.Navs[i].IsColl) m.SetNav(m.Navs[i], s.Obj, s.NavSnap[i]);
+                    if (mode != RefreshMode.PreserveChanges) RestoreNavs(s);
                     ResetNavs(s, true);
                 }
             }

@@ -187,7 +187,8 @@ namespace Telerik.Reporting
             if (data == null || data is DataTable) return (DataTable)data;
             var table = new DataTable();
             var rows = data is IEnumerable e && !(data is string) ? e.Cast<object>().ToList() : new List<object> { data };
-            var type = rows.FirstOrDefault()?.GetType();
+            var type = rows.FirstOrDefault()?.GetType() ?? data.GetType().GetInterfaces().Concat(new[] { data.GetType() })
+                .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0];
             var properties = type == null || Simple(type) ? new PropertyInfo[0] : type.GetProperties().Where(p => p.GetIndexParameters().Length == 0 && Simple(p.PropertyType)).ToArray();
             if (properties.Length == 0) table.Columns.Add("Value", type ?? typeof(object));
             foreach (var p in properties) table.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);

@@ -27,13 +27,18 @@ namespace Telerik.WinControls
         internal static object ToList(object source)
         {
             if (source == null || source is IList || source is IListSource || source is BindingSource || !(source is IEnumerable e)) return source;
-            Type t = source.GetType().GetInterfaces().Concat(new[] { source.GetType() })
-                .Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))
-                .Select(i => i.GetGenericArguments()[0]).FirstOrDefault() ?? typeof(object);
-            IList list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(t));
-            foreach (object o in e) list.Add(o);
+            return ToList(e, ItemType(source));
+        }
+        internal static IList ToList(IEnumerable items, Type itemType)
+        {
+            IList list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+            foreach (object o in items) list.Add(o);
             return list;
         }
+        internal static Type ItemType(object source) =>
+            source.GetType().GetInterfaces().Concat(new[] { source.GetType() })
+                .Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))
+                .Select(i => i.GetGenericArguments()[0]).FirstOrDefault() ?? typeof(object);
     }
 }
 
@@ -372,15 +377,18 @@ namespace Telerik.WinControls.UI
             get => base.DropDownStyle == ComboBoxStyle.DropDownList ? RadDropDownStyle.DropDownList : RadDropDownStyle.DropDown;
             set => base.DropDownStyle = value == RadDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
         }
+        /// <summary>The selected entry; a bound list whose selection was not yet set from its list gives the list's current item.</summary>
+        object CurrentItem => SelectedIndex >= 0 ? base.SelectedItem
+            : Bound && DataManager != null && DataManager.Position >= 0 && DataManager.Position < DataManager.Count ? DataManager.Current : null;
         public new RadListDataItem SelectedItem
         {
-            get => RadListItems.Wrap(this, base.SelectedItem);
+            get => RadListItems.Wrap(this, CurrentItem);
             set => SelectedIndex = value == null ? -1 : Items.ToList().FindIndex(i => i == value || i.DataBoundItem != null && i.DataBoundItem == value.DataBoundItem);
         }
         /// <summary>Unbound lists give the selected item's Value, as bound lists give the ValueMember.</summary>
         public new object SelectedValue
         {
-            get => Bound ? base.SelectedValue : SelectedItem?.Value;
+            get => Bound ? base.SelectedValue ?? SelectedItem?.Value : SelectedItem?.Value;
             set
             {
                 if (Bound) base.SelectedValue = value;

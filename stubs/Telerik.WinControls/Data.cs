@@ -22,22 +22,20 @@ namespace Telerik.WinControls.Data
         public void AddRange(params SortDescriptor[] items) { foreach (SortDescriptor i in items) Add(i); }
         public void Add(string propertyName, ListSortDirection direction) => Add(new SortDescriptor(propertyName, direction));
 
-        /// <summary>The list's items ordered by the descriptors, in a list of the same type.</summary>
-        internal IList Sort(IList list)
+        /// <summary>The list's items ordered by the descriptors (whose names are resolved to fields), in a list of the same item type.</summary>
+        internal IList Sort(IList list, Func<string, string> field)
         {
             IEnumerable<object> items = list.Cast<object>();
             IOrderedEnumerable<object> ordered = null;
             foreach (SortDescriptor d in this)
             {
-                Func<object, object> key = o => o == null ? null : TypeDescriptor.GetProperties(o).Find(d.PropertyName, true)?.GetValue(o);
+                Func<object, object> key = o => o == null ? null : TypeDescriptor.GetProperties(o).Find(field(d.PropertyName), true)?.GetValue(o);
                 bool desc = d.Direction == ListSortDirection.Descending;
                 ordered = ordered == null ? (desc ? items.OrderByDescending(key, Comparer<object>.Default) : items.OrderBy(key, Comparer<object>.Default))
                     : (desc ? ordered.ThenByDescending(key, Comparer<object>.Default) : ordered.ThenBy(key, Comparer<object>.Default));
             }
             if (ordered == null) return list;
-            IList result = (IList)Activator.CreateInstance(list.GetType());
-            foreach (object o in ordered.ToList()) result.Add(o);
-            return result;
+            return RadTree.ToList(ordered.ToList(), RadTree.ItemType(list));
         }
     }
 

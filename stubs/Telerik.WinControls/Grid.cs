@@ -101,7 +101,7 @@ namespace Telerik.WinControls.UI
                 if (c != null) t.CurrentCell = c;
             }
         }
-        public GridViewColumn CurrentColumn => (current?.template.table.CurrentCell?.OwningColumn)?.Tag as GridViewColumn;
+        public GridViewColumn CurrentColumn => current?.template.Wrap(current.template.table.CurrentCell?.OwningColumn);
         public IList<GridViewRowInfo> SelectedRows => MasterTemplate.SelectedRows();
         /// <summary>The editor of the cell being edited (a RadDateTimeEditor for date columns), else null.</summary>
         public object ActiveEditor { get; private set; }
@@ -131,7 +131,7 @@ namespace Telerik.WinControls.UI
             GridTable g = t.table;
             GridViewCellEventArgs Args(DataGridViewCellEventArgs e) =>
                 e.RowIndex < 0 || e.RowIndex >= g.Rows.Count || e.ColumnIndex < 0 ? null
-                : new GridViewCellEventArgs(t.Row(g.Rows[e.RowIndex]), g.Columns[e.ColumnIndex].Tag as GridViewColumn, null);
+                : new GridViewCellEventArgs(t.Row(g.Rows[e.RowIndex]), t.Wrap(g.Columns[e.ColumnIndex]), null);
             g.CurrentCellChanged += (s, e) => RowMoved(g);
             g.CellDoubleClick += (s, e) => { var a = Args(e); if (a != null) CellDoubleClick?.Invoke(this, a); };
             g.CellClick += (s, e) => { var a = Args(e); if (a != null) CellClick?.Invoke(this, a); };
@@ -140,7 +140,7 @@ namespace Telerik.WinControls.UI
                 var a = Args(e);
                 if (a != null && g.Columns[e.ColumnIndex] is DataGridViewButtonColumn) CommandCellClick?.Invoke(a.Row.Cells[e.ColumnIndex], a);
             };
-            g.CellValueChanged += (s, e) => { var a = Args(e); if (a != null) { CellValueChanged?.Invoke(this, a); MasterTemplate.UpdateTotals(); } };
+            g.CellValueChanged += (s, e) => { if (t.adding) return; var a = Args(e); if (a != null) { CellValueChanged?.Invoke(this, a); MasterTemplate.UpdateTotals(); } };
             g.CellEndEdit += (s, e) => { ActiveEditor = null; var a = Args(e); if (a != null) CellEndEdit?.Invoke(this, a); };
             g.CellParsing += (s, e) =>
             {
@@ -152,7 +152,7 @@ namespace Telerik.WinControls.UI
             };
             g.CellBeginEdit += (s, e) =>
             {
-                var a = e.RowIndex < 0 ? null : new GridViewCellCancelEventArgs(t.Row(g.Rows[e.RowIndex]), g.Columns[e.ColumnIndex].Tag as GridViewColumn);
+                var a = e.RowIndex < 0 ? null : new GridViewCellCancelEventArgs(t.Row(g.Rows[e.RowIndex]), t.Wrap(g.Columns[e.ColumnIndex]));
                 ActiveEditor = a?.Column is GridViewDateTimeColumn ? new RadDateTimeEditor() : null;
                 if (a != null) { CellBeginEdit?.Invoke(this, a); e.Cancel = a.Cancel; }
             };
@@ -189,12 +189,12 @@ namespace Telerik.WinControls.UI
             g.CellFormatting += (s, e) =>
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
-                if (g.Columns[e.ColumnIndex].Tag is GridViewDataColumn c && !string.IsNullOrEmpty(c.FormatString) && e.Value != null && !(e.Value is bool))
+                if (t.Wrap(g.Columns[e.ColumnIndex]) is GridViewDataColumn c && !string.IsNullOrEmpty(c.FormatString) && e.Value != null && !(e.Value is bool))
                 {
                     try { e.Value = string.Format(c.FormatString, e.Value); e.FormattingApplied = true; } catch (FormatException) { }
                 }
                 if (CellFormatting == null && ViewCellFormatting == null) return;
-                var a = new CellFormattingEventArgs(new GridDataCellElement(t.Row(g.Rows[e.RowIndex]), g.Columns[e.ColumnIndex].Tag as GridViewColumn, e));
+                var a = new CellFormattingEventArgs(new GridDataCellElement(t.Row(g.Rows[e.RowIndex]), t.Wrap(g.Columns[e.ColumnIndex]), e));
                 CellFormatting?.Invoke(this, a);
                 ViewCellFormatting?.Invoke(this, a);
                 a.CellElement.Apply();
@@ -202,9 +202,9 @@ namespace Telerik.WinControls.UI
         }
 
         /// <summary>The current cell of a template's view moved: raise CurrentRowChanging/Changed once per row move.</summary>
-        void RowMoved(GridTable g)
+        internal void RowMoved(GridTable g)
         {
-            if (g.reverting) return;
+            if (g.reverting || g.template.binding) return;
             GridViewRowInfo row = g.CurrentRow == null || g.CurrentRow.IsNewRow ? null : g.template.Row(g.CurrentRow);
             // A child template's rows become current only when the user picks one there.
             if (g.template != MasterTemplate && !g.ContainsFocus) { g.lastRow = row; return; }
@@ -262,6 +262,7 @@ namespace Telerik.WinControls.UI
             BackgroundColor = SystemColors.Window, MultiSelect = false
         };
         internal GridViewRowInfo parentRow;
+        internal bool adding, binding;
         object dataSource;
         bool allowEdit = true, readOnly;
 
@@ -307,20 +308,21 @@ namespace Telerik.WinControls.UI
             watched = value as BindingSource;
             if (watched != null) watched.DataSourceChanged += Rebind;
             object list = RadTree.ToList(value);
-            if (list is IList l && !(list is IBindingList) && SortDescriptors.Count > 0) list = SortDescriptors.Sort(l);
+            if (list is IList l && !(list is IBindingList) && SortDescriptors.Count > 0) list = SortDescriptors.Sort(l, n => Columns[n]?.FieldName is string f && f.Length > 0 ? f : n);
             table.AutoGenerateColumns = AutoGenerateColumns;
-            table.DataSource = list;
+            Bound(() => table.DataSource = list);
+        }
+        /// <summary>Binds without row events on the way; the current row is reported once it is bound.</summary>
+        void Bound(Action bind)
+        {
+            binding = true;
+            try { bind(); } finally { binding = false; }
             SyncColumns();
             UpdateTotals();
+            owner?.RowMoved(table);
         }
 
-        void Rebind(object sender, EventArgs e)
-        {
-            table.DataSource = null;
-            table.DataSource = watched;
-            SyncColumns();
-            UpdateTotals();
-        }
+        void Rebind(object sender, EventArgs e) => Bound(() => { table.DataSource = null; table.DataSource = watched; });
 
         public bool AutoGenerateColumns { get; set; } = true;
         public bool AllowAddNewRow { get => table.AllowUserToAddRows; set => table.AllowUserToAddRows = value; }
@@ -361,7 +363,10 @@ namespace Telerik.WinControls.UI
         public GridViewSelectionMode SelectionMode { get; set; }
         public ScrollState HorizontalScrollState { get; set; }
 
-        internal GridViewRowInfo Row(DataGridViewRow r) => r.Tag as GridViewRowInfo ?? (GridViewRowInfo)(r.Tag = new GridViewDataRowInfo(this, r));
+        readonly System.Runtime.CompilerServices.ConditionalWeakTable<DataGridViewRow, GridViewRowInfo> rows = new System.Runtime.CompilerServices.ConditionalWeakTable<DataGridViewRow, GridViewRowInfo>();
+        /// <summary>The one Telerik row of a DataGridView row, and the Telerik column of a DataGridView column.</summary>
+        internal GridViewRowInfo Row(DataGridViewRow r) => rows.GetValue(r, x => new GridViewDataRowInfo(this, x));
+        internal GridViewColumn Wrap(DataGridViewColumn c) => c == null ? null : Columns.FirstOrDefault(w => w.col == c);
 
         internal IList<GridViewRowInfo> SelectedRows() =>
             table.SelectedRows.Cast<DataGridViewRow>().Concat(table.SelectedCells.Cast<DataGridViewCell>().Select(c => c.OwningRow))
@@ -370,8 +375,9 @@ namespace Telerik.WinControls.UI
         /// <summary>Columns that the DataGridView made itself (auto-generation) get their Telerik column.</summary>
         internal void SyncColumns()
         {
+            foreach (GridViewDataColumn c in Columns.Where(c => c.IsAutoGenerated && !table.Columns.Contains(c.col)).ToList()) Columns.RemoveStale(c);
             foreach (DataGridViewColumn c in table.Columns.Cast<DataGridViewColumn>().ToList())
-                if (!(c.Tag is GridViewColumn)) Columns.AddExisting(GridViewDataColumn.For(c));
+                if (Wrap(c) == null) Columns.AddExisting(GridViewDataColumn.For(c));
         }
 
         /// <summary>A child template shows the rows of its data whose child columns equal the parent row's values.</summary>
@@ -385,14 +391,10 @@ namespace Telerik.WinControls.UI
                 items = items.Where(o => Enumerable.Range(0, Math.Min(rel.ParentColumnNames.Count, rel.ChildColumnNames.Count)).All(i =>
                     Equals(Convert(Member(src, rel.ParentColumnNames[i]) ?? parent.Cells[rel.ParentColumnNames[i]]?.Value), Convert(Member(o, rel.ChildColumnNames[i])))));
             }
-            IList typed = (IList)RadTree.ToList(items);
-            if (dataSource is BindingSource bs && bs.List.Count > 0)
-            {
-                var l = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(bs.List[0].GetType()));
-                foreach (object o in items) l.Add(o);
-                typed = l;
-            }
-            Bind(typed);
+            object source = dataSource is BindingSource bs ? bs.List : dataSource;
+            Type type = source is ITypedList || source == null ? typeof(object) : RadTree.ItemType(source);
+            if (type == typeof(object) && source is IList l && l.Count > 0) type = l[0].GetType();
+            Bind(RadTree.ToList(items, type));
         }
         static object Member(object o, string name) => o == null ? null : TypeDescriptor.GetProperties(o).Find(name, true)?.GetValue(o);
         static object Convert(object v) => v is IConvertible && !(v is string) ? System.Convert.ToDecimal(v) : v;
@@ -511,7 +513,7 @@ namespace Telerik.WinControls.UI
         public GridViewDataColumn() : this(new DataGridViewTextBoxColumn()) { }
         public GridViewDataColumn(string fieldName) : this() { FieldName = Name = fieldName; }
         public GridViewDataColumn(string name, string fieldName) : this() { Name = name; FieldName = fieldName; }
-        internal GridViewDataColumn(DataGridViewColumn c) { col = c; c.Tag = this; c.SortMode = DataGridViewColumnSortMode.Automatic; }
+        internal GridViewDataColumn(DataGridViewColumn c) { col = c; }
         public Type DataType { get => col.ValueType; set => col.ValueType = value; }
         public object DataSource { get; set; }
 
@@ -597,16 +599,17 @@ namespace Telerik.WinControls.UI
         public int IndexOf(string name) => IndexOf(this[name]);
         public void Remove(string name) { var c = this[name]; if (c != null) Remove(c); }
         internal void AddExisting(GridViewDataColumn c) => base.InsertItem(Count, c);
+        internal void RemoveStale(GridViewDataColumn c) => base.RemoveItem(IndexOf(c));
         protected override void InsertItem(int index, GridViewDataColumn c)
         {
             base.InsertItem(index, c);
-            if (c.col.DataGridView == null) owner.table.Columns.Add(c.col);
+            if (!owner.table.Columns.Contains(c.col)) owner.table.Columns.Add(c.col);
         }
         protected override void RemoveItem(int index)
         {
             DataGridViewColumn c = this[index].col;
             base.RemoveItem(index);
-            if (c.DataGridView != null) owner.table.Columns.Remove(c);
+            if (owner.table.Columns.Contains(c)) owner.table.Columns.Remove(c);
         }
         protected override void ClearItems() { base.ClearItems(); owner.table.Columns.Clear(); }
     }
@@ -656,7 +659,7 @@ namespace Telerik.WinControls.UI
         readonly DataGridViewCell cell;
         internal GridViewCellInfo(GridViewRowInfo row, DataGridViewCell cell) { RowInfo = row; this.cell = cell; }
         public GridViewRowInfo RowInfo { get; }
-        public GridViewColumn ColumnInfo => cell.OwningColumn.Tag as GridViewColumn;
+        public GridViewColumn ColumnInfo => RowInfo.template.Wrap(cell.OwningColumn);
         public object Value { get => cell.Value; set => cell.Value = value; }
         public bool ReadOnly { get => cell.ReadOnly; set => cell.ReadOnly = value; }
         public bool IsSelected { get => cell.Selected; set => cell.Selected = value; }
@@ -675,7 +678,7 @@ namespace Telerik.WinControls.UI
             get
             {
                 GridViewDataColumn c = row.template.Columns[name];
-                return c == null || c.col.Index < 0 ? null : new GridViewCellInfo(row, row.row.Cells[c.col.Index]);
+                return c == null || !row.template.table.Columns.Contains(c.col) ? null : new GridViewCellInfo(row, row.row.Cells[c.col.Index]);
             }
         }
         public IEnumerator<GridViewCellInfo> GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
@@ -692,7 +695,9 @@ namespace Telerik.WinControls.UI
         /// <summary>Adds an unbound row with the values in column order.</summary>
         public GridViewRowInfo Add(params object[] values)
         {
-            int i = owner.table.Rows.Add(values);
+            int i;
+            owner.adding = true;
+            try { i = owner.table.Rows.Add(values); } finally { owner.adding = false; }
             owner.UpdateTotals();
             return this[i];
         }

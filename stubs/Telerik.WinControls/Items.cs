@@ -55,6 +55,17 @@ namespace Telerik.WinControls.UI
         public Image StartButtonImage { get; set; }
         public bool EnableKeyMap { get; set; }
 
+        /// <summary>The bar is as tall as the selected tab's strip needs, so that no button is cut off.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (SelectedTab != null && SelectedTab.Controls.Count > 0 && SelectedTab.Controls[0] is ToolStrip s && DisplayRectangle.Width > 0)
+            {
+                int want = Height - DisplayRectangle.Height + s.GetPreferredSize(new Size(DisplayRectangle.Width, 0)).Height + 4;
+                if (Math.Abs(want - Height) > 4) Height = want;
+            }
+        }
+
         /// <summary>One tab page per ribbon tab, each holding a strip with the tab's groups.</summary>
         void Rebuild()
         {
@@ -74,7 +85,7 @@ namespace Telerik.WinControls.UI
     public partial class RibbonTab : RadItem
     {
         internal readonly TabPage page = new TabPage();
-        internal readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+        internal readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), LayoutStyle = ToolStripLayoutStyle.Flow };
         public RibbonTab() { Items = new RadItemOwnerCollection(this); page.Controls.Add(strip); }
         public RibbonTab(string text) : this() { Text = text; }
         public RadItemOwnerCollection Items { get; }

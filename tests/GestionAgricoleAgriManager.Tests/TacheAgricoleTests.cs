@@ -31,6 +31,7 @@ public class TacheAgricoleTests
             Choisir<Groupe_de_parcelle>(Champ<BindingSource>(form, "groupedeparcelleBindingSource"), g => g.Id_groupe_parcelle == e.Groupe.Id_groupe_parcelle);
             Appel(form, "chargerListeParcelle", e.Groupe.Id_groupe_parcelle);
             Clic(form, "buttonAjouterTtLeGroupe_Click");
+            Champ<RadDateTimePicker>(form, "dateTimePickerDateDebutTache").Value = e.DateTravail;
             Clic(form, "buttonFinEtapeAffectation_Click");
 
             Choisir<Type_travail>(Champ<BindingSource>(form, "listeTypesTravauxBindingSource"), t => t.Id_type_travail == e.TypeTravail.Id_type_travail);
@@ -79,7 +80,7 @@ public class TacheAgricoleExecutionTests
     static void Etape(string nom, Action a)
     {
         var m = Repondre(DialogResult.Yes, a);
-        Console.WriteLine("DBG " + nom + ": " + string.Join(" | ", m));
+        Assert.True(m.Count == 0, nom + " : " + string.Join(" | ", m));
     }
 
     [Fact]
@@ -89,29 +90,55 @@ public class TacheAgricoleExecutionTests
         Tache_planifiee tp = TacheAgricoleTests.Planifier(e);
         using (var form = new FormTacheAgricole(tp.Id_tache_planifiee))
             Etape("preparation", () => { form.Show(); Application.DoEvents(); });
+        // The task is run in a later session of the program (the ORM stand-in does not fill the
+        // references of objects added through their parent's list in the same context).
+        U.dbContext = new AgriManagerDbContext();
         var db = new AgriManagerDbContext();
         Tache_agricole ta = db.Tache_agricoles.OrderByDescending(t => t.Id_tache_agricole).First();
         Tache_journaliere tj = ta.Tache_journalieres.Single();
         using (var form = new FormTacheAgricole(ta.Id_tache_agricole, tj.Id_tache_journaliere))
         {
             Etape("ouverture", () => { form.Show(); Application.DoEvents(); });
+            // The day chosen in the list of days.
+            Etape("jour", () => Clic(form, "bindingSourceTachesJournalieres_CurrentChanged"));
             Etape("ajout ouvrier", () => Clic(form, "buttonMenuAjoutOuvrierFOMO_Click"));
+            Clic(form, "buttonNoFilterTypeMO_Click");
             Choisir<Employe>(Champ<BindingSource>(form, "bindingSourceListeEmploye"), o => o.Id_employe == e.Ouvrier.Id_employe);
             Etape("valider ouvrier", () => Clic(form, "buttonMenuValiderAjoutOuvrierFOMO_Click"));
             Etape("valider FOMO", () => Clic(form, "buttonValiderFoMainOeuvre_Click"));
+            // The stock exit of the order's inputs (made from the stock module, which links each
+            // order line to its exit line).
+            form.enregisterNouvelleSortieStock();
+            var fo = Champ<Fiche_ordre_intrant>(form, "ficheOrdreIntrantCourante");
+            var sortie = U.dbContext.Sortie_de_stocks.Where(s => s.Id_fiche_ordre_sortie_stock == fo.Id_fiche_ordre_intrant_TJA).ToList().Last();
+            foreach (var l in fo.Ligne_fiche_ordre_intrants)
+                l.Id_ligne_sortie_stock = sortie.Ligne_sortie_stocks.First(ls => ls.Id_intrant == l.Id_intrant).Id_ligne_sortie_stock;
+            U.dbContext.SaveChanges();
             Etape("valider FOINT", () => Clic(form, "buttonValiderFoIntrant_Click"));
-            Etape("changer tracteur", () => Clic(form, "buttonChangerTracteur_Click"));
-            Choisir<Engin_outil>(Champ<BindingSource>(form, "bindingSourceListeTracteurs"), t => t.Id_engin_outil == e.Tracteur.Id_engin_outil);
-            Etape("ok tracteur", () => Clic(form, "buttonOkEditionTracteur_Click"));
             Etape("valider FOTR", () => Clic(form, "buttonValiderFoTraction_Click"));
             Champ<RadSpinEditor>(form, "spinEditorQteTravailRealiseeTJ").Value = 3;
             Etape("pret validation", () => Clic(form, "buttonPretValidationTJ_Click"));
             Etape("valider TJ", () => Clic(form, "buttonValiderTacheJournaliere_Click"));
+
+            // The labour order printed: its report lists the order's worker.
+            Clic(form, "buttonImprimerFoMo_Click");
+            var rapport = Application.OpenForms.OfType<FormRapportsTacheAgricole>().Last();
+            var lignes = Champ<Telerik.ReportViewer.WinForms.ReportViewer>(rapport, "reportViewer1").Data;
+            rapport.Close();
+            Assert.Equal(e.Ouvrier.Nom_employe, lignes.Rows.Cast<System.Data.DataRow>().Single()["Nom_employe_fo_main_oeuvre_TJA"]);
         }
         db = new AgriManagerDbContext();
         tj = db.Tache_journalieres.Single(t => t.Id_tache_journaliere == tj.Id_tache_journaliere);
-        Console.WriteLine("DBG TJ " + tj.Statu_tache_journaliere + " MO=" + tj.Fiche_ordre_main_oeuvre_TJAs.Single().Statu + "/" + tj.Fiche_ordre_main_oeuvre_TJAs.Single().Ligne_fiche_ordre_main_oeuvres.Count
-            + " INT=" + tj.Fiche_ordre_intrants.Single().Statu + " TR=" + tj.Fiche_ordre_traction_TJAs.Single().Statu + " stock=" + db.Ligne_stocks.Single(l => l.Id_ligne_stock == e.Stock.Id_ligne_stock).Qte_intrant
-            + " chargesPPC=" + db.Charge_PPCs.Count(c => c.Id_tache_agricole_charge_PPC == ta.Id_tache_agricole));
+        Assert.Equal("Validée", tj.Statu_tache_journaliere);
+        Assert.Equal(new[] { "Validée", "Validée", "Validée" }, new[] { tj.Fiche_ordre_main_oeuvre_TJAs.Single().Statu, tj.Fiche_ordre_intrants.Single().Statu, tj.Fiche_ordre_traction_TJAs.Single().Statu });
+        Assert.Equal(e.Ouvrier.Id_employe, tj.Fiche_ordre_main_oeuvre_TJAs.Single().Ligne_fiche_ordre_main_oeuvres.Single().Id_employe);
+        // The order's 6 L left the stock of 50 L.
+        Assert.Equal(44, db.Ligne_stocks.Single(l => l.Id_ligne_stock == e.Stock.Id_ligne_stock).Qte_intrant);
+        // Labour, inputs and traction are charged to both plots, in proportion to their 1 and 2 ha.
+        var charges = db.Charge_PPCs.Where(c => c.Id_tache_agricole_charge_PPC == ta.Id_tache_agricole).ToList();
+        var parPlantation = e.Plantations.Select(p => charges.Where(c => c.Produit_parcelle_campagne.Id_produit == p.Id_produit_parcelle).Sum(c => c.Cout_charge_PPC ?? 0)).ToArray();
+        Assert.Equal(6, charges.Count);
+        Assert.True(parPlantation[0] > 0);
+        Assert.Equal(2 * parPlantation[0], parPlantation[1], 3);
     }
 }

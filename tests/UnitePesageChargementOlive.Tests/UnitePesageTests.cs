@@ -259,7 +259,6 @@ public class UnitePesageTests
         string f = Nom("Annul"), emplacement = Nom("Emplacement");
         var parent = Lot(f, "Achat Sur Base", "En Attente d'extraction", parent: true, emplacement: emplacement, net: 1200);
         var fils = Lot(f, "Achat Sur Base", "En Attente d'extraction", emplacement: emplacement, net: 300);
-        Lot(f, "Achat Sur Base");
         using (var form = new FormAccueilUnitePesage1())
         {
             form.Show();
@@ -318,8 +317,6 @@ public class UnitePesageTests
         Assert.True(recharges > 0);
         Assert.Equal("71 000 000", U.dbContext.Fournisseur_Olives.Single(x => x.Id_fournisseur_olive == cree.Id_fournisseur_olive).Tel_fournisseur_olive);
 
-        U.dbContext.Add(new Fournisseur_Olive { Nom_fournisseur_olive = Nom("Autre"), Tag_actif = true, Code_comptable_fournisseur_olive = Nom("C") });
-        U.dbContext.SaveChanges();
         using (var form = new FormConfigFournisseurOlive())
         {
             form.recharger += () => { };

@@ -178,7 +178,7 @@ public class UniteTransformationTests
     public void Home_form_embeds_the_waiting_lots_and_lists_the_oil_lots_of_the_campaign()
     {
         int campagne = U.dbContext.Campagnes.First(c => c.Tag_campagne_courante == 1).Id_campagne;
-        var lot = new Lot_Olive_Huile { Num_Lot = 99000, Id_campagne = campagne, Statu_Huile = "Extrait", Poids_Net_Olive = 10, Poids_Net_Huile = 2 };
+        var lot = new Lot_Olive_Huile { Num_Lot = (U.dbContext.Lot_Olive_Huiles.Max(l => l.Num_Lot) ?? 0) + 1, Id_campagne = campagne, Statu_Huile = "Extrait", Poids_Net_Olive = 10, Poids_Net_Huile = 2 };
         U.dbContext.Add(lot);
         U.dbContext.SaveChanges();
         using (var accueil = new AccueilExtractionHuile())

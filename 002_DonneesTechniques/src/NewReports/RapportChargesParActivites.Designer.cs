@@ -20,7 +20,7 @@ namespace DonneesTechniques.NewReports
             this.openAccessDataSourceChPpc.ConnectionString = "AgriManagerDbConnection";
             this.openAccessDataSourceChPpc.Name = "openAccessDataSourceChPpc";
             this.openAccessDataSourceChPpc.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
-            this.openAccessDataSourceChPpc.ObjectContextMember = "ProcQtesCoutsPpcActivitesRessourcesParcelles";
+            this.openAccessDataSourceChPpc.ObjectContextMember = "ProcChargesPpcActivitesRessources";
             this.openAccessDataSourceChPpc.Parameters.AddRange(new ObjectDataSourceParameter[] {
             new ObjectDataSourceParameter("fromdate", typeof(System.DateTime?), "= Parameters.fromdate.Value"),
             new ObjectDataSourceParameter("todate", typeof(System.DateTime?), "= Parameters.todate.Value"),

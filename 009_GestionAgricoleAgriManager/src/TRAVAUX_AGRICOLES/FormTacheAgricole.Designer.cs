@@ -385,6 +385,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             System.Windows.Forms.FlowLayoutPanel flow_documentWindowTachesJournalieres = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill, AutoScroll = true };
             this.documentWindowTachesJournalieres.Controls.Add(flow_documentWindowTachesJournalieres);
             this.gridViewTachesJournalieres.Size = new System.Drawing.Size(900, 260);
+            this.gridViewTachesJournalieres.AllowAddNewRow = false;
             this.gridViewTachesJournalieres.Name = "gridViewTachesJournalieres";
             flow_documentWindowTachesJournalieres.Controls.Add(this.gridViewTachesJournalieres);
             this.radMenu4.Dock = System.Windows.Forms.DockStyle.Top;
@@ -397,6 +398,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             System.Windows.Forms.FlowLayoutPanel flow_documentWindowQteTrvRdt = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill, AutoScroll = true };
             this.documentWindowQteTrvRdt.Controls.Add(flow_documentWindowQteTrvRdt);
             this.radGridView5.Size = new System.Drawing.Size(900, 260);
+            this.radGridView5.AllowAddNewRow = false;
             this.radGridView5.Name = "radGridView5";
             flow_documentWindowQteTrvRdt.Controls.Add(this.radGridView5);
             this.buttonImprimerFoMo.Size = new System.Drawing.Size(160, 24);
@@ -410,6 +412,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.spinEditorIndexDepart.Name = "spinEditorIndexDepart";
             flow_documentWindowQteTrvRdt.Controls.Add(this.spinEditorIndexDepart);
             this.radGridView3.Size = new System.Drawing.Size(900, 260);
+            this.radGridView3.AllowAddNewRow = false;
             this.radGridView3.Name = "radGridView3";
             flow_documentWindowQteTrvRdt.Controls.Add(this.radGridView3);
             this.buttonValiderTacheJournaliere.Size = new System.Drawing.Size(160, 24);
@@ -456,9 +459,11 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.labelSurfaceTotal.Name = "labelSurfaceTotal";
             flow_documentWindowQteTrvRdt.Controls.Add(this.labelSurfaceTotal);
             this.radGridView1.Size = new System.Drawing.Size(900, 260);
+            this.radGridView1.AllowAddNewRow = false;
             this.radGridView1.Name = "radGridView1";
             flow_documentWindowQteTrvRdt.Controls.Add(this.radGridView1);
             this.radGridView2.Size = new System.Drawing.Size(900, 260);
+            this.radGridView2.AllowAddNewRow = false;
             this.radGridView2.Name = "radGridView2";
             flow_documentWindowQteTrvRdt.Controls.Add(this.radGridView2);
             this.buttonSuiviEnginsTache.Size = new System.Drawing.Size(160, 24);
@@ -470,6 +475,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.buttonRenseignerQtes.Text = "RenseignerQtes";
             flow_documentWindowQteTrvRdt.Controls.Add(this.buttonRenseignerQtes);
             this.gridViewTjPPTAs.Size = new System.Drawing.Size(900, 260);
+            this.gridViewTjPPTAs.AllowAddNewRow = false;
             this.gridViewTjPPTAs.Name = "gridViewTjPPTAs";
             flow_documentWindowQteTrvRdt.Controls.Add(this.gridViewTjPPTAs);
             this.buttonModifierTacheJournaliere.Size = new System.Drawing.Size(160, 24);
@@ -488,6 +494,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             System.Windows.Forms.FlowLayoutPanel flow_documentWindowFOMO = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill, AutoScroll = true };
             this.documentWindowFOMO.Controls.Add(flow_documentWindowFOMO);
             this.gridViewMO.Size = new System.Drawing.Size(900, 260);
+            this.gridViewMO.AllowAddNewRow = false;
             this.gridViewMO.Name = "gridViewMO";
             flow_documentWindowFOMO.Controls.Add(this.gridViewMO);
             this.labelUniteRdtEmploye.AutoSize = true;
@@ -610,6 +617,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.menuLigneFicheOrdreIntrants.Dock = System.Windows.Forms.DockStyle.Top;
             this.documentWindowFOIntrants.Controls.Add(this.menuLigneFicheOrdreIntrants);
             this.gridViewLigneFOIntrants.Size = new System.Drawing.Size(900, 260);
+            this.gridViewLigneFOIntrants.AllowAddNewRow = false;
             this.gridViewLigneFOIntrants.Name = "gridViewLigneFOIntrants";
             flow_documentWindowFOIntrants.Controls.Add(this.gridViewLigneFOIntrants);
             this.radioButtonPreventif.Size = new System.Drawing.Size(160, 24);
@@ -881,6 +889,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.labelDateDebut.Name = "labelDateDebut";
             flow_toolWindowTacheAgricole.Controls.Add(this.labelDateDebut);
             this.gridViewProprietesTache.Size = new System.Drawing.Size(900, 260);
+            this.gridViewProprietesTache.AllowAddNewRow = false;
             this.gridViewProprietesTache.Name = "gridViewProprietesTache";
             flow_toolWindowTacheAgricole.Controls.Add(this.gridViewProprietesTache);
             this.labelDateDebutLong.AutoSize = true;
@@ -890,6 +899,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.labelNbrJours.Name = "labelNbrJours";
             flow_toolWindowTacheAgricole.Controls.Add(this.labelNbrJours);
             this.gridViewParcellesTaches.Size = new System.Drawing.Size(900, 260);
+            this.gridViewParcellesTaches.AllowAddNewRow = false;
             this.gridViewParcellesTaches.Name = "gridViewParcellesTaches";
             flow_toolWindowTacheAgricole.Controls.Add(this.gridViewParcellesTaches);
             this.labelLibelleTravail.AutoSize = true;
@@ -1050,6 +1060,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.buttonChangerAttelage.Click += this.buttonChangerAttelage_Click;
             this.buttonChangerEngin.Click += this.buttonChangerEngin_Click;
             this.buttonChangerTracteur.Click += this.buttonChangerTracteur_Click;
+            this.buttonImprimerFoIntrants.Click += this.buttonImprimerFoIntrants_Click;
+            this.buttonImprimerFoIrrigation.Click += this.buttonImprimerFoIrrigation_Click;
+            this.buttonImprimerFoMo.Click += this.buttonImprimerFoMo_Click;
+            this.buttonImprimerFoTraction.Click += this.buttonImprimerFoTraction_Click;
             this.buttonMenuAjoutListeOuvrierFOMO.Click += this.buttonMenuAjoutListeOuvrierFOMO_Click;
             this.buttonMenuAjoutOuvrierFOMO.Click += this.buttonMenuAjoutOuvrierFOMO_Click;
             this.buttonMenuAjouterIntrant.Click += this.buttonMenuAjouterIntrant_Click;

@@ -84,7 +84,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
         #region Chargement
         private void FormEditionUsageIntrantCulture_Load(object sender, EventArgs e)
         {
-            cultureBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Cultures.Where(c=>c.Tag_active == 1);
+            cultureBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Cultures.Where(c=>c.Tag_active == 1).ToList();
             cibleusageBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Cible_usages.ToList().OrderBy(ci=>ci.Nom_cible_usage).ToList();
 
             

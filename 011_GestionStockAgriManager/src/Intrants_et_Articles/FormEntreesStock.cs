@@ -31,7 +31,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             dateTimeFinPeriode.Value = DateTime.Today;
             // Articles whose Tag_actif is null count as active. The list is materialised before
             // sorting, so the ordering by name runs in memory.
-            intrantBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Intrants.Where(i=> i.Tag_actif ?? true).ToList().OrderBy(i=> i.Nom_intrant);
+            intrantBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Intrants.Where(i=> i.Tag_actif ?? true).ToList().OrderBy(i=> i.Nom_intrant).ToList();
             // Starts with no article chosen, so a first click on Filtrer does not filter on
             // whichever article the binding would preselect.
             dropDownListArticles.Text = "";

@@ -71,7 +71,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
 
         private void chargerDetailsIntrant()
         {
-            bindingSourceLignesStock.DataSource = intrantCourant.Ligne_stocks
+            bindingSourceLignesStock.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_stocks.Where(l => l.Id_intrant == intrantCourant.Id_intrant).ToList()
                 .Select(l => new LigneStockArticle { Id_ligne_stock = l.Id_ligne_stock, Cellule = l.Cellule_stockage != null ? l.Cellule_stockage.Nom_cellule_stock.Trim() : "", Qte_intrant = l.Qte_intrant ?? 0, Nouvelle_qte = l.Qte_intrant ?? 0 }).ToList();
             bindingSourceSubstances.DataSource = intrantCourant.Matiere_active_intrants.ToList();
             bindingSourcePhrases.DataSource = intrantCourant.Phrase_de_risque_intrants.Select(p => p.Phrase_de_risque).Where(p => p != null).ToList();
@@ -251,7 +251,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             inv.Numero_inventaire = (ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Inventaires.Max(i => i.Numero_inventaire) ?? 0) + 1;
             foreach (var l in lignes)
             {
-                Ligne_stock ls = intrantCourant.Ligne_stocks.First(s => s.Id_ligne_stock == l.Id_ligne_stock);
+                Ligne_stock ls = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_stocks.First(s => s.Id_ligne_stock == l.Id_ligne_stock);
                 Ligne_inventaire li = new Ligne_inventaire();
                 li.Id_intrant = intrantCourant.Id_intrant;
                 li.Nom_intrant = intrantCourant.Nom_intrant.Trim();

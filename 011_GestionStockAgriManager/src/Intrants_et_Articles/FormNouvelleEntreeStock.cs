@@ -251,7 +251,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 Intrant intrant = db.Intrants.Where(i => i.Id_intrant == le.Id_intrant).FirstOrDefault();
                 Cellule_stockage cellule = db.Cellule_stockages.Where(c => c.Id_cellule_stock == le.idCellule).FirstOrDefault();
                 magasin = cellule.Magasin;
-                double qteAvant = intrant.qteStockIntrant;
+                double qteAvant = db.Ligne_stocks.Where(s => s.Id_intrant == intrant.Id_intrant).ToList().Sum(s => s.Qte_intrant ?? 0);
                 double pmpAvant = intrant.Prix_moyen_pondere ?? 0;
                 double qte = le.Qte_intrant_entree ?? 0;
                 double prix = le.Prix_unitaire_ligne_entree ?? 0;
@@ -261,7 +261,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 // Weighted average unit price: 100 held at 2.000 plus 50 entered at 3.500 gives 2.500.
                 if (qteAvant + qte > 0 && prix > 0)
                     intrant.Prix_moyen_pondere = Math.Round(qteAvant > 0 ? (pmpAvant * qteAvant + prix * qte) / (qteAvant + qte) : prix, 3, MidpointRounding.AwayFromZero);
-                Ligne_stock ls = intrant.Ligne_stocks.Where(s => s.Id_cellule_stock == cellule.Id_cellule_stock).FirstOrDefault();
+                Ligne_stock ls = db.Ligne_stocks.Where(s => s.Id_intrant == intrant.Id_intrant && s.Id_cellule_stock == cellule.Id_cellule_stock).FirstOrDefault();
                 if (ls == null)
                 {
                     ls = new Ligne_stock();

@@ -102,7 +102,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
         private LigneSortieSaisie ajouterLigne(int idIntrant, double qte)
         {
             Intrant intrant = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Intrants.Where(i => i.Id_intrant == idIntrant).FirstOrDefault();
-            Ligne_stock ls = intrant.Ligne_stocks.OrderByDescending(s => s.Qte_intrant).FirstOrDefault();
+            Ligne_stock ls = lignesStock(idIntrant).OrderByDescending(s => s.Qte_intrant).FirstOrDefault();
             LigneSortieSaisie ligne = new LigneSortieSaisie(intrant, ls, qte);
             lignes.Add(ligne);
             return ligne;
@@ -114,6 +114,16 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             bindingSourceLignes.DataSource = lignes;
         }
 
+        private List<Ligne_stock> lignesStock(int idIntrant)
+        {
+            return ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_stocks.Where(s => s.Id_intrant == idIntrant).ToList();
+        }
+
+        private double qteEnStock(Intrant intrant)
+        {
+            return lignesStock(intrant.Id_intrant).Sum(s => s.Qte_intrant ?? 0);
+        }
+
         private Intrant intrantChoisi()
         {
             return bindingSourceIntrants.List.Cast<Intrant>().FirstOrDefault(i => dropDownIntrant.SelectedValue != null && i.Id_intrant == (int)dropDownIntrant.SelectedValue);
@@ -122,8 +132,8 @@ namespace GestionStockAgriManager.Intrants_et_Articles
         private void dropDownIntrant_SelectedValueChanged(object sender, EventArgs e)
         {
             Intrant intrant = intrantChoisi();
-            bindingSourceCellules.DataSource = intrant == null ? new List<Ligne_stock>() : intrant.Ligne_stocks.Where(s => s.Cellule_stockage != null).ToList();
-            labelQteDispo.Text = intrant == null ? "" : intrant.qteStockIntrant + " " + intrant.Unite_intrant;
+            bindingSourceCellules.DataSource = intrant == null ? new List<Ligne_stock>() : lignesStock(intrant.Id_intrant).Where(s => s.Cellule_stockage != null).ToList();
+            labelQteDispo.Text = intrant == null ? "" : qteEnStock(intrant) + " " + intrant.Unite_intrant;
         }
 
         private void buttonAjouterLigne_Click(object sender, EventArgs e)
@@ -131,7 +141,10 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             Intrant intrant = intrantChoisi();
             if (intrant == null || spinEditorQuantite.Value <= 0) return;
             Ligne_stock ls = bindingSourceCellules.List.Cast<Ligne_stock>().FirstOrDefault(s => dropDownCellule.SelectedValue != null && s.Id_ligne_stock == (int)dropDownCellule.SelectedValue);
-            lignes.Add(new LigneSortieSaisie(intrant, ls, (double)spinEditorQuantite.Value));
+            if (ls == null)
+                ajouterLigne(intrant.Id_intrant, (double)spinEditorQuantite.Value);
+            else
+                lignes.Add(new LigneSortieSaisie(intrant, ls, (double)spinEditorQuantite.Value));
             spinEditorQuantite.Value = 0;
             afficherLignes();
         }
@@ -171,9 +184,10 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             foreach (var parIntrant in lignes.GroupBy(l => l.Intrant.Id_intrant))
             {
                 Intrant intrant = parIntrant.First().Intrant;
-                if (parIntrant.Sum(l => l.Quantite) > intrant.qteStockIntrant)
+                double disponible = qteEnStock(intrant);
+                if (parIntrant.Sum(l => l.Quantite) > disponible)
                 {
-                    MessageBox.Show("Stock insuffisant pour " + intrant.Nom_intrant.Trim() + " : " + intrant.qteStockIntrant + " " + intrant.Unite_intrant + " disponible(s) !");
+                    MessageBox.Show("Stock insuffisant pour " + intrant.Nom_intrant.Trim() + " : " + disponible + " " + intrant.Unite_intrant + " disponible(s) !");
                     return false;
                 }
             }
@@ -204,10 +218,13 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             if (idFo != 0) sortie.Id_fiche_ordre_sortie_stock = idFo;
             if (interventionCourante != null) sortie.Id_intervention_engin = interventionCourante.Id_intervention_Engin;
             if (demandeCourante != null) sortie.IdPepSampleRequest = demandeCourante.IdPepSampleRequest;
+            // Stock of each article before each line: its stock before the exit less the lines above.
+            var stockInitial = lignes.Select(l => l.Intrant).Distinct().ToDictionary(i => i.Id_intrant, i => qteEnStock(i));
             var avant = new Dictionary<LigneSortieSaisie, double>();
             foreach (LigneSortieSaisie l in lignes)
             {
-                avant[l] = l.Intrant.qteStockIntrant;
+                avant[l] = stockInitial[l.Intrant.Id_intrant];
+                stockInitial[l.Intrant.Id_intrant] -= l.Quantite;
                 Ligne_sortie_stock ls = new Ligne_sortie_stock();
                 ls.Id_intrant = l.Intrant.Id_intrant;
                 ls.Designation_ligne_sortie_stock = l.Intrant.Nom_intrant.Trim();
