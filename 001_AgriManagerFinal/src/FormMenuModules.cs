@@ -16,6 +16,9 @@ namespace AgriManagerFinal
             { "moduleHuillerieUniteRepassage", () => new UniteRepassage.AccueilRepassage() },
             { "moduleHuillerieUniteTransformation", () => new UniteTransformation.AccueilExtractionHuile() },
             { "moduleGestionBudgets", () => new GestionDesBudgets.FormGestionBudgets() },
+            { "moduleGestionStock", () => new GestionStockAgriManager.Onglets.GestionStockContainerForm() },
+            { "moduleGestionDesAchats", () => new GestionAchatsAgriManager.FormAccueilGestionAchat() },
+            { "moduleGestionAgricole", () => new GestionAgricoleAgriManager.FormGestionAgricoleContainer() },
         };
 
         public FormMenuModules()

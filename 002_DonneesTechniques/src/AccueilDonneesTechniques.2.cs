@@ -36,7 +36,7 @@ namespace DonneesTechniques
 
                 // Each parameter block runs only when the report defines that parameter name, so
                 // one handler serves reports that use any mix of 'ParcellesParametre', 'parcelle'
-                // and 'parcelleIvest'.
+                // and 'parcelleInvest'.
                 if(rapportCourant.ReportParameters.Contains("ParcellesParametre"))
                 {
                     // The case labels must match the texts of the filter-kind list exactly,
@@ -117,29 +117,29 @@ namespace DonneesTechniques
 
                 #endregion
 
-                #region Définition de la ressource de données pour les paramètres 'parcelleIvest'
+                #region Définition de la ressource de données pour les paramètres 'parcelleInvest'
 
-                // 'parcelleIvest' receives only product-parcel records whose
+                // 'parcelleInvest' receives only product-parcel records whose
                 // Tag_produit_parcelle_courant is 1, meaning current plantings, whatever the
                 // season.
-                if (rapportCourant.ReportParameters.Contains("parcelleIvest"))
+                if (rapportCourant.ReportParameters.Contains("parcelleInvest"))
                 {
                     switch (dropDownFiltreParcelleSelection.Text)
                     {
                         case "Projet":
-                            rapportCourant.ReportParameters["parcelleIvest"].AvailableValues.DataSource =
+                            rapportCourant.ReportParameters["parcelleInvest"].AvailableValues.DataSource =
                                 ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Produit_parcelles.Where(pp => pp.Tag_produit_parcelle_courant == 1 && pp.Parcelle.Parcelle_de_groupes.Any(p => p.Groupe_de_parcelle.Projet_groupe_parcelle.Trim() == dropDownChoixFiltreParcelle.Text)).ToList();
                             break;
                         case "Groupe de parcelles":
-                            rapportCourant.ReportParameters["parcelleIvest"].AvailableValues.DataSource =
+                            rapportCourant.ReportParameters["parcelleInvest"].AvailableValues.DataSource =
                                 ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Produit_parcelles.Where(pp => pp.Tag_produit_parcelle_courant == 1 && pp.Parcelle.Parcelle_de_groupes.Any(p => p.Groupe_de_parcelle.Id_groupe_parcelle == (int)dropDownChoixFiltreParcelle.SelectedValue)).ToList();
                             break;
                         case "Culture":
-                            rapportCourant.ReportParameters["parcelleIvest"].AvailableValues.DataSource =
+                            rapportCourant.ReportParameters["parcelleInvest"].AvailableValues.DataSource =
                                 ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Produit_parcelles.Where(pp => pp.Tag_produit_parcelle_courant == 1 && pp.Variete.Id_culture == (int)dropDownChoixFiltreParcelle.SelectedValue).ToList();
                             break;
                         case "Variété":
-                            rapportCourant.ReportParameters["parcelleIvest"].AvailableValues.DataSource =
+                            rapportCourant.ReportParameters["parcelleInvest"].AvailableValues.DataSource =
                                  ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Produit_parcelles.Where(pp => pp.Tag_produit_parcelle_courant == 1 && pp.Id_variete == (int)dropDownChoixFiltreParcelle.SelectedValue).ToList();
                             break;
                     }

@@ -6,14 +6,11 @@ using System.Windows.Forms;
 using ClassUtilitairesAgriManager;
 using Telerik.Reporting;
 using UtilitaireAgriManager;
-using GestionAgricoleAgriManager.GestionTachesAgricoles;
-using GestionAgricoleAgriManager.GestionTachesAgricoles.JournalHuilerie;
 using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using AgriManagerDbOrm;
 using System.Data.Linq;
-using ADTechniqueServices;
 
 namespace DonneesTechniques
 {

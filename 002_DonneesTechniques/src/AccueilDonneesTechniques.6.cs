@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using DonneesTechniques.TransfertDonnees;
 using DonneesTechniques.Rapports;
 using Telerik.Reporting;
 using Telerik.ReportViewer.WinForms;

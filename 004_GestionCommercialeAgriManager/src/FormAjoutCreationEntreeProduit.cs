@@ -8,7 +8,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Localization;
 using ClassUtilitairesAgriManager;
 using AgriManagerDbOrm;
 using Telerik.OpenAccess;
@@ -135,7 +134,7 @@ namespace GestionCommercialeAgriManager
         {
             // Only oil-entry loads still waiting to be poured are listed. They are sorted in
             // memory after ToList.
-            bindingSourceListeParcellesInvest.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(f => f.Type_entree_lot_olive == "Entrée Huile" && f.Statu_Olive== "En Attente de Versement").ToList().OrderBy(p => p.Num_Chargement);
+            bindingSourceListeParcellesInvest.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(f => f.Type_entree_lot_olive == "Entrée Huile" && f.Statu_Olive== "En Attente de Versement").ToList().OrderBy(p => p.Num_Chargement).ToList();
             dropDownListParcelleProvenanceInvest.DataSource = bindingSourceListeParcellesInvest;
             dropDownListParcelleProvenanceInvest.DisplayMember = "num_Chargement";
             dropDownListParcelleProvenanceInvest.ValueMember = "id_Chargement_Olive";
@@ -383,7 +382,7 @@ namespace GestionCommercialeAgriManager
         /// </summary>
         private void chargerListeParcelleInvestissement()
         {
-            bindingSourceListeParcellesInvest.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs.ToList().OrderBy(f => f.Nom_fournisseur);
+            bindingSourceListeParcellesInvest.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs.ToList().OrderBy(f => f.Nom_fournisseur).ToList();
 
         }
         

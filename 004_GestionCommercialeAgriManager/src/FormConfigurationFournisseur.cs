@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
@@ -239,7 +240,7 @@ namespace GestionCommercialeAgriManager
         {
             // Rows with Tag_fournisseur equal to 0 are soft-deleted and never listed. The list is
             // materialised before sorting by name, so the grid gets an in-memory sequence.
-            bindingSourceListeFournisseur.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs.Where(f=>f.Tag_fournisseur !=0).ToList().OrderBy(p=>p.Nom_fournisseur);
+            bindingSourceListeFournisseur.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs.Where(f=>f.Tag_fournisseur !=0).ToList().OrderBy(p=>p.Nom_fournisseur).ToList();
         }
 
         private void chargerDonneesFournisseur()

@@ -46,7 +46,7 @@ namespace GestionCommercialeAgriManager
 
         private void FormNouveauBL_Load(object sender, EventArgs e)
         {
-            bindingSourceCalibres.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(f => (f.Type_entree_lot_olive.Contains("Sortie") && f.Statu_Olive == "En Attente de Livraison")).ToList().OrderBy(p => p.Num_Chargement);
+            bindingSourceCalibres.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(f => (f.Type_entree_lot_olive.Contains("Sortie") && f.Statu_Olive == "En Attente de Livraison")).ToList().OrderBy(p => p.Num_Chargement).ToList();
             dropDownListCalibreQualite.DataSource = bindingSourceCalibres;
             dropDownListCalibreQualite.DisplayMember = "num_Chargement";
             dropDownListCalibreQualite.ValueMember = "id_Chargement_Olive";
@@ -562,7 +562,7 @@ namespace GestionCommercialeAgriManager
 
                 // The loading list is reloaded on every stock change so loadings delivered
                 // meanwhile disappear.
-                bindingSourceCalibres.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(f => (f.Type_entree_lot_olive.Contains("Sortie") && f.Statu_Olive == "En Attente de Livraison")).ToList().OrderBy(p => p.Num_Chargement);
+                bindingSourceCalibres.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(f => (f.Type_entree_lot_olive.Contains("Sortie") && f.Statu_Olive == "En Attente de Livraison")).ToList().OrderBy(p => p.Num_Chargement).ToList();
                 dropDownListCalibreQualite.DataSource = bindingSourceCalibres;
                 dropDownListCalibreQualite.DisplayMember = "num_Chargement";
                 dropDownListCalibreQualite.ValueMember = "id_Chargement_Olive";

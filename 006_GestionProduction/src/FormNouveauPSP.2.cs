@@ -453,5 +453,103 @@ namespace GestionProduction
         #endregion
 
 
+
+        #region "Modes d'edition et liste des lots"
+
+        /// <summary>
+        /// Shows the panel of the given mode ("Consultation", "Ajout", "DemarrerSemi",
+        /// "TauxGermination", "FinCyclePepiniere", "AnnulerLot", "Observation") and hides the
+        /// others. Outside "Consultation" the grid and the lot menu are locked until the panel is
+        /// validated or cancelled.
+        /// </summary>
+        void activerModeEditionLot(string mode)
+        {
+            bool consultation = mode == "Consultation";
+            groupBoxEditionLotSP.Visible = mode == "Ajout";
+            groupBoxDemarrageSemis.Visible = mode == "DemarrerSemi";
+            groupBoxTauxGermination.Visible = mode == "TauxGermination";
+            groupBoxFinCyclePepinere.Visible = mode == "FinCyclePepiniere";
+            groupBoxAnnulationLot.Visible = mode == "AnnulerLot";
+            groupBoxObservation.Visible = mode == "Observation";
+
+            gridViewLotsSP.Enabled = consultation;
+            menuItemAjouterLot.Visibility = menuItemDupliquerLot.Visibility = mode == "Ajout" ? Telerik.WinControls.ElementVisibility.Collapsed : Telerik.WinControls.ElementVisibility.Visible;
+            menuItemValiderAjoutLot.Visibility = menuItemAnnulerAjoutLot.Visibility = mode == "Ajout" ? Telerik.WinControls.ElementVisibility.Visible : Telerik.WinControls.ElementVisibility.Collapsed;
+            foreach (RadMenuItem item in new[] { menuItemAjouterLot, menuItemDupliquerLot, menuItemDemarrerSemisLot, menuItemTauxGerminationLot, menuItemFinPepiniereLot, menuItemAnnulerLot, menuItemObservationsLot, menuItemCloturerLot })
+                item.Enabled = consultation;
+        }
+
+        /// <summary>
+        /// Binds the grid to the plan's lots, the ones added in this form and not yet saved included.
+        /// </summary>
+        void chargerListeLotsSP()
+        {
+            bindingSourceLotsSP.DataSource = pspCourant.Lot_semi_plantations.ToList();
+        }
+
+        /// <summary>
+        /// Adds to the plan a new planned lot with the planned values of the current lot; it is
+        /// saved with the plan.
+        /// </summary>
+        private void MenuItemDupliquerLot_Click(object sender, EventArgs e)
+        {
+            if (lotCourant == null) return;
+            Lot_semi_plantation copie = new Lot_semi_plantation()
+            {
+                Libelle_lot_semi_plantation = lotCourant.Libelle_lot_semi_plantation,
+                Numero_lot_semi_plantation = (lastNumLot + pspCourant.Lot_semi_plantations.Where(l => l.Id_lot_semi_plantation == 0).ToList().Count + 1).ToString(),
+                Id_variete_lot_sp = lotCourant.Id_variete_lot_sp,
+                Date_prev_recolte_lot_sp = lotCourant.Date_prev_recolte_lot_sp,
+                Date_prev_plantation_lot_sp = lotCourant.Date_prev_plantation_lot_sp,
+                Date_semi_lot_sp = lotCourant.Date_semi_lot_sp,
+                Nbr_j_pepiniere_lot_sp = lotCourant.Nbr_j_pepiniere_lot_sp,
+                Nbr_j_plantation_lot_sp = lotCourant.Nbr_j_plantation_lot_sp,
+                Nombre_graines_lot_sp = lotCourant.Nombre_graines_lot_sp,
+                Nombre_plants_lot_sp = lotCourant.Nombre_plants_lot_sp,
+                Nombre_pieces_recoltes_lot_sp = lotCourant.Nombre_pieces_recoltes_lot_sp,
+                Taux_reussite_germination_lot_sp = lotCourant.Taux_reussite_germination_lot_sp,
+                Taux_reussite_plantation_lot_sp = lotCourant.Taux_reussite_plantation_lot_sp,
+                Statut_lot_sp = "Planifié",
+                Ecartement_prevu_lot_sp = lotCourant.Ecartement_prevu_lot_sp,
+                Nombre_lignes_planche_prevu_lot_sp = lotCourant.Nombre_lignes_planche_prevu_lot_sp,
+                Surface_prevue_plantation_lot_sp = lotCourant.Surface_prevue_plantation_lot_sp,
+                Provenance_lot_sp = lotCourant.Provenance_lot_sp,
+                Id_fournisseur_lot_sp = lotCourant.Id_fournisseur_lot_sp,
+                Nom_fournisseur_lot_sp = lotCourant.Nom_fournisseur_lot_sp,
+                Destination_lot_sp = lotCourant.Destination_lot_sp,
+            };
+            copie.Plan_semi_plantation = pspCourant;
+            if (!pspCourant.Lot_semi_plantations.Contains(copie)) pspCourant.Lot_semi_plantations.Add(copie);
+            chargerListeLotsSP();
+            bindingSourceLotsSP.Position = bindingSourceLotsSP.IndexOf(copie);
+        }
+
+        /// <summary>
+        /// An external provenance needs a supplier: the supplier list shows only then.
+        /// </summary>
+        private void DropDownListProvenance_TextChanged(object sender, EventArgs e)
+        {
+            if (dropDownListProvenance.Text == "Externe")
+            {
+                bindingSourceFournisseur.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs.ToList();
+                dropDownListFournisseur.DisplayMember = "Nom_fournisseur";
+                dropDownListFournisseur.ValueMember = "Id_fournisseur";
+                dropDownListFournisseur.DataSource = bindingSourceFournisseur;
+                panelFournisseur.Visible = true;
+            }
+            else
+                panelFournisseur.Visible = false;
+        }
+
+        /// <summary>
+        /// The real sowing date (DateSemiReelCondition) is highlighted once it is filled in.
+        /// </summary>
+        private void gridViewLotsSP_CellFormatting(object sender, CellFormattingEventArgs e)
+        {
+            if (e.CellElement.ColumnInfo.Name == "date_semi_reel_lot_sp" && e.CellElement.Value != null)
+                e.CellElement.BackColor = System.Drawing.Color.Azure;
+        }
+
+        #endregion
     }
 }

@@ -7,7 +7,7 @@ using System.Linq;
 using Telerik.WinControls.UI;
 using AgriManagerDbOrm;
 using ClassUtilitairesAgriManager;
-using UtilitairesAgriManager;
+using UtilitaireAgriManager;
 
 namespace GestionProduction
 {
@@ -134,7 +134,6 @@ namespace GestionProduction
         private RadLabel radLabel41;
         private RadLabel radLabel40;
         private RadMenuItem menuItemDupliquerLot;
-        private IContainer components = null;
 
         /// <summary>
         /// psp must not be null. lotSP may be null, in which case no row is preselected.

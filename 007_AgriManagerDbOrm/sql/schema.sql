@@ -188,6 +188,7 @@ CREATE TABLE `Bon_de_commande_service` (
   `Id_fournisseur_bon_commande_service` INT NULL,
   `Id_compte_bon_commande_service` INT NULL,
   `Numero_demande_achat` INT NULL,
+  `Is_sync` TINYINT(1) NULL,
   `Num_bon_commande_externe` INT NULL,
   `Description_reserves_bcs` TEXT NULL,
   `Delais_realisation_bcs` DOUBLE NULL,
@@ -879,6 +880,9 @@ CREATE TABLE `Fournisseur` (
   `Tag_fournisseur` INT NULL,
   `Tel_fournisseur` TEXT NULL,
   `Type_fournisseur` TEXT NULL,
+  `Ref_divalto` TEXT NULL,
+  `Is_sync` TINYINT(1) NULL,
+  `Soumis_tva` TINYINT(1) NULL,
   PRIMARY KEY (`Id_fournisseur`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

@@ -88,6 +88,13 @@ namespace AgriManagerDbOrm
             set { numero_demande_achat = value; }
         }
 
+        private bool? is_sync;
+        public virtual bool? Is_sync 
+        {
+            get { return is_sync; }
+            set { is_sync = value; }
+        }
+
         private int? num_bon_commande_externe;
         public virtual int? Num_bon_commande_externe 
         {

@@ -196,6 +196,57 @@ namespace AgriManagerDbOrm
 		}
 		
 	
+		// 'ref_divalto' field.
+		private string ref_divalto;
+		
+		
+		public virtual string Ref_divalto
+		{
+			get
+			{
+				return Fournisseur.OpenAccessEnhancedGetref_divalto(this);
+			}
+			set
+			{
+				Fournisseur.OpenAccessEnhancedSetref_divalto(this, value);
+			}
+		}
+		
+	
+		// 'is_sync' field.
+		private bool? is_sync;
+		
+		
+		public virtual bool? Is_sync
+		{
+			get
+			{
+				return Fournisseur.OpenAccessEnhancedGetis_sync(this);
+			}
+			set
+			{
+				Fournisseur.OpenAccessEnhancedSetis_sync(this, value);
+			}
+		}
+		
+	
+		// 'soumis_tva' field.
+		private bool? soumis_tva;
+		
+		
+		public virtual bool? Soumis_tva
+		{
+			get
+			{
+				return Fournisseur.OpenAccessEnhancedGetsoumis_tva(this);
+			}
+			set
+			{
+				Fournisseur.OpenAccessEnhancedSetsoumis_tva(this, value);
+			}
+		}
+		
+	
 		// 'code_comptable_fournisseur' field.
 		private string code_comptable_fournisseur;
 		
@@ -230,7 +281,7 @@ namespace AgriManagerDbOrm
 		/// to the count from OpenAccessEnhancedGetManagedFieldCount. A field added without updating
 		/// all of these leaves an array slot null or indexes past the end.
 		/// </summary>
-		private static readonly int OpenAccessEnhancedSlotCount = 0 + OpenAccessEnhancedInheritedFieldCount + 11 + 0; 
+		private static readonly int OpenAccessEnhancedSlotCount = 0 + OpenAccessEnhancedInheritedFieldCount + 14 + 0; 
 		
 		/// <summary>
 		/// EditorBrowsableState.Never hides these members from IntelliSense without changing their
@@ -693,6 +744,105 @@ namespace AgriManagerDbOrm
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGetref_divalto(Fournisseur owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null)
+				{
+					int index = 11 + OpenAccessEnhancedInheritedFieldCount;
+					if (!stateManager.IsLoaded(owner, index))
+					{
+						return stateManager.GetStringField(owner, index, owner.ref_divalto);
+					}
+				}
+			}
+			return owner.ref_divalto;
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSetref_divalto(Fournisseur owner, string value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null)
+				{
+					stateManager.SetStringField(owner, 11 + OpenAccessEnhancedInheritedFieldCount, owner.ref_divalto, value);
+					return;
+				}
+			}
+			owner.ref_divalto = value;
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static bool? OpenAccessEnhancedGetis_sync(Fournisseur owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null)
+				{
+					int index = 12 + OpenAccessEnhancedInheritedFieldCount;
+					if (!stateManager.IsLoaded(owner, index))
+					{
+						return stateManager.GetNullableField<bool>(owner, index, owner.is_sync);
+					}
+				}
+			}
+			return owner.is_sync;
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSetis_sync(Fournisseur owner, bool? value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null)
+				{
+					stateManager.SetNullableField<bool>(owner, 12 + OpenAccessEnhancedInheritedFieldCount, owner.is_sync, value);
+					return;
+				}
+			}
+			owner.is_sync = value;
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static bool? OpenAccessEnhancedGetsoumis_tva(Fournisseur owner)
+		{
+			if (owner.OpenAccessEnhancedFlags > 0)
+			{
+				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null)
+				{
+					int index = 13 + OpenAccessEnhancedInheritedFieldCount;
+					if (!stateManager.IsLoaded(owner, index))
+					{
+						return stateManager.GetNullableField<bool>(owner, index, owner.soumis_tva);
+					}
+				}
+			}
+			return owner.soumis_tva;
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSetsoumis_tva(Fournisseur owner, bool? value)
+		{
+			if (owner.OpenAccessEnhancedFlags != 0)
+			{
+				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if (stateManager != null)
+				{
+					stateManager.SetNullableField<bool>(owner, 13 + OpenAccessEnhancedInheritedFieldCount, owner.soumis_tva, value);
+					return;
+				}
+			}
+			owner.soumis_tva = value;
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceStateManager(StateManager stateManager)
 		{
 			if (this.OpenAccessEnhancedStateManager != null)
@@ -753,6 +903,15 @@ namespace AgriManagerDbOrm
 				case 10:
 					this.typeFournisseur = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
 					return;
+				case 11:
+					this.ref_divalto = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+					return;
+				case 12:
+					this.is_sync = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>(this, fieldNumber);
+					return;
+				case 13:
+					this.soumis_tva = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>(this, fieldNumber);
+					return;
 				default:
 					// Any number outside 0 to 10 after the subtraction ends here, including
 					// negative numbers.
@@ -801,6 +960,15 @@ namespace AgriManagerDbOrm
 					return;
 				case 10:
 					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.typeFournisseur);
+					return;
+				case 11:
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.ref_divalto);
+					return;
+				case 12:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<bool>(this, fieldNumber, this.is_sync);
+					return;
+				case 13:
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<bool>(this, fieldNumber, this.soumis_tva);
 					return;
 				default:
 					throw new MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -887,6 +1055,9 @@ namespace AgriManagerDbOrm
 			fieldInfo[8] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Fournisseur).GetField("tagFournisseur", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Tag_fournisseur");
 			fieldInfo[9] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Fournisseur).GetField("telFournisseur", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Tel_fournisseur");
 			fieldInfo[10] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Fournisseur).GetField("typeFournisseur", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Type_fournisseur");
+			fieldInfo[11] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Fournisseur).GetField("ref_divalto", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Ref_divalto");
+			fieldInfo[12] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Fournisseur).GetField("is_sync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Is_sync");
+			fieldInfo[13] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Fournisseur).GetField("soumis_tva", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Soumis_tva");
 
 			// The type is registered with an int-based identity, its field table, and
 			// OpenAccessEnhancedCreateInstance as the factory. Because this sits in the static
@@ -899,7 +1070,7 @@ namespace AgriManagerDbOrm
 		{
 			// This must match OpenAccessEnhancedSlotCount: 11 own fields plus 0 inherited gives
 			// 11.
-			return 11 + OpenAccessEnhancedInheritedFieldCount;
+			return 14 + OpenAccessEnhancedInheritedFieldCount;
 		}
  
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -433,6 +433,7 @@ namespace UniteRepassage
             this.gridViewMO.MasterTemplate.Columns.Add(gridViewTextBoxColumn6);
             this.gridViewMO.MasterTemplate.Columns.Add(gridViewTextBoxColumn7);
             this.gridViewMO.MasterTemplate.Columns.Add(gridViewTextBoxColumn8);
+            this.gridViewMO.MasterTemplate.DataSource = this.bindingSourceListeOuvrier;
             this.gridViewMO.MasterTemplate.EnableSorting = true;
             this.gridViewMO.MasterTemplate.ShowFilteringRow = false;
             this.gridViewMO.Name = "gridViewMO";

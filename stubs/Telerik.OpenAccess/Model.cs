@@ -43,7 +43,7 @@ namespace Telerik.OpenAccess.Metadata
 {
     public abstract partial class MetadataSource { internal XDocument Xml; }
 
-    /// <summary>Mapping read from an embedded XML resource: &lt;class name= table= key=&gt; with
+    /// <summary>Mapping read from an embedded XML resource: &lt;class name= key=&gt; with
     /// &lt;ref name= fk=/&gt; and &lt;coll name= fk=/&gt; for what the naming rules cannot find.</summary>
     public partial class XmlMetadataSource : MetadataSource
     {
@@ -137,7 +137,7 @@ namespace Telerik.OpenAccess
         static Model Create1(Type t, XElement x)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(t.TypeHandle);
-            var m = new Model { Type = t, Table = (string)x?.Attribute("table") ?? t.GetCustomAttribute<MappingAttributeAttribute>()?.Table ?? t.Name };
+            var m = new Model { Type = t, Table = t.GetCustomAttribute<MappingAttributeAttribute>()?.Table ?? t.Name };
             const BindingFlags inst = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
             PersistentClassesRegistry.Registration reg;
             lock (PersistentClassesRegistry.Types) PersistentClassesRegistry.Types.TryGetValue(t, out reg);
@@ -176,8 +176,7 @@ namespace Telerik.OpenAccess
             }
             var key = (string)x?.Attribute("key");
             if (key != null) m.Key = m.Cols.First(c => c.Name == key);
-            if (m.Key == null) m.Key = m.Cols.FirstOrDefault(c => string.Equals(c.Name, "Id_" + t.Name, StringComparison.OrdinalIgnoreCase))
-                    ?? m.Cols.FirstOrDefault(c => c.Name.StartsWith("Id", StringComparison.OrdinalIgnoreCase) && !c.Type.IsGenericType);
+            if (m.Key == null) m.Key = m.Cols.FirstOrDefault(c => string.Equals(c.Name, "Id_" + t.Name, StringComparison.OrdinalIgnoreCase));
             return m;
         }
 

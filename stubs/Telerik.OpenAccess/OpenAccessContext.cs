@@ -196,14 +196,23 @@ namespace Telerik.OpenAccess
 
         internal object LoadNav(EntityState s, Nav n)
         {
+            // Inside a query, a navigation reads its whole target table once (kept for the query)
+            // rather than one row or one parent at a time.
             object v;
             if (!n.IsColl)
-                v = n.Fk == null ? null : Find(n.Target, n.Fk.Get(s.Obj));
+            {
+                var key = n.Fk?.Get(s.Obj);
+                if (key != null && queryDepth > 0 && !Map(n.Target).ContainsKey(Conv(key, n.Target.Key.Type))) LoadAll(n.Target);
+                v = n.Fk == null ? null : Find(n.Target, key);
+            }
             else
             {
                 var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(n.Elem));
                 var fk = s.M.CollFk(n);
-                if (fk != null && !s.New) foreach (var c in LoadWhere(n.Target, fk, KeyOf(s))) if (!StateOf(c).Deleted) list.Add(c);
+                var key = KeyOf(s);
+                if (fk != null && !s.New)
+                    foreach (var c in queryDepth > 0 ? LoadAll(n.Target).Cast<object>().Where(c => Equals(Conv(fk.Get(c), s.M.Key.Type), key)) : LoadWhere(n.Target, fk, key))
+                        if (!StateOf(c).Deleted) list.Add(c);
                 v = list;
             }
             s.M.SetNav(n, s.Obj, v);

@@ -29,6 +29,12 @@ namespace Telerik.WinControls
             if (source == null || source is IList || source is IListSource || source is BindingSource || !(source is IEnumerable e)) return source;
             return ToList(e, ItemType(source));
         }
+        /// <summary>The list for a list control: a plain list holding empty entries is shown without them.</summary>
+        internal static object ListItems(object source)
+        {
+            object list = ToList(source);
+            return list is IList l && !(l is IBindingList) && l.Contains(null) ? ToList(l.Cast<object>().Where(o => o != null), ItemType(l)) : list;
+        }
         internal static IList ToList(IEnumerable items, Type itemType)
         {
             IList list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
@@ -131,7 +137,6 @@ namespace Telerik.WinControls.UI
         public string NullText { get; set; }
         /// <summary>A transparent background (which a text box cannot show) leaves the colour as it is.</summary>
         public override Color BackColor { get => base.BackColor; set { if (value.A == 255) base.BackColor = value; } }
-        public RadTextBoxElement TextBoxElement => (RadTextBoxElement)GetChildAt(0);
     }
     public partial class RadTextBoxElement : RadItem { }
     public partial class RadTextBoxItem : RadItem { }
@@ -171,7 +176,6 @@ namespace Telerik.WinControls.UI
         public string ThemeName { get; set; }
         public string HeaderText { get => Text; set => Text = value; }
         public RadGroupBoxStyle GroupBoxStyle { get; set; }
-        public ContentAlignment HeaderAlignment { get; set; }
         public ContentAlignment HeaderTextAlignment { get; set; }
         public ContentAlignment HeaderImageAlignment { get; set; }
         public TextImageRelation HeaderTextImageRelation { get; set; }
@@ -270,7 +274,7 @@ namespace Telerik.WinControls.UI
         public event ValueChangingEventHandler ValueChanging;
         protected override void OnValueChanged(EventArgs e)
         {
-            var a = new ValueChangingEventArgs(base.Value, last);
+            var a = new ValueChangingEventArgs(base.Value);
             ValueChanging?.Invoke(this, a);
             if (a.Cancel) { base.Value = last; return; }
             last = base.Value;
@@ -370,7 +374,7 @@ namespace Telerik.WinControls.UI
         public string NullText { get; set; }
         bool Bound => base.DataSource != null;
 
-        public new object DataSource { get => base.DataSource; set => base.DataSource = RadTree.ToList(value); }
+        public new object DataSource { get => base.DataSource; set => base.DataSource = RadTree.ListItems(value); }
         public new RadListDataItemCollection Items => new RadListDataItemCollection(this, base.Items);
         public new RadDropDownStyle DropDownStyle
         {
@@ -391,7 +395,8 @@ namespace Telerik.WinControls.UI
             get => Bound ? base.SelectedValue ?? SelectedItem?.Value : SelectedItem?.Value;
             set
             {
-                if (Bound) base.SelectedValue = value;
+                if (value == null) SelectedIndex = -1;
+                else if (Bound) base.SelectedValue = value;
                 else SelectedIndex = Items.ToList().FindIndex(i => Equals(i.Value, value));
             }
         }

@@ -45,7 +45,6 @@ namespace Telerik.WinControls.Data
         public GroupDescriptor(string propertyName) { GroupNames.Add(new SortDescriptor(propertyName, ListSortDirection.Ascending)); }
         public SortDescriptorCollection GroupNames { get; } = new SortDescriptorCollection();
         public string Format { get; set; }
-        public string Expression { get; set; }
     }
     public partial class GroupDescriptorCollection : Collection<GroupDescriptor>
     {

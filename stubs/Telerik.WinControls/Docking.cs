@@ -16,7 +16,6 @@ namespace Telerik.WinControls.UI
         public Size AbsoluteSize { get; set; }
         public Size SplitterCorrection { get; set; }
         public SizeF AutoSizeScale { get; set; }
-        public SizeF RelativeRatio { get; set; }
     }
 
     public partial class SplitPanel : Panel, ISupportInitialize

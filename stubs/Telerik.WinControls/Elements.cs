@@ -51,10 +51,8 @@ namespace Telerik.WinControls
         public ContentAlignment ImageAlignment { get; set; }
         public ContentAlignment TextAlignment { get; set; }
         public TextImageRelation TextImageRelation { get; set; }
-        public ElementShape Shape { get; set; }
 
         public event EventHandler Click;
-        public event EventHandler TextChanged;
 
         /// <summary>Child at index i of this element; the owning control decides its kind by its path.</summary>
         public RadElement GetChildAt(int i)
@@ -78,7 +76,7 @@ namespace Telerik.WinControls
         public virtual string Text
         {
             get { return text; }
-            set { text = value ?? ""; Forward(c => c.Text = text, t => t.Text = text); TextChanged?.Invoke(this, EventArgs.Empty); }
+            set { text = value ?? ""; Forward(c => c.Text = text, t => t.Text = text); }
         }
         public virtual Font Font
         {
@@ -158,14 +156,12 @@ namespace Telerik.WinControls
         public Color BottomColor { get; set; }
         public BorderBoxStyle BorderBoxStyle { get; set; }
         public bool DrawBorder { get; set; }
-        public bool DrawFill { get; set; }
         public System.Drawing.Drawing2D.SmoothingMode SmoothingMode { get; set; }
     }
     public partial class RadItem : VisualElement
     {
         public RadItem() { }
         public RadItem(string text) { Text = text; }
-        public bool CanFocus { get; set; }
         public DisplayStyle DisplayStyle { get; set; }
         public ContentAlignment Alignment { get; set; }
         public bool ShowBorder { get; set; }
@@ -197,8 +193,6 @@ namespace Telerik.WinControls.Primitives
     public partial class FillPrimitive : VisualElement { }
     public partial class BorderPrimitive : VisualElement
     {
-        public BorderBoxStyle BoxStyle { get; set; }
-        public float Width { get; set; }
     }
     public partial class TextPrimitive : VisualElement { }
 }

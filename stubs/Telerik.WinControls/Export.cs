@@ -77,7 +77,7 @@ namespace Telerik.WinControls.UI.Export
                 Summaries().Select(s => new XElement(ss + "Row", new XElement(ss + "Cell", new XElement(ss + "Data", new XAttribute(ss + "Type", "String"), s)))));
             var doc = new XDocument(new XDeclaration("1.0", "utf-8", null),
                 new XProcessingInstruction("mso-application", "progid=\"Excel.Sheet\""),
-                new XElement(ss + "Workbook", new XAttribute("xmlns", ss.NamespaceName), new XAttribute(XNamespace.Xmlns + "ss", ss.NamespaceName),
+                new XElement(ss + "Workbook", new XAttribute(XNamespace.Xmlns + "ss", ss.NamespaceName), new XAttribute("xmlns", ss.NamespaceName),
                     new XElement(ss + "Worksheet", new XAttribute(ss + "Name", SheetName ?? "Sheet1"), table)));
             doc.Save(fileName);
         }

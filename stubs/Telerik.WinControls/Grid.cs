@@ -66,7 +66,6 @@ namespace Telerik.WinControls.UI
         public GridViewTemplateCollection Templates => MasterTemplate.Templates;
         public int RowHeight { get => MasterTemplate.table.RowTemplate.Height; set => MasterTemplate.table.RowTemplate.Height = value; }
         public object DataSource { get => MasterTemplate.DataSource; set => MasterTemplate.DataSource = value; }
-        public string DataMember { get; set; }
         public bool ReadOnly { get => MasterTemplate.ReadOnly; set => MasterTemplate.ReadOnly = value; }
         public bool AllowAddNewRow { get => MasterTemplate.AllowAddNewRow; set => MasterTemplate.AllowAddNewRow = value; }
         public bool AllowDeleteRow { get => MasterTemplate.AllowDeleteRow; set => MasterTemplate.AllowDeleteRow = value; }
@@ -101,14 +100,11 @@ namespace Telerik.WinControls.UI
                 if (c != null) t.CurrentCell = c;
             }
         }
-        public GridViewColumn CurrentColumn => current?.template.Wrap(current.template.table.CurrentCell?.OwningColumn);
         public IList<GridViewRowInfo> SelectedRows => MasterTemplate.SelectedRows();
         /// <summary>The editor of the cell being edited (a RadDateTimeEditor for date columns), else null.</summary>
         public object ActiveEditor { get; private set; }
 
         public void EndEdit() { MasterTemplate.table.EndEdit(); foreach (GridViewTemplate t in MasterTemplate.Templates) t.table.EndEdit(); }
-        public void CancelEdit() => MasterTemplate.table.CancelEdit();
-        public void BeginEdit() => MasterTemplate.table.BeginEdit(true);
         public override void Refresh() { MasterTemplate.table.Refresh(); base.Refresh(); }
 
         public event CurrentRowChangedEventHandler CurrentRowChanged;
@@ -133,6 +129,8 @@ namespace Telerik.WinControls.UI
                 e.RowIndex < 0 || e.RowIndex >= g.Rows.Count || e.ColumnIndex < 0 ? null
                 : new GridViewCellEventArgs(t.Row(g.Rows[e.RowIndex]), t.Wrap(g.Columns[e.ColumnIndex]), null);
             g.CurrentCellChanged += (s, e) => RowMoved(g);
+            // A value that a cell cannot show or take is refused without the DataGridView's error dialog.
+            g.DataError += (s, e) => e.ThrowException = false;
             g.CellDoubleClick += (s, e) => { var a = Args(e); if (a != null) CellDoubleClick?.Invoke(this, a); };
             g.CellClick += (s, e) => { var a = Args(e); if (a != null) CellClick?.Invoke(this, a); };
             g.CellContentClick += (s, e) =>
@@ -146,7 +144,7 @@ namespace Telerik.WinControls.UI
             {
                 if (ActiveEditor is RadDateTimeEditor d && DateTime.TryParse(e.Value as string, out DateTime v))
                 {
-                    e.Value = v < d.MinValue ? d.MinValue : v > d.MaxValue ? d.MaxValue : v;
+                    e.Value = v < d.MinValue ? d.MinValue : v;
                     e.ParsingApplied = true;
                 }
             };
@@ -168,7 +166,7 @@ namespace Telerik.WinControls.UI
                 if (!g.IsCurrentCellDirty) return;
                 object edited = g.CurrentCell.EditedFormattedValue;
                 try { edited = g.CurrentCell.ParseFormattedValue(edited, g.CurrentCell.InheritedStyle, null, null); } catch (Exception) { }
-                var a = new ValueChangingEventArgs(edited, g.CurrentCell.Value);
+                var a = new ValueChangingEventArgs(edited);
                 ValueChanging?.Invoke(this, a);
                 if (a.Cancel) g.CancelEdit(); else ValueChanged?.Invoke(this, EventArgs.Empty);
             };
@@ -178,12 +176,21 @@ namespace Telerik.WinControls.UI
                 ToolTipTextNeeded?.Invoke(this, a);
                 if (a.ToolTipText != null) e.ToolTipText = a.ToolTipText;
             };
-            g.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, EventArgs.Empty);
+            // A click on a column header sorts a grid shown from a plain list (a BindingSource's list keeps its order).
+            g.ColumnHeaderMouseClick += (s, e) =>
+            {
+                if (!(g.DataSource is IList l) || l is IBindingList || !(t.Wrap(g.Columns[e.ColumnIndex]) is GridViewDataColumn c) || string.IsNullOrEmpty(c.FieldName)) return;
+                bool desc = t.sortedBy == c && !t.sortedDown;
+                t.sortedBy = c; t.sortedDown = desc;
+                var order = new SortDescriptorCollection { new SortDescriptor(c.FieldName, desc ? ListSortDirection.Descending : ListSortDirection.Ascending) };
+                t.Bound(() => g.DataSource = order.Sort(l, n => n));
+            };
+            g.SelectionChanged += (s, e) => { if (!t.binding) SelectionChanged?.Invoke(this, EventArgs.Empty); };
             g.DataBindingComplete += (s, e) =>
             {
                 t.SyncColumns();
                 t.UpdateTotals();
-                DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs(e.ListChangedType));
+                DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
                 if (t == MasterTemplate) { RowMoved(g); ShowChildren(); }
             };
             g.CellFormatting += (s, e) =>
@@ -209,7 +216,7 @@ namespace Telerik.WinControls.UI
             // A child template's rows become current only when the user picks one there.
             if (g.template != MasterTemplate && !g.ContainsFocus) { g.lastRow = row; return; }
             if (row == g.lastRow && (row == null || row == current) || row == null && current == null) return;
-            var changing = new CurrentRowChangingEventArgs(current, row);
+            var changing = new CurrentRowChangingEventArgs(current);
             CurrentRowChanging?.Invoke(this, changing);
             if (changing.Cancel && g.lastRow != null)
             {
@@ -217,12 +224,13 @@ namespace Telerik.WinControls.UI
                 BeginInvokeSafe(() => { try { CurrentRow = g.lastRow; } finally { g.reverting = false; } });
                 return;
             }
-            GridViewRowInfo old = current;
             g.lastRow = row;
             current = row;
             if (g.template == MasterTemplate) ShowChildren();
-            CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(old, row));
+            CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(row));
         }
+
+        internal void Selected(GridViewTemplate t) { if (t == MasterTemplate && current != null) SelectionChanged?.Invoke(this, EventArgs.Empty); }
 
         void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
 
@@ -233,13 +241,14 @@ namespace Telerik.WinControls.UI
             split.Panel2Collapsed = false;
             foreach (GridViewTemplate c in MasterTemplate.Templates)
             {
+                GridViewRelation rel = Relations.FirstOrDefault(r => r.ChildTemplate == c);
                 if (c.table.Parent == null)
                 {
-                    var page = new TabPage(c.Caption ?? c.Name ?? "") { Padding = new Padding(0) };
+                    var page = new TabPage { Padding = new Padding(0) };
                     page.Controls.Add(c.table);
                     childTabs.TabPages.Add(page);
                 }
-                GridViewRelation rel = Relations.FirstOrDefault(r => r.ChildTemplate == c);
+                c.table.Parent.Text = c.Caption ?? rel?.RelationName ?? "";
                 c.parentRow = MasterTemplate.table.CurrentRow == null || MasterTemplate.table.CurrentRow.IsNewRow ? null : MasterTemplate.Row(MasterTemplate.table.CurrentRow);
                 c.ShowRelated(rel, c.parentRow);
             }
@@ -262,7 +271,8 @@ namespace Telerik.WinControls.UI
             BackgroundColor = SystemColors.Window, MultiSelect = false
         };
         internal GridViewRowInfo parentRow;
-        internal bool adding, binding;
+        internal bool adding, binding, sortedDown;
+        internal GridViewColumn sortedBy;
         object dataSource;
         bool allowEdit = true, readOnly;
 
@@ -295,10 +305,17 @@ namespace Telerik.WinControls.UI
             get => dataSource;
             set
             {
+                if (dataSource is BindingSource old) old.ListChanged -= ChildDataChanged;
                 dataSource = value;
+                // A child template follows changes of its BindingSource's list.
+                if (value is BindingSource bs) bs.ListChanged += ChildDataChanged;
                 if (Parent != null) { owner?.ShowChildren(); return; }
                 Bind(value);
             }
+        }
+        void ChildDataChanged(object sender, ListChangedEventArgs e)
+        {
+            if (Parent != null && e.ListChangedType == ListChangedType.Reset) owner?.ShowChildren();
         }
         BindingSource watched;
         internal void Bind(object value)
@@ -313,19 +330,24 @@ namespace Telerik.WinControls.UI
             Bound(() => table.DataSource = list);
         }
         /// <summary>Binds without row events on the way; the current row is reported once it is bound.</summary>
-        void Bound(Action bind)
+        internal void Bound(Action bind)
         {
             binding = true;
+            table.AllowUserToAddRows = false;
             try { bind(); } finally { binding = false; }
             SyncColumns();
             UpdateTotals();
+            AllowAddNewRow = allowAdd;
             owner?.RowMoved(table);
+            owner?.Selected(this);
         }
 
         void Rebind(object sender, EventArgs e) => Bound(() => { table.DataSource = null; table.DataSource = watched; });
 
         public bool AutoGenerateColumns { get; set; } = true;
-        public bool AllowAddNewRow { get => table.AllowUserToAddRows; set => table.AllowUserToAddRows = value; }
+        /// <summary>The new-row line is offered on unbound grids only (bound grids get their rows from their data).</summary>
+        public bool AllowAddNewRow { get => allowAdd; set { allowAdd = value; table.AllowUserToAddRows = value && table.DataSource == null; } }
+        bool allowAdd = true;
         public bool AllowDeleteRow { get => table.AllowUserToDeleteRows; set => table.AllowUserToDeleteRows = value; }
         public bool AllowEditRow { get => allowEdit; set { allowEdit = value; Editable(); } }
         public bool ReadOnly { get => readOnly; set { readOnly = value; Editable(); } }
@@ -370,7 +392,7 @@ namespace Telerik.WinControls.UI
 
         internal IList<GridViewRowInfo> SelectedRows() =>
             table.SelectedRows.Cast<DataGridViewRow>().Concat(table.SelectedCells.Cast<DataGridViewCell>().Select(c => c.OwningRow))
-                .Where(r => !r.IsNewRow).Distinct().OrderBy(r => r.Index).Select(Row).ToList();
+                .Where(r => !r.IsNewRow && (table.DataSource == null || r.DataBoundItem != null)).Distinct().OrderBy(r => r.Index).Select(Row).ToList();
 
         /// <summary>Columns that the DataGridView made itself (auto-generation) get their Telerik column.</summary>
         internal void SyncColumns()
@@ -484,7 +506,6 @@ namespace Telerik.WinControls.UI
         public string FormatString { get; set; }
         public int Width { get => col.Width; set => col.Width = value; }
         public int MinWidth { get => col.MinimumWidth; set => col.MinimumWidth = Math.Max(2, value); }
-        public int MaxWidth { get; set; }
         public bool IsVisible { get => col.Visible; set => col.Visible = value; }
         public bool ReadOnly { get => col.ReadOnly; set => col.ReadOnly = value; }
         public int Index => col.Index;
@@ -493,12 +514,9 @@ namespace Telerik.WinControls.UI
         public bool AllowGroup { get; set; }
         public bool AllowSort { get; set; }
         public bool AllowFiltering { get; set; }
-        public bool AllowResize { get; set; }
-        public bool AllowReorder { get; set; }
         public bool VisibleInColumnChooser { get; set; }
         public bool IsPinned { get; set; }
         public PinnedColumnPosition PinPosition { get; set; }
-        public bool WrapText { get; set; }
         public ContentAlignment HeaderTextAlignment { get; set; }
         public ContentAlignment TextAlignment
         {
@@ -515,7 +533,6 @@ namespace Telerik.WinControls.UI
         public GridViewDataColumn(string name, string fieldName) : this() { Name = name; FieldName = fieldName; }
         internal GridViewDataColumn(DataGridViewColumn c) { col = c; }
         public Type DataType { get => col.ValueType; set => col.ValueType = value; }
-        public object DataSource { get; set; }
 
         /// <summary>A Telerik column for a column that the DataGridView generated itself.</summary>
         internal static GridViewDataColumn For(DataGridViewColumn c)
@@ -556,7 +573,6 @@ namespace Telerik.WinControls.UI
         public GridViewDateTimeColumn(string fieldName) : base(fieldName) { }
         internal GridViewDateTimeColumn(DataGridViewColumn c) : base(c) { }
         public DateTimePickerFormat Format { get; set; }
-        public string CustomFormat { get; set; }
     }
     public partial class GridViewCheckBoxColumn : GridViewDataColumn
     {
@@ -569,7 +585,7 @@ namespace Telerik.WinControls.UI
         public GridViewComboBoxColumn() : base(new DataGridViewComboBoxColumn()) { }
         public GridViewComboBoxColumn(string fieldName) : this() { FieldName = Name = fieldName; }
         DataGridViewComboBoxColumn Combo => (DataGridViewComboBoxColumn)col;
-        public new object DataSource { get => Combo.DataSource; set => Combo.DataSource = RadTree.ToList(value); }
+        public object DataSource { get => Combo.DataSource; set => Combo.DataSource = RadTree.ToList(value); }
         public string DisplayMember { get => Combo.DisplayMember; set => Combo.DisplayMember = value; }
         public string ValueMember { get => Combo.ValueMember; set => Combo.ValueMember = value; }
     }
@@ -629,7 +645,6 @@ namespace Telerik.WinControls.UI
         public GridViewCellInfoCollection Cells { get; }
         public object DataBoundItem => row.DataBoundItem;
         public int Index => row.Index;
-        public GridViewTemplate ViewTemplate => template;
         public GridViewRowInfo Parent { get; }
         public int HierarchyLevel => template.Parent == null ? 0 : 1;
         public bool IsCurrent { get => template.table.CurrentRow == row; set { if (value && template.owner != null) template.owner.CurrentRow = this; } }
@@ -647,11 +662,10 @@ namespace Telerik.WinControls.UI
         internal GridViewDataRowInfo(GridViewTemplate template, DataGridViewRow row) : base(template, row) { }
     }
 
-    /// <summary>The date editor of a grid cell: an entered date is held within MinValue and MaxValue.</summary>
+    /// <summary>The date editor of a grid cell: an entered date before MinValue is taken as MinValue.</summary>
     public partial class RadDateTimeEditor
     {
         public DateTime MinValue { get; set; } = DateTime.MinValue;
-        public DateTime MaxValue { get; set; } = DateTime.MaxValue;
     }
 
     public partial class GridViewCellInfo
@@ -701,9 +715,7 @@ namespace Telerik.WinControls.UI
             owner.UpdateTotals();
             return this[i];
         }
-        public GridViewRowInfo AddNew() => Add();
         public void Remove(GridViewRowInfo r) { owner.table.Rows.Remove(r.row); owner.UpdateTotals(); }
-        public void RemoveAt(int i) { owner.table.Rows.RemoveAt(i); owner.UpdateTotals(); }
         public void Clear()
         {
             if (owner.table.DataSource != null) owner.table.DataSource = null;
@@ -721,21 +733,15 @@ namespace Telerik.WinControls.UI
     {
         public ConditionalFormattingObject() { }
         public ConditionalFormattingObject(string name, ConditionTypes type, string tvalue1, string tvalue2, bool applyToRow)
-        { Name = name; ConditionType = type; TValue1 = tvalue1; TValue2 = tvalue2; ApplyToRow = applyToRow; }
+        { Name = name; ConditionType = type; TValue1 = tvalue1; }
         public string Name { get; set; }
         public ConditionTypes ConditionType { get; set; }
         public string TValue1 { get; set; }
-        public string TValue2 { get; set; }
-        public bool ApplyToRow { get; set; }
-        public bool ApplyOnSelectedRows { get; set; }
         public Color CellBackColor { get; set; }
         public Color CellForeColor { get; set; }
         public Color RowBackColor { get; set; }
         public Color RowForeColor { get; set; }
-        public Font RowFont { get; set; }
-        public Font CellFont { get; set; }
         public ContentAlignment TextAlignment { get; set; }
-        public ContentAlignment RowTextAlignment { get; set; }
     }
     public partial class ConditionalFormattingObjectCollection : Collection<ConditionalFormattingObject> { }
 
@@ -785,24 +791,21 @@ namespace Telerik.WinControls.UI
 
     public partial class CurrentRowChangedEventArgs : EventArgs
     {
-        public CurrentRowChangedEventArgs(GridViewRowInfo oldRow, GridViewRowInfo currentRow) { OldRow = oldRow; CurrentRow = currentRow; }
-        public GridViewRowInfo OldRow { get; }
+        public CurrentRowChangedEventArgs(GridViewRowInfo currentRow) { CurrentRow = currentRow; }
         public GridViewRowInfo CurrentRow { get; }
     }
     public delegate void CurrentRowChangedEventHandler(object sender, CurrentRowChangedEventArgs e);
 
     public partial class CurrentRowChangingEventArgs : CancelEventArgs
     {
-        public CurrentRowChangingEventArgs(GridViewRowInfo currentRow, GridViewRowInfo newRow) { CurrentRow = currentRow; NewRow = newRow; }
+        public CurrentRowChangingEventArgs(GridViewRowInfo currentRow) { CurrentRow = currentRow; }
         public GridViewRowInfo CurrentRow { get; }
-        public GridViewRowInfo NewRow { get; }
     }
     public delegate void CurrentRowChangingEventHandler(object sender, CurrentRowChangingEventArgs e);
 
     public partial class GridViewBindingCompleteEventArgs : EventArgs
     {
-        public GridViewBindingCompleteEventArgs(ListChangedType type) { ListChangedType = type; }
-        public ListChangedType ListChangedType { get; }
+        public GridViewBindingCompleteEventArgs() { }
     }
     public delegate void GridViewBindingCompleteEventHandler(object sender, GridViewBindingCompleteEventArgs e);
 
@@ -810,9 +813,8 @@ namespace Telerik.WinControls.UI
 
     public partial class ValueChangingEventArgs : CancelEventArgs
     {
-        public ValueChangingEventArgs(object newValue, object oldValue) { NewValue = newValue; OldValue = oldValue; }
+        public ValueChangingEventArgs(object newValue) { NewValue = newValue; }
         public object NewValue { get; set; }
-        public object OldValue { get; }
     }
     public delegate void ValueChangingEventHandler(object sender, ValueChangingEventArgs e);
 
@@ -828,7 +830,6 @@ namespace Telerik.WinControls.UI
         public GridViewRowInfo RowInfo { get; }
         public GridViewColumn ColumnInfo { get; }
         public object Value => RowInfo.row.Cells[e.ColumnIndex].Value;
-        public void ResetValue(object property, object source) { }
         internal void Apply()
         {
             e.CellStyle.ForeColor = ForeColor;
@@ -885,8 +886,7 @@ namespace Telerik.WinControls.UI
     public partial class CellDefinition
     {
         public CellDefinition() { }
-        public CellDefinition(string uniqueName) { UniqueName = uniqueName; }
-        public string UniqueName { get; set; }
+        public CellDefinition(string uniqueName) { }
         public int ColSpan { get; set; } = 1;
         public int RowSpan { get; set; } = 1;
     }

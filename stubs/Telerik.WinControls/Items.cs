@@ -5,6 +5,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
@@ -12,13 +13,10 @@ namespace Telerik.WinControls.UI
     public partial class RadRibbonForm : RadForm
     {
         public RadRibbonBar RibbonBar { get; set; }
-        public RadRibbonFormBehavior FormBehavior { get; set; }
-        public bool AllowAero { get; set; }
     }
     public partial class RadRibbonFormBehavior
     {
         public RadRibbonFormBehavior() { }
-        public bool AllowTheming { get; set; }
     }
 
     /// <summary>Items of a control shown on a strip; the strip is rebuilt when they change.</summary>
@@ -41,8 +39,8 @@ namespace Telerik.WinControls.UI
             root = RadTree.Root(this, p => null);
             root.rebuild = Rebuild;
             CommandTabs = new RadItemOwnerCollection(root);
-            StartMenuItems = new RadItemOwnerCollection(new RadElement());
-            QuickAccessToolBarItems = new RadItemOwnerCollection(new RadElement());
+            StartMenuItems = new RadItemOwnerCollection(root);
+            startPage.Controls.Add(startStrip);
         }
         public RootRadElement RootElement => root;
         public RadElement GetChildAt(int i) => root.GetChildAt(i);
@@ -51,9 +49,6 @@ namespace Telerik.WinControls.UI
         public string ThemeName { get; set; }
         public RadItemOwnerCollection CommandTabs { get; }
         public RadItemOwnerCollection StartMenuItems { get; }
-        public RadItemOwnerCollection QuickAccessToolBarItems { get; }
-        public Image StartButtonImage { get; set; }
-        public bool EnableKeyMap { get; set; }
 
         /// <summary>The bar is as tall as the selected tab's strip needs, so that no button is cut off.</summary>
         protected override void OnLayout(LayoutEventArgs e)
@@ -67,9 +62,40 @@ namespace Telerik.WinControls.UI
         }
 
         /// <summary>One tab page per ribbon tab, each holding a strip with the tab's groups.</summary>
+        bool rebuilding, selectionChanged;
+        readonly TabPage startPage = new TabPage("Menu");
+        readonly ToolStrip startStrip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
+        RibbonTab TabOf(TabPage p) => CommandTabs.OfType<RibbonTab>().FirstOrDefault(t => t.page == p);
+        /// <summary>Choosing a tab raises its Click; so does clicking the tab that is already chosen.</summary>
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (rebuilding) return;
+            selectionChanged = true;
+            TabOf(SelectedTab)?.PerformClick();
+        }
+        /// <summary>The bar's text is the caption of the form that holds it.</summary>
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ShowCaption(); }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); ShowCaption(); }
+        void ShowCaption() { if (Parent is Form f && !string.IsNullOrEmpty(Text)) f.Text = Text; }
+
+        internal void Select(TabPage page)
+        {
+            rebuilding = true;
+            try { SelectedTab = page; } finally { rebuilding = false; }
+        }
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (!selectionChanged && SelectedIndex >= 0 && GetTabRect(SelectedIndex).Contains(e.Location)) TabOf(SelectedTab)?.PerformClick();
+            selectionChanged = false;
+        }
+
         void Rebuild()
         {
             SuspendLayout();
+            rebuilding = true;
+            TabPage selected = SelectedTab;
             TabPages.Clear();
             foreach (RadItem i in CommandTabs)
             {
@@ -78,6 +104,10 @@ namespace Telerik.WinControls.UI
                 StripItems.Fill(tab.strip.Items, tab.Items);
                 TabPages.Add(tab.page);
             }
+            // The start (application) menu's items are shown on a last tab of their own.
+            if (StartMenuItems.Count > 0) { StripItems.Fill(startStrip.Items, StartMenuItems); TabPages.Add(startPage); }
+            if (selected != null && TabPages.Contains(selected)) SelectedTab = selected;
+            rebuilding = false;
             ResumeLayout();
         }
     }
@@ -90,7 +120,8 @@ namespace Telerik.WinControls.UI
         public RibbonTab(string text) : this() { Text = text; }
         public RadItemOwnerCollection Items { get; }
         public override ElementVisibility Visibility { get => base.Visibility; set { base.Visibility = value; NotifyChanged(); } }
-        public bool IsSelected { get => page.Parent is TabControl t && t.SelectedTab == page; set { if (value && page.Parent is TabControl t) t.SelectedTab = page; } }
+        /// <summary>Selecting a tab from code does not raise its Click (a user's choice does).</summary>
+        public bool IsSelected { get => page.Parent is RadRibbonBar b && b.SelectedTab == page; set { if (value && page.Parent is RadRibbonBar b) b.Select(page); } }
     }
 
     /// <summary>A ribbon group: its caption, then its items, then a separator.</summary>

@@ -22,7 +22,7 @@ namespace Telerik.WinControls.UI
         public void BeginInit() { }
         public void EndInit() { }
         public string ThemeName { get; set; }
-        public new object DataSource { get => base.DataSource; set => base.DataSource = RadTree.ToList(value); }
+        public new object DataSource { get => base.DataSource; set => base.DataSource = RadTree.ListItems(value); }
         public new RadListDataItemCollection Items => new RadListDataItemCollection(this, base.Items);
         public new RadListDataItem SelectedItem => RadListItems.Wrap(this, base.SelectedItem);
         public bool CaseSensitiveSort { get; set; }
@@ -64,7 +64,6 @@ namespace Telerik.WinControls.UI
         public void BeginInit() { }
         public void EndInit() { }
         public string ThemeName { get; set; }
-        public new RadTreeNode SelectedNode { get => base.SelectedNode as RadTreeNode; set => base.SelectedNode = value; }
         public event RadTreeViewEventHandler SelectedNodeChanged;
         protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SelectedNodeChanged?.Invoke(this, new RadTreeViewEventArgs(e.Node as RadTreeNode)); }
     }

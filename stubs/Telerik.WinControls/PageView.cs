@@ -61,6 +61,5 @@ namespace Telerik.WinControls.UI
         public Image Image { get; set; }
         public string Title { get; set; }
         public string Description { get; set; }
-        public Size ItemSize { get; set; }
     }
 }

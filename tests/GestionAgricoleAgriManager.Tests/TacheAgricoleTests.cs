@@ -46,6 +46,8 @@ public class TacheAgricoleTests
 
             Champ<RadSpinEditor>(form, "spinEditorNbrPersonnes").Value = 2;
             Clic(form, "buttonFinPlanification_Click");
+            form.Close();
+            Application.DoEvents();
         }
         Assert.True(fini);
         return new AgriManagerDbContext().Tache_planifiees.Where(t => t.Lib_tache_planifiee == e.TypeTravail.Libelle_type_travail).ToList().Single();
@@ -83,18 +85,51 @@ public class TacheAgricoleExecutionTests
         Assert.True(m.Count == 0, nom + " : " + string.Join(" | ", m));
     }
 
-    [Fact]
-    public void Preparer_puis_executer_une_journee()
+    /// <summary>Plans the task, prepares it from the planned one, and returns it as stored.</summary>
+    static Tache_agricole Preparer(Exploitation e)
     {
-        var e = new Exploitation();
         Tache_planifiee tp = TacheAgricoleTests.Planifier(e);
         using (var form = new FormTacheAgricole(tp.Id_tache_planifiee))
             Etape("preparation", () => { form.Show(); Application.DoEvents(); });
         // The task is run in a later session of the program (the ORM stand-in does not fill the
         // references of objects added through their parent's list in the same context).
         U.dbContext = new AgriManagerDbContext();
+        return new AgriManagerDbContext().Tache_agricoles.Single(t => t.Libele_tache_agricole == e.TypeTravail.Libelle_type_travail);
+    }
+
+    [Fact]
+    public void Programme_du_jour_commencer_et_imprimer()
+    {
+        var e = new Exploitation();
+        Tache_agricole ta = Preparer(e);
+        // The connected account sees the two plots.
+        U.compteConnecte.Ids_produits_parcelle_compte = (U.compteConnecte.Ids_produits_parcelle_compte ?? "") + "|" + string.Join("|", e.Plantations.Select(p => p.Id_parcelle));
+        U.dbContext.SaveChanges();
+        using (var form = new FormProgJour())
+        {
+            Etape("programme", () => form.Show());
+            Champ<RadDateTimePicker>(form, "dateTimePickerDateProgrammeJour").Value = e.DateTravail;
+            form.chargerProgrammeJour(e.DateTravail);
+            var lignes = Champ<BindingSource>(form, "bindingSourceProgrammeJour").List;
+            Assert.True(lignes.Count > 0);
+            Etape("commencer", () => form.commencerProgDuJour());
+            Assert.Equal("En cours", new AgriManagerDbContext().Tache_journalieres.Single(t => t.Id_tache_agricole == ta.Id_tache_agricole).Statu_tache_journaliere);
+
+            Clic(form, "buttonImprimerProgJour_Click");
+            var rapport = Application.OpenForms.OfType<FormRapportProgJour>().Last();
+            var viewer = Champ<Telerik.ReportViewer.WinForms.ReportViewer>(rapport, "reportViewer1");
+            rapport.Close();
+            Assert.IsType<RapportProgJour>(viewer.Report);
+            Assert.Contains(viewer.Data.Rows.Cast<System.Data.DataRow>(), r => (string)r["lib_tache_agricole"] == ta.Libele_tache_agricole);
+        }
+    }
+
+    [Fact]
+    public void Preparer_puis_executer_une_journee()
+    {
+        var e = new Exploitation();
+        Tache_agricole ta = Preparer(e);
         var db = new AgriManagerDbContext();
-        Tache_agricole ta = db.Tache_agricoles.OrderByDescending(t => t.Id_tache_agricole).First();
         Tache_journaliere tj = ta.Tache_journalieres.Single();
         using (var form = new FormTacheAgricole(ta.Id_tache_agricole, tj.Id_tache_journaliere))
         {
@@ -115,17 +150,23 @@ public class TacheAgricoleExecutionTests
                 l.Id_ligne_sortie_stock = sortie.Ligne_sortie_stocks.First(ls => ls.Id_intrant == l.Id_intrant).Id_ligne_sortie_stock;
             U.dbContext.SaveChanges();
             Etape("valider FOINT", () => Clic(form, "buttonValiderFoIntrant_Click"));
+            Etape("changer tracteur", () => Clic(form, "buttonChangerTracteur_Click"));
+            Choisir<Engin_outil>(Champ<BindingSource>(form, "bindingSourceListeTracteurs"), t => t.Id_engin_outil == e.Tracteur.Id_engin_outil);
+            Etape("ok tracteur", () => Clic(form, "buttonOkEditionTracteur_Click"));
             Etape("valider FOTR", () => Clic(form, "buttonValiderFoTraction_Click"));
             Champ<RadSpinEditor>(form, "spinEditorQteTravailRealiseeTJ").Value = 3;
             Etape("pret validation", () => Clic(form, "buttonPretValidationTJ_Click"));
             Etape("valider TJ", () => Clic(form, "buttonValiderTacheJournaliere_Click"));
 
-            // The labour order printed: its report lists the order's worker.
+            // The labour order printed: its report over procLigneFichesOrdreMO lists the order's worker.
+            var fomo = Champ<Fiche_ordre_main_oeuvre_TJA>(form, "ficheOrdreMainOeuvreCourante");
             Clic(form, "buttonImprimerFoMo_Click");
             var rapport = Application.OpenForms.OfType<FormRapportsTacheAgricole>().Last();
-            var lignes = Champ<Telerik.ReportViewer.WinForms.ReportViewer>(rapport, "reportViewer1").Data;
+            var document = Champ<Telerik.ReportViewer.WinForms.ReportViewer>(rapport, "reportViewer1").Report;
             rapport.Close();
-            Assert.Equal(e.Ouvrier.Nom_employe, lignes.Rows.Cast<System.Data.DataRow>().Single()["Nom_employe_fo_main_oeuvre_TJA"]);
+            Assert.IsType<RapportFOMO_nb>(document);
+            Assert.Equal(fomo.Id_fiche_ordre_main_oeuvre_TJA, document.ReportParameters["idFO"].Value);
+            Assert.Equal(e.Ouvrier.Nom_employe, new AgriManagerDbContext().ProcLigneFichesOrdreMO(fomo.Id_fiche_ordre_main_oeuvre_TJA).Single().Nom_employe_fo_main_oeuvre_TJA);
         }
         db = new AgriManagerDbContext();
         tj = db.Tache_journalieres.Single(t => t.Id_tache_journaliere == tj.Id_tache_journaliere);
@@ -140,5 +181,24 @@ public class TacheAgricoleExecutionTests
         Assert.Equal(6, charges.Count);
         Assert.True(parPlantation[0] > 0);
         Assert.Equal(2 * parPlantation[0], parPlantation[1], 3);
+
+        // Its only day validated, the task is validated and can no longer be cancelled.
+        Assert.Equal("Validée", new AgriManagerDbContext().Tache_agricoles.Single(t => t.Id_tache_agricole == ta.Id_tache_agricole).Statut_tache_agricole);
+        using (var form = new FormTacheAgricole(ta.Id_tache_agricole, tj.Id_tache_journaliere))
+        {
+            Etape("reouverture", () => form.Show());
+            Assert.Equal(new[] { "Ce travail est validé, il ne peut pas être annulé !" }, Repondre(DialogResult.OK, () => form.annulerTacheAgricole()));
+        }
+        Assert.Equal("Validée", new AgriManagerDbContext().Tache_agricoles.Single(t => t.Id_tache_agricole == ta.Id_tache_agricole).Statut_tache_agricole);
+
+        // Followed in the list of works and progress of the period.
+        using (var form = new FormTravauxEtAvancement(0))
+        {
+            Etape("avancement", () => form.Show());
+            Champ<RadDateTimePicker>(form, "dateTimePickerDebutPeriode").Value = e.DateTravail.AddDays(-1);
+            Champ<RadDateTimePicker>(form, "dateTimePickerFinPeriode").Value = e.DateTravail.AddDays(1);
+            Clic(form, "buttonFiltrer_Click");
+            Assert.Contains(Champ<BindingSource>(form, "listeTravauxBindingSource").List.OfType<Tache_agricole>(), t => t.Id_tache_agricole == ta.Id_tache_agricole);
+        }
     }
 }

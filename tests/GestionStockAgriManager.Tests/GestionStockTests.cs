@@ -35,7 +35,7 @@ public class GestionStockTests
             foreach (Form f in Application.OpenForms)
                 if (f.GetType().Name == "MessageBoxForm")
                 {
-                    Session.Field<Button[]>(f, "buttons").First(b => b != null && b.DialogResult == DialogResult.Yes).PerformClick();
+                    f.GetType().GetMethod("YesClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
                     break;
                 }
         };
@@ -61,7 +61,9 @@ public class GestionStockTests
 
     static void Stocker(Intrant intrant, Cellule_stockage cellule, double qte)
     {
-        U.dbContext.Add(new Ligne_stock { Id_intrant = intrant.Id_intrant, Id_cellule_stock = cellule.Id_cellule_stock, Qte_intrant = qte });
+        var ligne = new Ligne_stock { Qte_intrant = qte };
+        intrant.Ligne_stocks.Add(ligne);
+        cellule.Ligne_stocks.Add(ligne);
         U.dbContext.SaveChanges();
     }
 
@@ -155,6 +157,7 @@ public class GestionStockTests
         {
             sortie.Show();
             Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(sortie, "dropDownIntrant"), intrant.Id_intrant);
+            Click(sortie, "dropDownIntrant_SelectedValueChanged");
             var ligne10 = U.dbContext.Ligne_stocks.First(l => l.Id_intrant == intrant.Id_intrant && l.Id_cellule_stock == cellule.Id_cellule_stock);
             Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(sortie, "dropDownCellule"), ligne10.Id_ligne_stock);
             Field<Telerik.WinControls.UI.RadSpinEditor>(sortie, "spinEditorQuantite").Value = 20;
@@ -165,18 +168,38 @@ public class GestionStockTests
     }
 
     [Fact]
-    public void Entry_lines_need_a_cell()
+    public void Return_entry_awaiting_validation_is_stocked_once_its_lines_have_a_cell()
     {
-        var (_, intrant) = Article(0);
-        using (var entree = new FormNouvelleEntreeStock(0))
+        var (cellule, intrant) = Article(0);
+        var retour = new Entree_en_stock { Numero_bon_entree = "9" + new Random().Next(100000, 999999), Date_livraison = DateTime.Today, Nature_entree_stock = "ER-RETOURS", Nature_entree_stock_short = "ER", Tag = "Attend Validation" };
+        retour.Ligne_entree_stocks.Add(new Ligne_entree_stock { Id_intrant = intrant.Id_intrant, Designation_LE = intrant.Nom_intrant, Qte_intrant_entree = 7, Prix_unitaire_ligne_entree = 2, Unite_intrant_entree = "Kg" });
+        U.dbContext.Add(retour);
+        var config = U.dbContext.Am_configurations.First(a => a.Nom_configuration == "mode_validation_entree_retour");
+        string valeur = config.Valeur_configuration;
+        config.Valeur_configuration = "oui";
+        U.dbContext.SaveChanges();
+        try
         {
-            entree.Show();
-            Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownIntrant"), intrant.Id_intrant);
-            Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownCellule").SelectedIndex = -1;
-            Field<Telerik.WinControls.UI.RadSpinEditor>(entree, "spinEditorQuantite").Value = 5;
-            Click(entree, "buttonAjouterLigne_Click");
-            Assert.False(entree.verifCelluleStock());
+            using (var c = Container())
+            {
+                Click(c, "radButtonEntreesStock_Click");
+                Field<FormEntreesStock>(c, "formEntreesStock").entreeSelected = retour;
+                Assert.Empty(Click(c, "radButtonValidationEntreeRetour_Click"));
+                var entree = Field<FormNouvelleEntreeStock>(c, "formNouvelleEntree");
+                Assert.Contains("Veuillez valider chaque ligne de la liste introduite !", Click(c, "radButtonEnregistrerOngletEntreesStock_Click"));
+                Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownCellule"), cellule.Id_cellule_stock);
+                Click(entree, "buttonAffecterCellule_Click");
+                Assert.Empty(Click(c, "radButtonEnregistrerOngletEntreesStock_Click"));
+            }
         }
+        finally
+        {
+            config.Valeur_configuration = valeur;
+            U.dbContext.SaveChanges();
+        }
+        Assert.Equal(7, Stock(intrant, cellule));
+        using (var db = new AgriManagerDbContext())
+            Assert.Equal("Validée", db.Entree_en_stocks.First(e => e.Id_entree_stock == retour.Id_entree_stock).Tag);
     }
 
     [Fact]
@@ -295,6 +318,121 @@ public class GestionStockTests
         Assert.Equal(10, Stock(intrant, cellule));
         using (var db = new AgriManagerDbContext())
             Assert.Equal("BC Totalement livré", db.Bon_de_commandes.First(b => b.Id_bon_commande == idBC).Etat_bon_commande.Trim());
+    }
+
+    [Fact]
+    public void Fuel_entry_weights_the_price_and_exit_to_an_other_target_takes_out()
+    {
+        var premiere = U.dbContext.Cellule_stockages.First();
+        var fournisseur = new Fournisseur { Nom_fournisseur = "Station " + Tag, Tag_fournisseur = 1 };
+        var gasoil = new Intrant { Nom_intrant = "Gasoil " + Guid.NewGuid().ToString("N").Substring(0, 8), Unite_intrant = "litres", Categorie_intrant = "CARBURANT", Famille_intrant = "Carburants", Tag_actif = true, Prix_moyen_pondere = 1.2 };
+        U.dbContext.Add(fournisseur);
+        U.dbContext.Add(gasoil);
+        U.dbContext.SaveChanges();
+        Stocker(gasoil, premiere, 1000);
+        using (var c = Container())
+        {
+            Click(c, "radButtonCarburantStock_Click");
+            Click(c, "radButtonEntreesCarburantOngletCarburant_Click");
+            var entree = c.formNouvelleEntreeCarburant;
+            Field<Telerik.WinControls.UI.RadTextBox>(entree, "textBoxNumeroBonLivraison").Text = "BL " + Tag;
+            Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownFournisseurs"), fournisseur.Id_fournisseur);
+            Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(entree, "radDropDownListCarburant"), gasoil.Id_intrant);
+            Field<Telerik.WinControls.UI.RadSpinEditor>(entree, "spinEditorQuantite").Value = 500;
+            Field<Telerik.WinControls.UI.RadSpinEditor>(entree, "spinEditorPrixUnitaire").Value = 1.5m;
+            Assert.Empty(Click(c, "radButtonEnregistrerOngletStockCarburant_Click"));
+            Assert.Null(c.formNouvelleEntreeCarburant);
+
+            Click(c, "radButtonSortiesCarburantOngletCarburant_Click");
+            var sortie = c.formNouvelleSortieCarburant;
+            var carburants = Field<BindingSource>(sortie, "bindingSourceCarburant");
+            carburants.Position = carburants.List.Cast<Intrant>().ToList().FindIndex(i => i.Id_intrant == gasoil.Id_intrant);
+            Field<Telerik.WinControls.UI.RadDropDownList>(sortie, "dropDownListActeur").Text = "Autres";
+            Field<Telerik.WinControls.UI.RadSpinEditor>(sortie, "spinEditorQuantite").Value = 300;
+            Field<Telerik.WinControls.UI.RadTextBox>(sortie, "textBoxJustificatif").Text = "Groupe électrogène " + Tag;
+            Assert.Empty(Click(c, "radButtonEnregistrerOngletStockCarburant_Click"));
+        }
+        Assert.Equal(1200, Stock(gasoil, premiere));
+        using (var db = new AgriManagerDbContext())
+        {
+            // (1000 x 1.200 + 500 x 1.500) / 1500 = 1.300
+            Assert.Equal(1.3, db.Intrants.First(i => i.Id_intrant == gasoil.Id_intrant).Prix_moyen_pondere);
+            Assert.Equal(new[] { "EA-CARBURANT", "SC-CARBURANT" }, db.Mouvement_stocks.Where(m => m.Id_intrant == gasoil.Id_intrant).Select(m => m.Type_mouvement_stock).ToList().OrderBy(t => t));
+        }
+    }
+
+    [Fact]
+    public void Inventory_readjustment_sets_the_counted_quantity()
+    {
+        var (cellule, intrant) = Article(25);
+        using (var c = Container())
+        {
+            Click(c, "radButtonInventaireOngletListeArticles_Click");
+            var inventaires = Field<FormInventaires>(c, "formInventaires");
+            Click(c, "radButtonReajustementOngletInventaires_Click");
+            var cellules = Field<Telerik.WinControls.UI.RadListControl>(inventaires, "radListCellulesStockage");
+            cellules.SelectedIndex = cellules.Items.ToList().FindIndex(i => (int)i.Value == cellule.Id_cellule_stock);
+            Field<Telerik.WinControls.UI.RadCheckBox>(inventaires, "checkBoxStockEntier").Checked = true;
+            Click(inventaires, "buttonAppliquer_Click");
+            var grille = Field<Telerik.WinControls.UI.RadGridView>(inventaires, "gridViewListeArticle");
+            var ligne = grille.Rows.Single(r => r.Cells["Id_intrant"].Value.ToString() == intrant.Id_intrant.ToString());
+            ligne.Cells["Reajustement"].Value = 21.0;
+            Click(c, "radButtonEnregistrerOngletInventaires_Click");
+        }
+        Assert.Equal(21, Stock(intrant, cellule));
+        using (var db = new AgriManagerDbContext())
+        {
+            var li = db.Ligne_inventaires.Single(l => l.Id_intrant == intrant.Id_intrant);
+            Assert.Equal(25, li.Ancien_solde_inventaire);
+            Assert.Equal(4, li.Ecart_solde_inventaire);
+        }
+    }
+
+    [Fact]
+    public void Valuation_runs_the_weighted_average_cost_over_the_period()
+    {
+        // Created in a context of its own, so that the forms' shared context loads the article afresh.
+        var intrant = new Intrant { Nom_intrant = "Valo " + Tag, Unite_intrant = "Kg", Categorie_intrant = "VALO" + Tag, Famille_intrant = "Fertilisants", Tag_actif = true, Prix_moyen_pondere = 0 };
+        var cellule = new Cellule_stockage { Nom_cellule_stock = "Cellule valo " + Tag, Tag_actif = true };
+        using (var db = new AgriManagerDbContext())
+        {
+            db.Add(intrant);
+            db.Add(cellule);
+            db.SaveChanges();
+        }
+        using (var entree = new FormNouvelleEntreeStock(0))
+        {
+            entree.Show();
+            Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownListNature").Text = "ED-DIVERS";
+            Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownIntrant"), intrant.Id_intrant);
+            Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownCellule"), cellule.Id_cellule_stock);
+            Field<Telerik.WinControls.UI.RadSpinEditor>(entree, "spinEditorQuantite").Value = 10;
+            Field<Telerik.WinControls.UI.RadSpinEditor>(entree, "spinEditorPrixUnitaire").Value = 3;
+            Click(entree, "buttonAjouterLigne_Click");
+            entree.EnregistrerEntreeStock();
+        }
+        using (var sortie = new FormNouvelleSortieStock(0, "", 0))
+        {
+            sortie.Show();
+            Field<Telerik.WinControls.UI.RadTextBox>(sortie, "textBoxJustificatif").Text = "Valo " + Tag;
+            Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(sortie, "dropDownIntrant"), intrant.Id_intrant);
+            Field<Telerik.WinControls.UI.RadSpinEditor>(sortie, "spinEditorQuantite").Value = 4;
+            Click(sortie, "buttonAjouterLigne_Click");
+            sortie.enregisterNouvelleSortieStock();
+        }
+        U.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.StoreWins);
+        using (var form = new FormNouvelleValorisationStock())
+        {
+            form.Show();
+            Field<Telerik.WinControls.UI.RadDropDownList>(form, "dropDownListCategoriesIntrants").Text = "VALO" + Tag;
+            Assert.Empty(Click(form, "buttonCreerValorisationStock_Click"));
+        }
+        using (var db = new AgriManagerDbContext())
+        {
+            var lignes = db.Ligne_valorisation_stocks.Where(l => l.Id_intrant == intrant.Id_intrant).ToList().OrderBy(l => l.Id_ligne_valorisation_stock).ToList();
+            Assert.Equal(6, lignes.Last().Quantite_stock_lvs);
+            Assert.Equal(3, lignes.Last().Cout_unitaire_stock_lvs);
+        }
     }
 
     [Fact]

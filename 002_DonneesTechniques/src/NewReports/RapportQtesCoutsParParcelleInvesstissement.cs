@@ -9,7 +9,6 @@ namespace DonneesTechniques.NewReports
     using System.Data.Common;
     using System.Data.Sql;
     using System.Windows.Forms;
-    using ClassUtilitairesAgriManager;
 
     #endregion
 

@@ -53,7 +53,7 @@ namespace GestionAchatsAgriManager
                 new KeyValuePair<string, string>("resource", "https://crm.example/")
             });
 
-            var response = await Client.PostAsync("https://login.microsoftonline.com/YOUR_TENANT_ID/oauth2/token", body);
+            var response = await Client.PostAsync(System.Configuration.ConfigurationManager.AppSettings["CrmUrl"] + "/YOUR_TENANT_ID/oauth2/token", body);
             // A non-success status throws here, before the cached token changes.
             response.EnsureSuccessStatusCode();
             var json = await response.Content.ReadAsStringAsync();
@@ -87,7 +87,7 @@ namespace GestionAchatsAgriManager
         {
             try
             {
-                var req = new HttpRequestMessage(HttpMethod.Get, "https://crm.example/api/data/v9.2/WhoAmI");
+                var req = new HttpRequestMessage(HttpMethod.Get, System.Configuration.ConfigurationManager.AppSettings["CrmUrl"] + "/api/data/v9.2/WhoAmI");
                 // Set on this request only, so the default headers are not involved. It may be
                 // null if no token has been fetched.
                 req.Headers.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);

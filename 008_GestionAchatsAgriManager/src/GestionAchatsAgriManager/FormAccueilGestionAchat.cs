@@ -11,7 +11,6 @@ namespace GestionAchatsAgriManager
 
     using Telerik.WinControls;
     using Telerik.WinControls.UI;
-    using Telerik.WinControls.UI.Localization;
 
     using ClassUtilitairesAgriManager;
 

@@ -1,4 +1,3 @@
-using GestionAchatsAgriManager.Reports;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,8 +8,6 @@ using Telerik.WinControls.UI;
 using ClassUtilitairesAgriManager;
 using Telerik.WinControls.Themes;
 using Telerik.WinControls.Data;
-using static UtilitaireAgriManager.UtilitairesVisuAgri;
-using static UtilitaireAgriManager.UtilitairesFicheIntervention;
 using AgriManagerDbOrm;
 using Telerik.WinControls;
 using System.Data.OleDb;
@@ -22,7 +19,6 @@ using static System.Windows.Forms.MessageBox;
 using static System.Windows.Forms.MessageBoxButtons;
 using static System.Windows.Forms.MessageBoxIcon;
 using static System.Windows.Forms.DialogResult;
-using static ClassUtilitairesAgriManager.ClassNotification;
 using static System.IO.Path;
 
 namespace GestionAchatsAgriManager

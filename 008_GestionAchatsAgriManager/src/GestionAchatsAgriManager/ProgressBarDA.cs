@@ -245,7 +245,7 @@ namespace GestionAchatsAgriManager
 
                 // Appel de l'API avec la bonne requête HTTP
                 var response = await CrmApi.Client.PostAsync(
-                    "https://crm-org.example/api/data/v9.2/HBG_CreateDaApi",
+                    System.Configuration.ConfigurationManager.AppSettings["CrmUrl"] + "/api/data/v9.2/HBG_CreateDaApi",
                     content
                 );
 

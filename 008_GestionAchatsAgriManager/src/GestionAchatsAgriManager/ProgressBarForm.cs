@@ -186,13 +186,6 @@ namespace GestionAchatsAgriManager
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
         }
 
-        public class CrmResult
-        {
-            public bool Success { get; set; }
-            public string Id { get; set; }
-            public string Message { get; set; }
-        }
-
         private async Task<CrmResult> SendFournisseurToCRMAsync(FournisseurCRM fournisseurCRM)
         {
             // Every exception is turned into a failed CrmResult, so callers never see this method
@@ -202,7 +195,7 @@ namespace GestionAchatsAgriManager
                 string accessToken = await CrmApi.GetAccessTokenAsync();
                 var content = new System.Net.Http.StringContent(JsonConvert.SerializeObject(fournisseurCRM), Encoding.UTF8, "application/json");
                 string json = Newtonsoft.Json.JsonConvert.SerializeObject(fournisseurCRM);
-                var response = await CrmApi.Client.PostAsync("https://tenant.example/api/data/v9.2/hbg_createOrUpdateFournisseur", content);
+                var response = await CrmApi.Client.PostAsync(System.Configuration.ConfigurationManager.AppSettings["CrmUrl"] + "/api/data/v9.2/hbg_createOrUpdateFournisseur", content);
                 string responseString = await response.Content.ReadAsStringAsync();
 
                 // On a non-success status the body is not parsed. The status code and raw text

@@ -48,12 +48,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         public FormChoixTypeTravail()
         {
             InitializeComponent();
-            // The list of work types is bound to its grid once it first holds the types.
-            this.listeTypesTravauxBindingSource.DataSourceChanged += (s, e) =>
-            {
-                if (this.gridViewListeTypeTaches.DataSource == null)
-                    this.gridViewListeTypeTaches.DataSource = this.listeTypesTravauxBindingSource;
-            };
+            this.gridViewListeTypeTaches.DataSource = this.listeTypesTravauxBindingSource;
         }
 
         private void FormChoixTypeTravail_Load(object sender, EventArgs e)

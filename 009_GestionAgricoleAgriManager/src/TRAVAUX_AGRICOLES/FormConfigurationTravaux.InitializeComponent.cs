@@ -365,6 +365,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.panelAccompagnementTraction.Size = new System.Drawing.Size(300, 34);
             this.dropDownButtonFamille.Size = new System.Drawing.Size(200, 24);
             this.groupBoxModeEdition.Text = "Type de travail";
+            foreach (string cible in new[] { "surface_plantee", "nbr_pieds", "longueur_lignes", "circonference", "production_estimee", "quantite_eau_irrigation", "longueur", "nombre", "indefinie" }) this.dropDownListCibles.Items.Add(cible);
+            foreach (string unite in new[] { "ha", "pieds", "kg", "m3", "m", "litres", "citernes", "unités" }) this.dropDownListUniteTravail.Items.Add(unite);
             this.groupBoxEditionRendement.Text = "Rendement";
             this.ClientSize = new System.Drawing.Size(1200, 750);
             this.Name = "FormConfigurationTravaux";

@@ -30,15 +30,16 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private void enregistrerEmploye()
         {
             grille.EndEdit();
-            if (sourceEntites.List.OfType<Employe>().Any(emp => string.IsNullOrWhiteSpace(emp.Nom_employe)))
+            Employe employe = entiteAjoutee ?? entiteCourante;
+            if (employe != null && string.IsNullOrWhiteSpace(employe.Nom_employe))
             {
-                MessageBox.Show("Le nom de chaque employé est obligatoire.");
+                MessageBox.Show("Le nom de l'employé est obligatoire.");
                 return;
             }
             enregistrerEntites();
             grille.ReadOnly = false;
-            if (entiteCourante != null)
-                idEmploye = entiteCourante.Id_employe;
+            if (employe != null)
+                idEmploye = employe.Id_employe;
             if (nouvelEmploye)
                 this.Close();
         }

@@ -342,8 +342,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         {
             // Obtentention du numero suivant
             int i = (from t in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles
-                     select t.Numero_tache_agricole.Value
-                      ).Max();
+                     select t.Numero_tache_agricole
+                      ).Max() ?? 0;
             i = i + 1;
             return i;
         }
@@ -352,7 +352,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         {
             // Obtentention du numero suivant
             int i = (from t in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_main_oeuvre_TJAs
-                     select t.Num_fo_main_oeuvre_TJA).Max();
+                     select (int?)t.Num_fo_main_oeuvre_TJA).Max() ?? 0;
             i = i + 1;
 
             return i;

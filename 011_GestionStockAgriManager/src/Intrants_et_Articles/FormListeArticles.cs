@@ -98,6 +98,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             modeReajustement = false;
             gridListeArticlesIntrants.Enabled = true;
             gridViewLignesStock.ReadOnly = true;
+            gridViewLignesStock.Columns["Nouvelle_qte"].IsVisible = false;
             buttonValiderReajustement.Visible = false;
             panelDetails.Enabled = true;
             afficherIntrantCourant();
@@ -234,6 +235,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             modeReajustement = true;
             gridListeArticlesIntrants.Enabled = false;
             gridViewLignesStock.ReadOnly = false;
+            gridViewLignesStock.Columns["Nouvelle_qte"].IsVisible = true;
             buttonValiderReajustement.Visible = true;
             tabControlDetails.SelectedTab = tabPageStock;
         }

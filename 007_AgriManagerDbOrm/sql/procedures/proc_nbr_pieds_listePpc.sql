@@ -1,0 +1,7 @@
+-- Plants of the campaign's plot crops that bear charges in the period (RapportChargesParActivites).
+CREATE OR REPLACE PROCEDURE proc_nbr_pieds_listePpc(IN dd DATETIME, IN df DATETIME, IN campagne VARCHAR(50))
+SELECT COALESCE(CAST(SUM(pp.Nombre_pied_produit_parcelle) AS SIGNED), 0)
+FROM Produit_parcelle_campagne ppc
+LEFT JOIN Produit_parcelle pp ON pp.Id_produit_parcelle = ppc.Id_produit
+WHERE ppc.Campagne_ppc = campagne
+  AND EXISTS (SELECT 1 FROM Charge_PPC c WHERE c.Id_PPC = ppc.Id_produit_parcelle_campagne AND c.Date_charge_PPC BETWEEN dd AND df);

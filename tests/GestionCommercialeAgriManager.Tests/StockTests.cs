@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AgriManagerDbOrm;
+using GestionCommercialeAgriManager;
+using Telerik.WinControls.UI;
+using TestsCommon;
+using Xunit;
+using U = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
+
+/// <summary>Drives the sales module from its container, as the modules menu opens it.</summary>
+public static class Gc
+{
+    public static string Code() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+    public static FormGestionCommercialeContainer Ouvrir()
+    {
+        Session.LoginAdmin("moduleGestionCommerciale");
+        var c = new FormGestionCommercialeContainer();
+        c.Show();
+        return c;
+    }
+
+    public static void Clic(object form, string bouton) => Session.Field<Telerik.WinControls.RadElement>(form, bouton).PerformClick();
+
+    /// <summary>Runs open; when the modal form T shows, fill gets it (message boxes get answer).</summary>
+    public static System.Collections.Generic.List<string> Dialogue<T>(Action open, Action<T> fill, DialogResult answer = DialogResult.Yes) where T : Form
+    {
+        bool fait = false;
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+            if (f != null && !fait) { fait = true; fill(f); }
+        };
+        timer.Start();
+        try { return Session.Messages(open, answer); }
+        finally { timer.Dispose(); }
+    }
+
+    public static void Relire() => U.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.OverwriteChangesFromStore);
+}
+
+public class StockTests
+{
+    static void Entree(FormGestionCommercialeContainer c, string bouton, decimal qte, decimal prix)
+    {
+        Gc.Dialogue<FormAjoutCreationEntreeProduit>(() => Gc.Clic(c, bouton), f =>
+        {
+            Session.Field<RadSpinEditor>(f, "spinEditorQuantiteStock").Value = qte;
+            Session.Field<RadSpinEditor>(f, "spinEditorPrisEntree").Value = prix;
+            Session.Field<RadRadioButton>(f, "radioButtonAutres").IsChecked = true;
+            Session.Field<RadTextBox>(f, "textBoxProvenance").Text = "Test";
+            Session.Field<RadButton>(f, "buttonEnregistrerProduit").PerformClick();
+        });
+    }
+
+    [Fact]
+    public void Product_created_stocked_wasted_corrected_and_readjusted()
+    {
+        string lib = Gc.Code();
+        if (!U.dbContext.Magasins.Any()) { U.dbContext.Add(new Magasin { Nom_magasin = "Magasin test" }); U.dbContext.SaveChanges(); }
+        using (var c = Gc.Ouvrir())
+        {
+            Gc.Clic(c, "radButtonStocksProduitOngletAccueil");
+            Gc.Dialogue<FormAjoutCreationEntreeProduit>(() => Gc.Clic(c, "radButtonCreerOngletStockProduit"), f =>
+            {
+                Session.Field<RadTextBox>(f, "textBoxLibProduit").Text = lib;
+                Session.Field<RadDropDownList>(f, "dropDownListTypeProduit").SelectedIndex = 0;
+                Session.Field<RadDropDownList>(f, "dropDownListUnite").SelectedIndex = 0;
+                Session.Field<RadButton>(f, "buttonEnregistrerProduit").PerformClick();
+            });
+            var stock = Session.Field<FormGestionStocksProduits>(c, "formGestionStocksProduits");
+            Assert.Equal(lib, stock.stockProduitCourant.Libele_ligne_stock_prodution);
+            Entree(c, "radButtonAjouterOngletStockProduit", 100, 2);
+            Entree(c, "radButtonAjouterOngletStockProduit", 100, 4);
+            var p = U.dbContext.LigneStockProductions.Single(l => l.Libele_ligne_stock_prodution == lib);
+            Assert.Equal(200, p.Quantit_stocke_produit);
+            Assert.Equal(3, p.Prix_unitaire_entree_pmp);
+            Entree(c, "buttonElementRenseignerDechetProduit", 10, 0);
+            Entree(c, "buttonElementRenseignerEcartProd", 150, 0);
+            Gc.Relire();
+            Assert.Equal(150, p.Quantit_stocke_produit);
+            var entrees = U.dbContext.Ligne_entree_stock_productions.Where(e => e.Id_ligne_stock_production == p.Id_ligne_stock_production).ToList();
+            Assert.Equal(new double?[] { 100, 100, 10, 40 }, entrees.OrderBy(e => e.Id_ligne_entree_stock_production).Select(e => e.Qte_ligne_entree_stock_production));
+            Assert.Single(entrees, e => e.Tag_dechet == true);
+            Assert.Single(entrees, e => e.Tag_ecart_produit == true);
+
+            Gc.Clic(c, "buttonElementReajustementProduit");
+            var grille = Session.Field<RadGridView>(stock, "gridViewListeProduits");
+            grille.Rows.Single(r => ((LigneStockProduction)r.DataBoundItem).Libele_ligne_stock_prodution == lib).Cells["Reajustement"].Value = 120;
+            Gc.Clic(c, "buttonElementEnregistrerReajustementProduit");
+        }
+        Gc.Relire();
+        Assert.Equal(120, U.dbContext.LigneStockProductions.Single(l => l.Libele_ligne_stock_prodution == lib).Quantit_stocke_produit);
+        var ligne = U.dbContext.Ligne_inventaires.Where(l => l.Nom_intrant == lib).ToList().Last();
+        Assert.Equal(2, ligne.Inventaire.Is_inventaire);
+        Assert.Equal(150, ligne.Ancien_solde_inventaire);
+        Assert.Equal(30, ligne.Ecart_solde_inventaire);
+    }
+}
