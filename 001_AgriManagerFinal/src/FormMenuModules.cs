@@ -16,6 +16,7 @@ namespace AgriManagerFinal
             { "moduleHuillerieUniteRepassage", () => new UniteRepassage.AccueilRepassage() },
             { "moduleHuillerieUniteTransformation", () => new UniteTransformation.AccueilExtractionHuile() },
             { "moduleGestionBudgets", () => new GestionDesBudgets.FormGestionBudgets() },
+            { "moduleGestionCommerciale", () => new GestionCommercialeAgriManager.FormGestionCommercialeContainer() },
             { "moduleGestionStock", () => new GestionStockAgriManager.Onglets.GestionStockContainerForm() },
             { "moduleGestionDesAchats", () => new GestionAchatsAgriManager.FormAccueilGestionAchat() },
             { "moduleGestionAgricole", () => new GestionAgricoleAgriManager.FormGestionAgricoleContainer() },

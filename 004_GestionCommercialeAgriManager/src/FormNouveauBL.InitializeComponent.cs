@@ -159,6 +159,7 @@ namespace GestionCommercialeAgriManager
             this.gridViewLignesBL.Name = "gridViewLignesBL";
             this.gridViewLignesBL.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridViewLignesBL.ReadOnly = true;
+            this.gridViewLignesBL.AllowAddNewRow = false;
             this.gridViewLignesBL.CurrentRowChanged += new Telerik.WinControls.UI.CurrentRowChangedEventHandler(this.GridViewLignesBL_CurrentRowChanged);
             this.gridViewLignesBL.AutoGenerateColumns = false;
             this.gridViewLignesBL.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn("Libele_produit_lbl") { HeaderText = "Produit", Width = 110 });
@@ -175,6 +176,7 @@ namespace GestionCommercialeAgriManager
             this.gridViewListeBL.Name = "gridViewListeBL";
             this.gridViewListeBL.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridViewListeBL.ReadOnly = true;
+            this.gridViewListeBL.AllowAddNewRow = false;
             this.gridViewListeBL.DataSource = this.bindingSourceLignesStockProd;
             this.gridViewListeBL.AutoGenerateColumns = false;
             this.gridViewListeBL.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn("Libele_ligne_stock_prodution") { HeaderText = "Produit", Width = 110 });
@@ -329,6 +331,7 @@ namespace GestionCommercialeAgriManager
             this.gridViewLignesEmballages.Name = "gridViewLignesEmballages";
             this.gridViewLignesEmballages.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridViewLignesEmballages.ReadOnly = true;
+            this.gridViewLignesEmballages.AllowAddNewRow = false;
             this.gridViewLignesEmballages.AutoGenerateColumns = false;
             this.gridViewLignesEmballages.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn("nomEmballage") { HeaderText = "Emballage", Width = 110 });
             this.gridViewLignesEmballages.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn("Quantite_emballage_LBL") { HeaderText = "Quantité", Width = 110 });

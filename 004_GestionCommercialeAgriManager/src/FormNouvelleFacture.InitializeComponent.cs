@@ -209,6 +209,7 @@ namespace GestionCommercialeAgriManager
             this.gridViewBL.Size = new System.Drawing.Size(455, 400);
             this.gridViewBL.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.gridViewBL.ReadOnly = true;
+            this.gridViewBL.AllowAddNewRow = false;
             this.gridViewBL.AutoGenerateColumns = false;
             this.gridViewBL.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn("Numero_BL") { HeaderText = "N° BL", Width = 110 });
             this.gridViewBL.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn("Date_BL") { HeaderText = "Date", Width = 110 });

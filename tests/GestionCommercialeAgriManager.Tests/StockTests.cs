@@ -23,19 +23,19 @@ public static class Gc
 
     public static void Clic(object form, string bouton) => Session.Field<Telerik.WinControls.RadElement>(form, bouton).PerformClick();
 
-    /// <summary>Runs open; when the modal form T shows, fill gets it (message boxes get answer).</summary>
+    /// <summary>Runs open; when the modal form T shows, fill gets it (message boxes get answer); the form is disposed after.</summary>
     public static System.Collections.Generic.List<string> Dialogue<T>(Action open, Action<T> fill, DialogResult answer = DialogResult.Yes) where T : Form
     {
-        bool fait = false;
+        T vu = null;
         var timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
             var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-            if (f != null && !fait) { fait = true; fill(f); }
+            if (f != null && vu == null) { vu = f; fill(f); }
         };
         timer.Start();
         try { return Session.Messages(open, answer); }
-        finally { timer.Dispose(); }
+        finally { timer.Dispose(); vu?.Dispose(); }
     }
 
     public static void Relire() => U.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.OverwriteChangesFromStore);
@@ -53,6 +53,32 @@ public class StockTests
             Session.Field<RadTextBox>(f, "textBoxProvenance").Text = "Test";
             Session.Field<RadButton>(f, "buttonEnregistrerProduit").PerformClick();
         });
+    }
+
+    static int Lignes(Action imprimer, string colonne, string valeur)
+    {
+        int n = -1;
+        Gc.Dialogue<FormRapportsGC>(imprimer, f => { n = Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(f, "reportViewer1").Data.Select(colonne + " = '" + valeur + "'").Length; f.Close(); });
+        return n;
+    }
+
+    [Fact]
+    public void Tank_sync_creates_the_missing_tank_line_then_aligns_it_on_the_tank_weight()
+    {
+        var fut = new Fut_Huile { Poids_Cumule = 500, Capacite_Fut = 1000 };
+        U.dbContext.Add(fut);
+        U.dbContext.SaveChanges();
+        string lib = "Huile Citerne n° " + fut.Id_Fut_Olive;
+        using (var c = Gc.Ouvrir())
+        {
+            Session.Messages(() => Gc.Clic(c, "buttonElementSynchhuilerie"), DialogResult.Yes);
+            Assert.Equal(500, U.dbContext.LigneStockProductions.Single(l => l.Libele_ligne_stock_prodution == lib && l.Type_stock_production == "Citerne").Quantit_stocke_produit);
+            fut.Poids_Cumule = 650;
+            U.dbContext.SaveChanges();
+            Assert.Contains(Session.Messages(() => Gc.Clic(c, "buttonElementSynchhuilerie"), DialogResult.Yes), m => m.Contains("n° " + fut.Id_Fut_Olive + " : 650"));
+        }
+        Gc.Relire();
+        Assert.Equal(650, U.dbContext.LigneStockProductions.Single(l => l.Libele_ligne_stock_prodution == lib).Quantit_stocke_produit);
     }
 
     [Fact]
@@ -85,6 +111,12 @@ public class StockTests
             Assert.Equal(new double?[] { 100, 100, 10, 40 }, entrees.OrderBy(e => e.Id_ligne_entree_stock_production).Select(e => e.Qte_ligne_entree_stock_production));
             Assert.Single(entrees, e => e.Tag_dechet == true);
             Assert.Single(entrees, e => e.Tag_ecart_produit == true);
+
+            Gc.Clic(c, "buttonElementHistEntreeStockProd");
+            var hist = Session.Field<FormHistoriqueEntreesStockProduction>(c, "formHistoriqueEntreesStockProduction");
+            Assert.Equal(2, Session.Field<RadGridView>(hist, "radGridView1").Rows.Count(r => r.Cells["libeleProduit"].Value as string == lib));
+            Assert.Equal(4, Lignes(() => Gc.Clic(c, "buttonElementImprimerRapportEntreesStockProd"), "libele_ligne_stock_prodution", lib));
+            Assert.Equal(1, Lignes(() => Gc.Clic(c, "buttonElementRapportStockProduits"), "libele_ligne_stock_prodution", lib));
 
             Gc.Clic(c, "buttonElementReajustementProduit");
             var grille = Session.Field<RadGridView>(stock, "gridViewListeProduits");

@@ -1,0 +1,24 @@
+namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
+{
+    /// <summary>
+    /// Charges, hours and cost per hour of the machines (plainest form: its parameters and one data source over AgriManagerDbContext.ProcInterventionsEngin).
+    /// </summary>
+    public partial class RapportCoutsDesEngins : Telerik.Reporting.Report
+    {
+        public RapportCoutsDesEngins()
+        {
+            var source = new Telerik.Reporting.OpenAccessDataSource();
+            source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
+            source.ObjectContextMember = "ProcInterventionsEngin";
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateDeb", typeof(System.DateTime?), "= Parameters.fromdate.Value"));
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateFin", typeof(System.DateTime?), "= Parameters.todate.Value"));
+            this.DataSource = source;
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fromdate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "todate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "EnginsParametre", Type = Telerik.Reporting.ReportParameterType.Integer, MultiValue = true, AllowNull = true });
+            this.ReportParameters["EnginsParametre"].AvailableValues.DisplayMember = "Designation_engin_outil";
+            this.ReportParameters["EnginsParametre"].AvailableValues.ValueMember = "Id_engin_outil";
+            this.Name = "RapportCoutsDesEngins";
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace DonneesTechniques.NewReports
+{
+    /// <summary>
+    /// Budget increases over a period (plainest form: its parameters and one data source over AgriManagerDbContext.ProcAugmentationBudget).
+    /// </summary>
+    public partial class RapportAugmentationBudget : Telerik.Reporting.Report
+    {
+        public RapportAugmentationBudget()
+        {
+            var source = new Telerik.Reporting.OpenAccessDataSource();
+            source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
+            source.ObjectContextMember = "ProcAugmentationBudget";
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateDeb", typeof(System.DateTime?), "= Parameters.fromdate.Value"));
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateFin", typeof(System.DateTime?), "= Parameters.todate.Value"));
+            this.DataSource = source;
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fromdate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "todate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.Name = "RapportAugmentationBudget";
+        }
+    }
+}

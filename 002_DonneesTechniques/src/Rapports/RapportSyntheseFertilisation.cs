@@ -1,0 +1,23 @@
+namespace DonneesTechniques.Rapports
+{
+    /// <summary>
+    /// Fertiliser synthesis of a campaign, by parcel (plainest form: its parameters and one data source over the stored procedure procSyntheseFertilisation).
+    /// </summary>
+    public partial class RapportSyntheseFertilisation : Telerik.Reporting.Report
+    {
+        public RapportSyntheseFertilisation()
+        {
+            var source = new Telerik.Reporting.SqlDataSource();
+            source.ConnectionString = "AgriManagerDbConnection";
+            source.SelectCommand = "procSyntheseFertilisation";
+            source.SelectCommandType = Telerik.Reporting.SqlDataSourceCommandType.StoredProcedure;
+            source.Parameters.Add(new Telerik.Reporting.SqlDataSourceParameter("@camp", System.Data.DbType.Int32, "= Parameters.camp.Value"));
+            this.DataSource = source;
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "camp", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "parcelle", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true });
+            this.ReportParameters["parcelle"].AvailableValues.DisplayMember = "Nom_produit_campagne";
+            this.ReportParameters["parcelle"].AvailableValues.ValueMember = "Id_produit_parcelle_campagne";
+            this.Name = "RapportSyntheseFertilisation";
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace DonneesTechniques.Rapports
+{
+    /// <summary>
+    /// Committed spending by activity and resource (plainest form: its parameters and one data source over AgriManagerDbContext.ProcChargesPpcActivitesRessources).
+    /// </summary>
+    public partial class ReportDepensesEngagees : Telerik.Reporting.Report
+    {
+        public ReportDepensesEngagees()
+        {
+            var source = new Telerik.Reporting.OpenAccessDataSource();
+            source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
+            source.ObjectContextMember = "ProcChargesPpcActivitesRessources";
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("fromdate", typeof(System.DateTime?), "= Parameters.fromdate.Value"));
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("todate", typeof(System.DateTime?), "= Parameters.todate.Value"));
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("campagne", typeof(string), "= Parameters.campagne.Value"));
+            this.DataSource = source;
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fromdate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "todate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "campagne", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true });
+            this.Name = "ReportDepensesEngagees";
+        }
+    }
+}
