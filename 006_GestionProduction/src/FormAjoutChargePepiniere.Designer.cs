@@ -158,8 +158,7 @@ namespace GestionProduction
             this.dropDownListTypeCharge.Location = new System.Drawing.Point(130, 103);
             this.dropDownListTypeCharge.Name = "dropDownListTypeCharge";
             this.dropDownListTypeCharge.Size = new System.Drawing.Size(240, 20);
-            this.dropDownListTypeCharge.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
-            this.radPanel2.Controls.Add(this.dropDownListTypeCharge);
+                        this.radPanel2.Controls.Add(this.dropDownListTypeCharge);
             this.dropDownListTypeCharge.Items.Add(new Telerik.WinControls.UI.RadListDataItem("Main Oeuvre"));
             this.dropDownListTypeCharge.Items.Add(new Telerik.WinControls.UI.RadListDataItem("Type Main d'Oeuvre"));
             this.dropDownListTypeCharge.Items.Add(new Telerik.WinControls.UI.RadListDataItem("Traction"));

@@ -40,6 +40,11 @@ namespace AgriManagerDbOrm
 		/// nothing in this class keeps the two in step, so callers must assign both consistently.
 		/// </summary>
 		private Engin_outil enginOutil;
+		/// <summary>
+		/// The asset the charge belongs to (FormImmobilisations); its collection side,
+		/// Immobilisation.Charge_materiels, keeps the link.
+		/// </summary>
+		private Immobilisation immobilisation;
 		private Nullable<int> idEnginOutil;
 		private string fournisseur;
 		private Nullable<int> idFournisseurMateriel;
@@ -224,6 +229,16 @@ namespace AgriManagerDbOrm
 		}
 		set {			
 				this.enginOutil = value;			
+		}
+	}
+
+	public virtual Immobilisation Immobilisation
+	{
+		get {
+			return this.immobilisation;
+		}
+		set {
+				this.immobilisation = value;
 		}
 	}
 

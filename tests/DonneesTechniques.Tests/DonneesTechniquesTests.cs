@@ -26,16 +26,21 @@ public class DonneesTechniquesTests
     /// <summary>Picks the entry in the list and presses its preview button.</summary>
     static Telerik.Reporting.Report Apercu(AccueilDonneesTechniques form, string liste, string bouton, string rapport)
     {
-        Session.Field<ListBox>(form, liste).SelectedItem = rapport;
-        Session.Field<Button>(form, bouton).PerformClick();
+        var list = Session.Field<ListBox>(form, liste);
+        Session.Field<TabControl>(form, "radPageView1").SelectedTab = (TabPage)list.Parent;
+        list.SelectedItem = rapport;
+        Clic(form, bouton);
         return Session.Field<Telerik.Reporting.Report>(form, "rapportCourant");
     }
+
+    /// <summary>Presses the button; the job must show no message.</summary>
+    static void Clic(AccueilDonneesTechniques form, string bouton) => Assert.Empty(Session.Messages(() => Session.Field<Button>(form, bouton).PerformClick()));
 
     static void Periode(AccueilDonneesTechniques form, DateTime debut, DateTime fin)
     {
         Session.Field<DateTimePicker>(form, "radDateTimePickerFin").Value = fin;
         Session.Field<DateTimePicker>(form, "radDateTimePickerDebut").Value = debut;
-        Session.Field<Button>(form, "buttonAppliquerFiltrePeriodeParametre").PerformClick();
+        Clic(form, "buttonAppliquerFiltrePeriodeParametre");
     }
 
     static DataTable Lignes(AccueilDonneesTechniques form) => Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(form, "reportViewer1").Data;
@@ -44,16 +49,15 @@ public class DonneesTechniquesTests
     public void Daily_activity_report_lists_the_day_tasks_and_shows_costs_to_an_allowed_account()
     {
         var ta = new Tache_agricole { Libele_tache_agricole = "Taille DT", Numero_tache_agricole = 9101, Date_debut_tache_agricole = jour, Statut_tache_agricole = "En cours" };
+        ta.Tache_journalieres.Add(new Tache_journaliere { Numero_tache_agricole = 9101, Date_tache_journaliere = jour, Statu_tache_journaliere = "Validée", Cout_main_oeuvre_TJ = 120 });
         U.dbContext.Add(ta);
-        U.dbContext.SaveChanges();
-        U.dbContext.Add(new Tache_journaliere { Id_tache_agricole = ta.Id_tache_agricole, Numero_tache_agricole = 9101, Date_tache_journaliere = jour, Statu_tache_journaliere = "Validée", Cout_main_oeuvre_TJ = 120 });
         U.dbContext.SaveChanges();
         using (var form = Ouvrir())
         {
             var rapport = Apercu(form, "listBoxTechniques", "buttonApercuTechniques", "Rapport Journalier des Activités");
             Assert.Equal(true, rapport.ReportParameters["afficherCouts"].Value);
             Session.Field<DateTimePicker>(form, "dateTimePickerRapportPresenceDeb").Value = jour;
-            Session.Field<Button>(form, "buttonAppliquerFiltreJourneeParametre").PerformClick();
+            Clic(form, "buttonAppliquerFiltreJourneeParametre");
             DataRow ligne = Lignes(form).Rows.Cast<DataRow>().Single(r => (int)r["Id_tache_agricole"] == ta.Id_tache_agricole);
             Assert.Equal(120.0, ligne["Cout_main_oeuvre_TJ"]);
             Assert.Contains(((IEnumerable)rapport.ReportParameters["listeNumeroTA"].AvailableValues.DataSource).Cast<Tache_agricole>(), t => t.Id_tache_agricole == ta.Id_tache_agricole);
@@ -72,7 +76,7 @@ public class DonneesTechniquesTests
         {
             Apercu(form, "listBoxCouts", "buttonApercuCouts", "Dépenses Par Ressources");
             Periode(form, jour.AddDays(-1), jour.AddDays(1));
-            Session.Field<Button>(form, "buttonAppliquerFiltreCampagneParametre").PerformClick();
+            Clic(form, "buttonAppliquerFiltreCampagneParametre");
             DataRow ligne = Lignes(form).Rows.Cast<DataRow>().Single(r => (string)r["ressource_ch_PPC"] == ressource);
             Assert.Equal(100.0, ligne["sum_cout_ch_PPC"]);
             Assert.Equal(50.0, ligne["cout_ch_par_ha"]);
@@ -101,18 +105,17 @@ public class DonneesTechniquesTests
         var groupe = new Groupe_de_parcelle { Nom_groupe_parcelle = "Bloc DT " + Guid.NewGuid().ToString("N").Substring(0, 6) };
         var dedans = new Parcelle { Designation_parcelle = "P-DT-in", Tag_suppression_parcelle = 1 };
         var dehors = new Parcelle { Designation_parcelle = "P-DT-out", Tag_suppression_parcelle = 1 };
-        U.dbContext.Add(groupe); U.dbContext.Add(dedans); U.dbContext.Add(dehors);
-        U.dbContext.SaveChanges();
-        U.dbContext.Add(new Parcelle_de_groupe { Id_groupe_parcelles = groupe.Id_groupe_parcelle, Id_parcelle = dedans.Id_parcelle });
-        U.dbContext.Add(new Produit_parcelle { Id_parcelle = dedans.Id_parcelle, Tag_produit_parcelle_courant = 1, Designation_pacelle_culturale = "PC-DT-in" });
-        U.dbContext.Add(new Produit_parcelle { Id_parcelle = dehors.Id_parcelle, Tag_produit_parcelle_courant = 1, Designation_pacelle_culturale = "PC-DT-out" });
+        dedans.Parcelle_de_groupes.Add(new Parcelle_de_groupe { Groupe_de_parcelle = groupe });
+        dedans.Produit_parcelles.Add(new Produit_parcelle { Tag_produit_parcelle_courant = 1, Designation_pacelle_culturale = "PC-DT-in" });
+        dehors.Produit_parcelles.Add(new Produit_parcelle { Tag_produit_parcelle_courant = 1, Designation_pacelle_culturale = "PC-DT-out" });
+        U.dbContext.Add(dedans); U.dbContext.Add(dehors);
         U.dbContext.SaveChanges();
         using (var form = Ouvrir())
         {
             var rapport = Apercu(form, "listBoxCouts", "buttonApercuCouts", "Dépenses Qtés et Coûts Par Parcelle En Investissement");
             Session.Field<ComboBox>(form, "dropDownFiltreParcelleSelection").Text = "Groupe de parcelles";
             Session.Field<Telerik.WinControls.UI.RadDropDownList>(form, "dropDownChoixFiltreParcelle").SelectedValue = groupe.Id_groupe_parcelle;
-            Session.Field<Button>(form, "buttonFiltrerParcellesParametre").PerformClick();
+            Clic(form, "buttonFiltrerParcellesParametre");
             var choix = ((IEnumerable)rapport.ReportParameters["parcelleInvest"].AvailableValues.DataSource).Cast<Produit_parcelle>().Select(p => p.Designation_pacelle_culturale).ToList();
             Assert.Equal(new[] { "PC-DT-in" }, choix);
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using AgriManagerDbOrm;  // classe des entités qui représentent les tables de la base de données
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using ClassUtilitairesAgriManager;
 

@@ -1,11 +1,11 @@
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Telerik.WinControls.UI.Docking;
+
 namespace GestionImmobilisationsAgriManager.Materiels_Outils
 {
     partial class FormMaterielsOutils
     {
-        private Telerik.WinControls.UI.RadDateTimePicker dateTimeDebutPeriodeCharge;
-        private Telerik.WinControls.UI.RadDateTimePicker dateTimeFinPeriodeCharge;
-        private Telerik.WinControls.UI.RadDateTimePicker dateTimeDebutPeriodeRavitaillement;
-        private Telerik.WinControls.UI.RadDateTimePicker dateTimeFinPeriodeRavitaillement;
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -828,10 +828,10 @@ namespace GestionImmobilisationsAgriManager.Materiels_Outils
             this.menuItemAnnulerRessource.Text = "Annuler Ressource";
             this.menuItemValiderCharge.Text = "Valider Charge";
             this.menuItemAnnulerCharge.Text = "Annuler Charge";
-            this.radMenuItem1.Text = "rad Menu Item1";
+            this.radMenuItem1.Text = "1";
             this.menuItemExportExcelChargesEntretiens.Text = "Export Excel Charges Entretiens";
             this.menuItemAjouterAlerte.Text = "Ajouter Alerte";
-            this.radMenuItem3.Text = "rad Menu Item3";
+            this.radMenuItem3.Text = "3";
             this.menuItemSupprimerAlerte.Text = "Supprimer Alerte";
             this.menuItemValiderAlerte.Text = "Valider Alerte";
             this.menuItemAnnulerAlerte.Text = "Annuler Alerte";

@@ -126,7 +126,6 @@ namespace GestionImmobilisationsAgriManager.Onglets
             this.radButtonFermerOnglerMaterielsOutils});
             this.radButtonEnregistrerOngletMaterielsOutils.Name = "radButtonEnregistrerOngletMaterielsOutils";
             this.radButtonEnregistrerOngletMaterielsOutils.Text = "Enregistrer";
-            this.radButtonEnregistrerOngletMaterielsOutils.Image = global::GestionImmobilisationsAgriManager.Properties.Resources.disk_16;
             this.radButtonEnregistrerOngletMaterielsOutils.Visibility = Telerik.WinControls.ElementVisibility.Hidden;
             this.radButtonEnregistrerOngletMaterielsOutils.Click += new System.EventHandler(this.radButtonEnregistrerOngletMaterielsOutils_Click);
             this.radButtonRetourListeOngletMaterielsOutils.Name = "radButtonRetourListeOngletMaterielsOutils";
@@ -170,7 +169,6 @@ namespace GestionImmobilisationsAgriManager.Onglets
             this.radButtonFermerOngletIrrigation});
             this.radButtonEnregistrerOngletIrrigation.Name = "radButtonEnregistrerOngletIrrigation";
             this.radButtonEnregistrerOngletIrrigation.Text = "Enregistrer";
-            this.radButtonEnregistrerOngletIrrigation.Image = global::GestionImmobilisationsAgriManager.Properties.Resources.disk_16;
             this.radButtonEnregistrerOngletIrrigation.Visibility = Telerik.WinControls.ElementVisibility.Hidden;
             this.radButtonEnregistrerOngletIrrigation.Click += new System.EventHandler(this.radButtonEnregistrerOngletIrrigation_Click);
             this.radButtonRetourListeOngletIrrigation.Name = "radButtonRetourListeOngletIrrigation";
