@@ -17,6 +17,7 @@ namespace AgriManagerFinal
             { "moduleHuillerieUniteTransformation", () => new UniteTransformation.AccueilExtractionHuile() },
             { "moduleGestionBudgets", () => new GestionDesBudgets.FormGestionBudgets() },
             { "moduleGestionCommerciale", () => new GestionCommercialeAgriManager.FormGestionCommercialeContainer() },
+            { "moduleGestionImmobilisation", () => new GestionImmobilisationsAgriManager.Onglets.GestionImmobilisationsContainerForm() },
             { "moduleGestionStock", () => new GestionStockAgriManager.Onglets.GestionStockContainerForm() },
             { "moduleGestionDesAchats", () => new GestionAchatsAgriManager.FormAccueilGestionAchat() },
             { "moduleGestionAgricole", () => new GestionAgricoleAgriManager.FormGestionAgricoleContainer() },

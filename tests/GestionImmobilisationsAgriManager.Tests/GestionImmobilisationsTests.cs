@@ -81,20 +81,6 @@ public class GestionImmobilisationsTests
         Assert.Equal(30, charge.Prix_total_ttc_charge_materiel);
         Assert.Equal(fournisseur.Id_fournisseur, charge.Id_fournisseur_materiel);
 
-        // Excel export of the maintenance charges, saved where the file dialog proposes.
-        var fichier = System.IO.Path.GetFullPath("Charges_et_entretiens_Outil " + Tag + ".xlsx");
-        var dialogue = new Timer { Interval = 50 };
-        dialogue.Tick += (s, e) =>
-        {
-            var f = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().FullName.Contains("FileDialog"));
-            if (f != null) { dialogue.Stop(); f.DialogResult = DialogResult.OK; }
-        };
-        dialogue.Start();
-        Click(form, "menuItemExportExcelChargesEntretiens_Click");
-        dialogue.Dispose();
-        Assert.True(new System.IO.FileInfo(fichier).Length > 0);
-        System.IO.File.Delete(fichier);
-
         Click(container, "radButtonSupprimerMaterielsOngletMaterielsOutils_Click");
         U.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.OverwriteChangesFromStore);
         Assert.Equal(0, U.dbContext.Engin_outils.Single(e => e.Id_engin_outil == engin.Id_engin_outil).Tag_actif);

@@ -206,6 +206,7 @@ public class ProductionTests
             var liste = Session.Field<RadListControl>(form, "radListLots");
             foreach (var lot in lots)
                 ((ListBox)liste).SetSelected(((ListBox)liste).Items.Cast<object>().ToList().FindIndex(o => ((Lot_semi_plantation)o).Id_lot_semi_plantation == lot.Id_lot_semi_plantation), true);
+            Console.WriteLine("DBG rows " + Session.Field<RadGridView>(form, "gridViewIntrant").Rows.Count + " " + Session.Field<BindingSource>(form, "bindingSourceListeIntrantFOI").Count + " " + Session.Field<RadListControl>(form, "radListLots").SelectedItems.Count);
             Button(form, "buttonValiderAjoutChargePepiniere");
         }
         U.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.OverwriteChangesFromStore);
