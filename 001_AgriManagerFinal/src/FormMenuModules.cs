@@ -18,6 +18,7 @@ namespace AgriManagerFinal
             { "moduleGestionBudgets", () => new GestionDesBudgets.FormGestionBudgets() },
             { "moduleGestionCommerciale", () => new GestionCommercialeAgriManager.FormGestionCommercialeContainer() },
             { "moduleGestionImmobilisation", () => new GestionImmobilisationsAgriManager.Onglets.GestionImmobilisationsContainerForm() },
+            { "moduleDonneesTechEco", () => new DonneesTechniques.AccueilDonneesTechniques() },
             { "moduleGestionStock", () => new GestionStockAgriManager.Onglets.GestionStockContainerForm() },
             { "moduleGestionDesAchats", () => new GestionAchatsAgriManager.FormAccueilGestionAchat() },
             { "moduleGestionAgricole", () => new GestionAgricoleAgriManager.FormGestionAgricoleContainer() },

@@ -116,6 +116,8 @@ namespace GestionProduction
             this.radListLots = new Telerik.WinControls.UI.RadListControl();
             this.bindingSourceLots = new System.Windows.Forms.BindingSource(this.components);
             this.SuspendLayout();
+            this.bindingSourceListeOuvrier.DataSource = typeof(AgriManagerDbOrm.Ligne_fiche_ordre_main_oeuvre);
+            this.bindingSourceListeIntrantFOI.DataSource = typeof(AgriManagerDbOrm.Ligne_fiche_ordre_intrant);
             // 
             // radPanel2: the fields common to every charge (left column)
             // 
