@@ -19,6 +19,7 @@ namespace AgriManagerFinal
             { "moduleGestionCommerciale", () => new GestionCommercialeAgriManager.FormGestionCommercialeContainer() },
             { "moduleGestionImmobilisation", () => new GestionImmobilisationsAgriManager.Onglets.GestionImmobilisationsContainerForm() },
             { "moduleDonneesTechEco", () => new DonneesTechniques.AccueilDonneesTechniques() },
+            { "moduleGestionProduction", () => new GestionProduction.Onglets.GestionProductionContainerForm() },
             { "moduleGestionStock", () => new GestionStockAgriManager.Onglets.GestionStockContainerForm() },
             { "moduleGestionDesAchats", () => new GestionAchatsAgriManager.FormAccueilGestionAchat() },
             { "moduleGestionAgricole", () => new GestionAgricoleAgriManager.FormGestionAgricoleContainer() },

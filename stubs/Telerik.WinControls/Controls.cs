@@ -413,6 +413,8 @@ namespace Telerik.WinControls.UI
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            // Mono's list-style combo box raises no TextChanged when an item is chosen.
+            if (base.DropDownStyle == ComboBoxStyle.DropDownList) OnTextChanged(e);
             SelectedIndexChanged?.Invoke(this, new PositionChangedEventArgs(SelectedIndex));
         }
     }

@@ -718,8 +718,8 @@ namespace Telerik.WinControls.UI
         public void Remove(GridViewRowInfo r) { owner.table.Rows.Remove(r.row); owner.UpdateTotals(); }
         public void Clear()
         {
-            if (owner.table.DataSource != null) owner.table.DataSource = null;
-            else owner.table.Rows.Clear();
+            // A bound grid keeps its binding: its rows come from its data.
+            if (owner.table.DataSource == null) owner.table.Rows.Clear();
             owner.UpdateTotals();
         }
         public IEnumerator<GridViewRowInfo> GetEnumerator() => Real.Select(owner.Row).ToList().GetEnumerator();

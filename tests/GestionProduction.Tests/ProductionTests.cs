@@ -206,7 +206,6 @@ public class ProductionTests
             var liste = Session.Field<RadListControl>(form, "radListLots");
             foreach (var lot in lots)
                 ((ListBox)liste).SetSelected(((ListBox)liste).Items.Cast<object>().ToList().FindIndex(o => ((Lot_semi_plantation)o).Id_lot_semi_plantation == lot.Id_lot_semi_plantation), true);
-            Console.WriteLine("DBG rows " + Session.Field<RadGridView>(form, "gridViewIntrant").Rows.Count + " " + Session.Field<BindingSource>(form, "bindingSourceListeIntrantFOI").Count + " " + Session.Field<RadListControl>(form, "radListLots").SelectedItems.Count);
             Button(form, "buttonValiderAjoutChargePepiniere");
         }
         U.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.OverwriteChangesFromStore);
@@ -241,5 +240,23 @@ public class ProductionTests
         }
         Assert.True(U.dbContext.Charge_pepinieres.Any(c => c.Id_charge_pepiniere == charges[0].Id_charge_pepiniere));
         Assert.False(U.dbContext.Charge_pepinieres.Any(c => c.Id_charge_pepiniere == charges[1].Id_charge_pepiniere));
+    }
+
+    [Fact]
+    public void Dashboard_lists_a_planned_lot_and_a_click_opens_its_plan()
+    {
+        Session.LoginAdmin("moduleGestionProduction");
+        var lot = LotsEnPepiniere()[0];
+        lot.Statut_lot_sp = "Planifié";
+        U.dbContext.SaveChanges();
+        using (var form = new FormAccueil())
+        {
+            Lot_semi_plantation ouvert = null;
+            form.click_Afficher_PSP += (psp, l) => ouvert = l;
+            form.Show();
+            var etiquette = Session.Field<Control>(form, "flowLayoutPanelLotsSpPlanifies").Controls.Cast<Control>().First(c => c.Text == lot.Libelle_lot_semi_plantation);
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(etiquette, new object[] { EventArgs.Empty });
+            Assert.Same(lot, ouvert);
+        }
     }
 }

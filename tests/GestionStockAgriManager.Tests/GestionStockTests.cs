@@ -207,9 +207,11 @@ public class GestionStockTests
     {
         var (cellule, intrant) = Article(20);
         int numero = new Random().Next(100000, 999999);
-        var intervention = new InterventionEngin { Numero_intervention = numero, Date_intervention = DateTime.Today, Libelle_intervention = "Vidange " + Tag, Statu_intervention = "En cours" };
+        var engin = new Engin_outil { Designation_engin_outil = "Tracteur " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1 };
+        var intervention = new InterventionEngin { Numero_intervention = numero, Date_intervention = DateTime.Today, Libelle_intervention = "Vidange " + Tag, Statu_intervention = "En cours", Engin_outil = engin };
         var piece = new PieceInterventionEngin { Id_piece_intervention = intrant.Id_intrant, Designation_piece_intervention_engin = intrant.Nom_intrant, Qte_piece_intervention_engin = 4, Unite_piece_intervention_engin = "Kg" };
         intervention.PieceInterventionEngins.Add(piece);
+        U.dbContext.Add(engin);
         U.dbContext.Add(intervention);
         U.dbContext.SaveChanges();
         using (var c = Container())
