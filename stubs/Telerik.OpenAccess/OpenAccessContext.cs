@@ -429,6 +429,7 @@ namespace Telerik.OpenAccess
 
         public void Refresh(RefreshMode mode, IEnumerable entities)
         {
+            if (entities == null) return;
             var list = entities.Cast<object>().Select(StateOf).Where(s => s != null && !s.New).ToList();
             foreach (var g in list.GroupBy(s => s.M))
             {
