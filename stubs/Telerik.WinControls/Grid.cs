@@ -47,6 +47,7 @@ namespace Telerik.WinControls.UI
             Relations = new GridViewRelationCollection(this);
             Attach(MasterTemplate);
             split.Panel1.Controls.Add(MasterTemplate.table);
+            split.Panel1.Controls.Add(MasterTemplate.newRow);
             split.Panel2.Controls.Add(childTabs);
             Controls.Add(split);
             Controls.Add(totals);
@@ -276,8 +277,12 @@ namespace Telerik.WinControls.UI
         object dataSource;
         bool allowEdit = true, readOnly;
 
+        /// <summary>The new-row line of a grid over a plain list: one row above the others; leaving it adds its item to the list.</summary>
+        internal readonly DataGridView newRow = new DataGridView { Dock = DockStyle.Top, Visible = false, ColumnHeadersVisible = false, AllowUserToAddRows = false, ScrollBars = ScrollBars.None };
+
         public GridViewTemplate()
         {
+            newRow.Leave += AddNewItem;
             table.template = this;
             Columns = new GridViewColumnCollection(this);
             Rows = new GridViewRowCollection(this);
@@ -340,13 +345,46 @@ namespace Telerik.WinControls.UI
             AllowAddNewRow = allowAdd;
             owner?.RowMoved(table);
             owner?.Selected(this);
+            ShowNewRow();
+        }
+
+        /// <summary>Shown when new rows are allowed on a master template whose data is a list that items can be added to.</summary>
+        void ShowNewRow()
+        {
+            IList list = table.DataSource as IList;
+            newRow.Visible = allowAdd && !table.ReadOnly && Parent == null && list != null && !(list is IBindingList) && !list.IsFixedSize && !list.IsReadOnly
+                && RadTree.ItemType(list).GetConstructor(Type.EmptyTypes) != null;
+            if (!newRow.Visible) return;
+            newRow.Columns.Clear();
+            foreach (DataGridViewColumn c in table.Columns)
+                newRow.Columns.Add(new DataGridViewTextBoxColumn { Name = c.Name, DataPropertyName = c.DataPropertyName, Width = c.Width, Visible = c.Visible, ReadOnly = c.ReadOnly });
+            newRow.RowHeadersVisible = table.RowHeadersVisible;
+            newRow.RowHeadersWidth = table.RowHeadersWidth;
+            newRow.AutoSizeColumnsMode = table.AutoSizeColumnsMode;
+            newRow.Rows.Add();
+            newRow.Height = newRow.Rows[0].Height + 3;
+        }
+
+        /// <summary>A new-row line with values becomes an item of the list, which is shown again.</summary>
+        void AddNewItem(object sender, EventArgs e)
+        {
+            if (!(table.DataSource is IList list) || newRow.Rows.Count == 0) return;
+            var cells = newRow.Rows[0].Cells.Cast<DataGridViewCell>().Where(c => !string.IsNullOrEmpty(c.Value as string)).ToList();
+            if (cells.Count == 0) return;
+            newRow.EndEdit();
+            object item = Activator.CreateInstance(RadTree.ItemType(list));
+            foreach (DataGridViewCell c in cells)
+                if (TypeDescriptor.GetProperties(item).Find(c.OwningColumn.DataPropertyName, true) is PropertyDescriptor p && !p.IsReadOnly)
+                    p.SetValue(item, p.PropertyType == typeof(string) ? c.Value : p.Converter.ConvertFromString((string)c.Value));
+            list.Add(item);
+            Bound(() => { table.DataSource = null; table.DataSource = list; });
         }
 
         void Rebind(object sender, EventArgs e) => Bound(() => { table.DataSource = null; table.DataSource = watched; });
 
         public bool AutoGenerateColumns { get; set; } = true;
         /// <summary>The new-row line is offered on unbound grids only (bound grids get their rows from their data).</summary>
-        public bool AllowAddNewRow { get => allowAdd; set { allowAdd = value; table.AllowUserToAddRows = value && table.DataSource == null; } }
+        public bool AllowAddNewRow { get => allowAdd; set { allowAdd = value; table.AllowUserToAddRows = value && table.DataSource == null; ShowNewRow(); } }
         bool allowAdd = true;
         public bool AllowDeleteRow { get => table.AllowUserToDeleteRows; set => table.AllowUserToDeleteRows = value; }
         public bool AllowEditRow { get => allowEdit; set { allowEdit = value; Editable(); } }
@@ -354,6 +392,7 @@ namespace Telerik.WinControls.UI
         void Editable()
         {
             table.ReadOnly = readOnly || !allowEdit;
+            ShowNewRow();
             table.SelectionMode = table.ReadOnly ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
         }
         public bool MultiSelect { get => table.MultiSelect; set => table.MultiSelect = value; }

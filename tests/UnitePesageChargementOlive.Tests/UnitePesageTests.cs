@@ -274,7 +274,8 @@ public class UnitePesageTests
     [Fact]
     public void Fournisseurs_olive_creer_modifier_choisir_supprimer_avec_la_caisse_de_l_huilerie()
     {
-        string nom = Nom("Fournisseur Caisse"), code = Nom("C");
+        // The form writes the name in title case: digits keep it unchanged.
+        string nom = "Fournisseur Caisse " + new Random().Next(1000000), code = Nom("C");
         var caisse = Lancer("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInServices.exe") + "\" 5087");
         Thread.Sleep(1500);
         Func<JArray> tiers = () => JArray.Parse(new HttpClient().GetStringAsync("http://localhost:5087/cashBoxs/api/ThirdParty").Result);
@@ -292,8 +293,12 @@ public class UnitePesageTests
                     Session.Field<RadMenuItem>(form, "buttonCreer").PerformClick();
                     Session.Field<RadTextBox>(form, "textBoxNomFournisseur").Text = nom;
                     Session.Field<RadTextBox>(form, "textBoxCodeCompt").Text = code;
-                    var olives = (List<Olive_fournisseur>)Session.Field<RadGridView>(form, "radGridViewOlivesFournisseur").DataSource;
-                    olives.Add(new Olive_fournisseur { Nom_olive_fournisseur = "Olive", Variete_olive_fournisseur = "Chemlali" });
+                    // The variety is typed into the grid's new-row line, which adds it to the list when the user leaves it.
+                    var ligne = Session.Field<DataGridView>(Session.Field<RadGridView>(form, "radGridViewOlivesFournisseur").MasterTemplate, "newRow");
+                    ligne.Focus();
+                    ligne.Rows[0].Cells["column1"].Value = "Olive";
+                    ligne.Rows[0].Cells["column2"].Value = "Chemlali";
+                    Session.Field<RadTextBox>(form, "textBoxNomFournisseur").Focus();
                     Session.Field<RadMenuItem>(form, "buttonEnregistrer").PerformClick();
                     cree = U.dbContext.Fournisseur_Olives.Single(x => x.Code_comptable_fournisseur_olive == code);
                     Assert.Equal(new[] { "Chemlali" }, U.dbContext.Olive_fournisseurs.Where(o => o.Id_fournisseur_olive_olive == cree.Id_fournisseur_olive).Select(o => o.Variete_olive_fournisseur).ToArray());
