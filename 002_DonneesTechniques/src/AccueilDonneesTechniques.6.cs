@@ -47,7 +47,7 @@ namespace DonneesTechniques
                     rapportCourant = new RapportArreteTechEcoParcellesExploitation();
                     break;
                 case "Dépenses Par Ressources":
-                    rapportCourant = new NewReports.RapportChargesParRessources();
+                    rapportCourant = new GestionAgricoleAgriManager.Accueil___Gestion_Agricole.RapportChargesParRessources();
                     // The file name is the report title followed by the start and end dates in
                     // ddMMyyyy form. That is two-digit day, two-digit month and four-digit year
                     // with no separators, giving for example "DepensesEngageesParRessourcesDu" + 8
@@ -60,7 +60,7 @@ namespace DonneesTechniques
                     rapportCourant.DocumentName = "DepensesParRessourcesParParcelleDu" + string.Format("{0:ddMMyyyy}", radDateTimePickerDebut.Value) + "Au" + string.Format("{0:ddMMyyyy}", radDateTimePickerFin.Value);
                     break;
                 case "Dépenses Par Activités":
-                    rapportCourant = new NewReports.RapportChargesParActivites();
+                    rapportCourant = new GestionAgricoleAgriManager.Accueil___Gestion_Agricole.RapportChargesParActivites();
                     rapportCourant.DocumentName = "DepensesEngageesParActivitesDu" + string.Format("{0:ddMMyyyy}", radDateTimePickerDebut.Value) + "Au" + string.Format("{0:ddMMyyyy}", radDateTimePickerFin.Value);
                     break;
                 case "Dépenses Par Activités Par Parcelle":

@@ -7,14 +7,13 @@ namespace AgriManagerDbOrm
 
         public string nomEmploye
         {
-            // Reads through the employe field directly, so a null Employe throws
-            // NullReferenceException.
-            get { return employe.Nom_employe; }
+            // Reads through Employe, so a null Employe throws NullReferenceException.
+            get { return Employe.Nom_employe; }
         }
 
         public string typeEmploye
         {
-            get { return this.employe.Type_employe; }
+            get { return this.Employe.Type_employe; }
         }
 
         public bool estPresent

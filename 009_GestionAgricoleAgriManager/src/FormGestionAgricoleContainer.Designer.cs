@@ -584,9 +584,11 @@ namespace GestionAgricoleAgriManager
             this.radButtonFermerOngletTravauxDelegues});
             this.radButtonEnregistrerOngletTravauxDelegues.Name = "radButtonEnregistrerOngletTravauxDelegues";
             this.radButtonEnregistrerOngletTravauxDelegues.Text = "Enregistrer";
+            this.radButtonEnregistrerOngletTravauxDelegues.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
             this.radButtonEnregistrerOngletTravauxDelegues.Click += new System.EventHandler(this.radButtonEnregistrerOngletTravauxDelegues_Click);
             this.radButtonRetourListeOngletTravauxDelegues.Name = "radButtonRetourListeOngletTravauxDelegues";
             this.radButtonRetourListeOngletTravauxDelegues.Text = "Retour Liste";
+            this.radButtonRetourListeOngletTravauxDelegues.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
             this.radButtonRetourListeOngletTravauxDelegues.Click += new System.EventHandler(this.radButtonRetourListeOngletTravauxDelegues_Click);
             this.radButtonFermerOngletTravauxDelegues.Name = "radButtonFermerOngletTravauxDelegues";
             this.radButtonFermerOngletTravauxDelegues.Text = "Fermer";

@@ -71,6 +71,9 @@ namespace Telerik.OpenAccess
 
         protected override Expression VisitLambda<TL>(Expression<TL> node) { lambdas++; try { return base.VisitLambda(node); } finally { lambdas--; } }
 
+        static Type Generic(Type t, Type definition) =>
+            t.GetInterfaces().Concat(new[] { t }).FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == definition);
+
         static bool Nullable(Expression e) => !(e is ConstantExpression) && (!e.Type.IsValueType || System.Nullable.GetUnderlyingType(e.Type) != null);
 
         static Expression Guard(Expression target, Type resultType, Func<Expression, Expression> use)
@@ -92,6 +95,12 @@ namespace Telerik.OpenAccess
         {
             var obj = Visit(node.Object);
             var args = Visit(node.Arguments);
+            // Inside a query, a list index past the end yields default and an Enumerable method over a
+            // null sequence sees an empty one, as SQL Server's subquery gives no row.
+            if (lambdas > 0 && node.Method.Name == "get_Item" && obj != null && args.Count == 1 && args[0].Type == typeof(int) && Generic(obj.Type, typeof(ICollection<>)) is Type coll)
+                return Guard(obj, node.Type, v => Expression.Condition(Expression.LessThan(args[0], Expression.Property(Expression.Convert(v, coll), "Count")), node.Update(v, args), Expression.Default(node.Type)));
+            if (lambdas > 0 && node.Method.DeclaringType == typeof(Enumerable) && args.Count > 0 && !(args[0] is ConstantExpression) && Generic(args[0].Type, typeof(IEnumerable<>)) is Type seq)
+                args = new[] { Expression.Coalesce(Expression.Convert(args[0], seq), Expression.Call(typeof(Enumerable), "Empty", seq.GetGenericArguments())) }.Concat(args.Skip(1)).ToList().AsReadOnly();
             if (lambdas == 0 || obj == null || node.Type == typeof(void) || !Nullable(obj) || obj.Type.IsValueType)
                 return node.Update(obj, args);
             return Guard(obj, node.Type, v => node.Update(v, args));

@@ -193,8 +193,16 @@ namespace Telerik.Reporting
             if (properties.Length == 0) table.Columns.Add("Value", type ?? typeof(object));
             foreach (var p in properties) table.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
             foreach (var row in rows)
-                table.Rows.Add(properties.Length == 0 ? new[] { row } : properties.Select(p => p.GetValue(row) ?? DBNull.Value).ToArray());
+                table.Rows.Add(properties.Length == 0 ? new[] { row } : properties.Select(p => Read(p, row)).ToArray());
             return table;
+        }
+
+        /// <summary>A property's value for one row. A computed property that cannot be read (its navigation not
+        /// loaded) leaves its cell empty: a report reads only the fields that its layout names.</summary>
+        static object Read(PropertyInfo p, object row)
+        {
+            try { return p.GetValue(row) ?? DBNull.Value; }
+            catch (TargetInvocationException) { return DBNull.Value; }
         }
 
         /// <summary>A value shown in a cell (navigation references and collections are left out).</summary>

@@ -326,9 +326,9 @@ namespace Telerik.WinControls.UI
         internal void Bind(object value)
         {
             // A BindingSource given a new list is bound again, so that the columns find the new items' fields.
-            if (watched != null) watched.DataSourceChanged -= Rebind;
+            if (watched != null) { watched.DataSourceChanged -= Rebind; watched.ListChanged -= Retyped; }
             watched = value as BindingSource;
-            if (watched != null) watched.DataSourceChanged += Rebind;
+            if (watched != null) { watched.DataSourceChanged += Rebind; watched.ListChanged += Retyped; }
             object list = RadTree.ToList(value);
             if (list is IList l && !(list is IBindingList) && SortDescriptors.Count > 0) list = SortDescriptors.Sort(l, n => Columns[n]?.FieldName is string f && f.Length > 0 ? f : n);
             table.AutoGenerateColumns = AutoGenerateColumns;
@@ -380,6 +380,8 @@ namespace Telerik.WinControls.UI
             Bound(() => { table.DataSource = null; table.DataSource = list; });
         }
 
+        /// <summary>A BindingSource without data takes the type of the first item added to it: the columns then find its fields.</summary>
+        void Retyped(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && watched.DataSource == null) Rebind(sender, e); }
         void Rebind(object sender, EventArgs e) => Bound(() => { table.DataSource = null; table.DataSource = watched; });
 
         public bool AutoGenerateColumns { get; set; } = true;

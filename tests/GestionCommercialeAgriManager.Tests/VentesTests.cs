@@ -125,7 +125,7 @@ public class VentesTests
             LigneStockProduction = new LigneStockProduction { Libele_ligne_stock_prodution = "Huile", Culture_produit_stocke = "Olivier", Variete_produit_stocke = "Chemlali" } });
         Ajout(note);
         var timbre = U.dbContext.Am_configurations.Single(a => a.Nom_configuration == "droit_timbre_facture_local");
-        timbre.Valeur_configuration = "0.6";
+        timbre.Valeur_configuration = "0,6";
         U.dbContext.SaveChanges();
         try
         {

@@ -1,4 +1,4 @@
-namespace DonneesTechniques.NewReports
+namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 {
     using Telerik.Reporting;
 

@@ -1,4 +1,4 @@
-namespace DonneesTechniques.NewReports
+namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 {
     using System;
     using Telerik.OpenAccess.Data.Common;

@@ -881,9 +881,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         //FAIRE APPEL AU FORM AJOUT_FOURNNISEUR
         private void afficherFormFournisseur()
         {
-            GestionAgricoleAgriManager.EXPLOITATION.FormConfigFournisseur nf = new GestionAgricoleAgriManager.EXPLOITATION.FormConfigFournisseur();
-            nf.clickChoisir += new GestionAgricoleAgriManager.EXPLOITATION.FormConfigFournisseur.choisirFournisseur(formChoixFournisseur_clickChoisir);
-            nf.recharger += new GestionAgricoleAgriManager.EXPLOITATION.FormConfigFournisseur.rechargerFournisseur(formChoixFournisseur_recharger);
+            GestionCommercialeAgriManager.FormConfigurationFournisseur nf = new GestionCommercialeAgriManager.FormConfigurationFournisseur();
+            nf.clickChoisir += new GestionCommercialeAgriManager.FormConfigurationFournisseur.choisirFournisseur(formChoixFournisseur_clickChoisir);
+            nf.recharger += new GestionCommercialeAgriManager.FormConfigurationFournisseur.rechargerFournisseur(formChoixFournisseur_recharger);
             nf.ShowDialog();
 
         }
