@@ -7,7 +7,7 @@
 INSERT INTO `Societe` (`Id_societe`, `Code_societe`, `Nom_societe`) VALUES (1, 'SOC1', 'Société');
 INSERT INTO `Ferme` (`Id_ferme`, `Code_ferme`, `Nom_ferme`, `Id_societe_ferme`) VALUES (1, 'F1', 'Ferme', 1);
 INSERT INTO `Campagne` (`Id_campagne`, `Lib_campagne`, `Date_debut_campagne`, `Date_fin_campagne`, `Tag_campagne_courante`) VALUES (23, '2025', '2025-09-01', '2026-08-31', 1);
-INSERT INTO `Employe` (`Id_employe`, `Nom_employe`, `Type_employe`, `Tag_actif`) VALUES (1, 'Administrateur', 'Administratif', 1);
+INSERT INTO `Employe` (`Id_employe`, `Nom_employe`, `Type_employe`, `Tag_actif`) VALUES (1, 'Administrateur', 'ADIMINISTRATIF', 1);
 INSERT INTO `Profil_utilisation` (`Id_profil_utilisation`, `Nom_profil`) VALUES (1, 'Administrateur');
 INSERT INTO `Compte` (`Id_compte`, `Login_compte`, `Pwd_compte`, `Id_employe`, `Id_profil_utilisation`, `Compte_actif`, `Is_admin`) VALUES (1, 'admin', 'CBlNpIalds0=', 1, 1, 1, 1);
 INSERT INTO `Permission_utilisation` (`Id_profil_utilisation`, `Nom_entite`) VALUES
