@@ -396,9 +396,16 @@ namespace Telerik.WinControls.UI
             set
             {
                 if (value == null) SelectedIndex = -1;
-                else if (Bound) base.SelectedValue = value;
+                else if (Bound) { base.SelectedValue = value; pending = DataManager == null ? value : null; }
                 else SelectedIndex = Items.ToList().FindIndex(i => Equals(i.Value, value));
             }
+        }
+        /// <summary>A value chosen before the list is joined to its data (Mono joins it once the form gives it a binding context).</summary>
+        object pending;
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            if (pending != null && DataManager != null) { base.SelectedValue = pending; pending = null; }
         }
         public string AutoCompleteDisplayMember { get; set; }
         public string AutoCompleteValueMember { get; set; }
