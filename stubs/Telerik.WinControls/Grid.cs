@@ -369,9 +369,9 @@ namespace Telerik.WinControls.UI
         void AddNewItem(object sender, EventArgs e)
         {
             if (!(table.DataSource is IList list) || newRow.Rows.Count == 0) return;
+            newRow.EndEdit();
             var cells = newRow.Rows[0].Cells.Cast<DataGridViewCell>().Where(c => !string.IsNullOrEmpty(c.Value as string)).ToList();
             if (cells.Count == 0) return;
-            newRow.EndEdit();
             object item = Activator.CreateInstance(RadTree.ItemType(list));
             foreach (DataGridViewCell c in cells)
                 if (TypeDescriptor.GetProperties(item).Find(c.OwningColumn.DataPropertyName, true) is PropertyDescriptor p && !p.IsReadOnly)

@@ -16,25 +16,6 @@ public class PresenceRecolteTests
         Connecter();
     }
 
-    /// <summary>Clicks the handler that shows a modal T, runs the action in it, and rethrows what the action threw.</summary>
-    static void Modal<T>(object parent, string handler, Action<T> action) where T : Form
-    {
-        Exception erreur = null;
-        var timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
-        {
-            var form = Application.OpenForms.OfType<T>().FirstOrDefault();
-            if (form == null) return;
-            timer.Stop();
-            try { action(form); }
-            catch (Exception ex) { erreur = ex; form.Close(); }
-        };
-        timer.Start();
-        try { Clic(parent, handler); }
-        finally { timer.Dispose(); }
-        if (erreur != null) throw erreur;
-    }
-
     static GridViewRowInfo Ligne(RadGridView grille, Employe employe) =>
         grille.Rows.SingleOrDefault(r => ((Presence_Employe)r.DataBoundItem).Id_employe_presence == employe.Id_employe);
 
@@ -62,7 +43,7 @@ public class PresenceRecolteTests
             Assert.Equal(dejaPointe.Nom_employe, ((Presence_Employe)Ligne(historique, dejaPointe).DataBoundItem).nomEmploye);
 
             // The day's sheet: the stored presence is ticked with its hours; ticking a row gives it the day's hours.
-            Modal<FormGererPresence>(conteneur, "radButtonElementGererPresenceOngletPointeuse_Click", f =>
+            Dialogue<FormGererPresence>(() => Clic(conteneur, "radButtonElementGererPresenceOngletPointeuse_Click"), f =>
             {
                 Champ<RadDropDownList>(f, "dropDownListTypeMO").SelectedValue = type.Id_type_ressorce;
                 Clic(f, "buttonFiltrerMO_Click");

@@ -17,25 +17,6 @@ public class TravauxDeleguesProtocolesTests
         Connecter();
     }
 
-    /// <summary>Runs the action, which shows a form of type T modal, and does the job on that form once it is shown.</summary>
-    static void Dialogue<T>(Action ouvrir, Action<T> job) where T : Form
-    {
-        bool fait = false;
-        var timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
-        {
-            var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-            if (f == null) return;
-            timer.Stop();
-            try { job(f); fait = true; }
-            finally { if (f.Visible) f.Close(); }
-        };
-        timer.Start();
-        try { ouvrir(); }
-        finally { timer.Dispose(); }
-        Assert.True(fait);
-    }
-
     static void Choisir<T>(BindingSource source, Func<T, bool> quoi)
     {
         source.Position = source.IndexOf(source.List.OfType<T>().Single(quoi));
