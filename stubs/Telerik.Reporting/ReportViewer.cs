@@ -1,8 +1,11 @@
 // Stands in for Telerik Reporting's WinForms viewer (Telerik.ReportViewer.WinForms.ReportViewer):
-// shows the report's name and the rows of its evaluated data source in a plain grid, without layout.
+// shows the report's name, an editor for each of its visible parameters with a preview button, and the
+// rows of its evaluated data source in a plain grid, without layout.
 // Printing and export belong to the renderer and are not rebuilt.
 using System;
+using System.Collections;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.Reporting;
 
@@ -11,16 +14,21 @@ namespace Telerik.ReportViewer.WinForms
     public partial class ReportViewer : UserControl
     {
         readonly Label title = new Label { Dock = DockStyle.Top, Height = 24 };
+        /// <summary>One editor per visible parameter, named after it, and the "preview" button.</summary>
+        readonly FlowLayoutPanel parameterArea = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, Visible = false };
+        ReportSource reportSource;
         /// <summary>The grid that lists the rows.</summary>
         public DataGridView Grid { get; } = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
         /// <summary>The rows of the last evaluation (null before it or when it failed).</summary>
         public DataTable Data { get; private set; }
-        public ReportSource ReportSource { get; set; }
+        /// <summary>The report shown: setting it shows that report.</summary>
+        public ReportSource ReportSource { get => reportSource; set { reportSource = value; RefreshReport(); } }
         public Telerik.Reporting.Report Report => (ReportSource as InstanceReportSource)?.ReportDocument;
 
         public ReportViewer()
         {
             Controls.Add(Grid);
+            Controls.Add(parameterArea);
             Controls.Add(title);
         }
 
@@ -29,6 +37,7 @@ namespace Telerik.ReportViewer.WinForms
         {
             var report = Report;
             Data = null;
+            ShowParameters(report);
             if (report == null) { title.Text = ""; Grid.DataSource = null; return; }
             try
             {
@@ -40,6 +49,54 @@ namespace Telerik.ReportViewer.WinForms
                 title.Text = (report.DocumentName ?? report.Name) + " : " + (e.InnerException ?? e).Message;
             }
             Grid.DataSource = Data;
+        }
+
+        /// <summary>A date picker for a DateTime parameter, a drop-down of its AvailableValues, else a text box;
+        /// the preview button gives the parameters the edited values and refreshes.</summary>
+        void ShowParameters(Telerik.Reporting.Report report)
+        {
+            parameterArea.Controls.Clear();
+            var visible = report == null ? new ReportParameter[0] : report.ReportParameters.Where(p => p.Visible).ToArray();
+            parameterArea.Visible = visible.Length > 0;
+            if (visible.Length == 0) return;
+            var values = new Func<object>[visible.Length];
+            for (int i = 0; i < visible.Length; i++)
+            {
+                var p = visible[i];
+                var available = p.AvailableValues;
+                Control editor;
+                if (p.Type == ReportParameterType.DateTime)
+                {
+                    var picker = new DateTimePicker { Format = DateTimePickerFormat.Short, Width = 110, Value = p.Value is DateTime d ? d : DateTime.Today };
+                    values[i] = () => picker.Value.Date;
+                    editor = picker;
+                }
+                else if (available.DataSource is IEnumerable choices)
+                {
+                    var list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160, DisplayMember = available.DisplayMember ?? available.ValueMember };
+                    Func<object, object> value = item => available.ValueMember == null ? item : item.GetType().GetProperty(available.ValueMember).GetValue(item);
+                    foreach (var item in choices) list.Items.Add(item);
+                    list.SelectedItem = list.Items.Cast<object>().FirstOrDefault(item => Equals(value(item), p.Value));
+                    values[i] = () => list.SelectedItem == null ? null : value(list.SelectedItem);
+                    editor = list;
+                }
+                else
+                {
+                    var text = new System.Windows.Forms.TextBox { Width = 110, Text = Convert.ToString(p.Value) };
+                    values[i] = () => text.Text == "" ? null : text.Text;
+                    editor = text;
+                }
+                editor.Name = p.Name;
+                parameterArea.Controls.Add(new Label { Text = p.Text ?? p.Name, AutoSize = true, Margin = new Padding(6, 6, 0, 0) });
+                parameterArea.Controls.Add(editor);
+            }
+            var preview = new Button { Name = "preview", Text = "Aperçu", AutoSize = true };
+            preview.Click += (s, e) =>
+            {
+                for (int i = 0; i < visible.Length; i++) visible[i].Value = values[i]();
+                RefreshReport();
+            };
+            parameterArea.Controls.Add(preview);
         }
 
         public void ClearHistory() { }

@@ -98,6 +98,20 @@ public class DonneesTechniquesTests
         }
     }
 
+    [Fact]
+    public void Preview_after_choosing_another_report_shows_that_report()
+    {
+        using (var form = Ouvrir())
+        {
+            Apercu(form, "listBoxTemps", "buttonApercuTemps", "Gestion des logs");
+            Periode(form, jour.AddDays(-1), jour.AddDays(1));
+            Apercu(form, "listBoxTemps", "buttonApercuTemps", "Présence Ouvriers");
+            var viewer = Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(form, "reportViewer1");
+            Assert.Equal("RapportPresenceMO", Session.Field<Label>(viewer, "title").Text);
+            Assert.False(Lignes(form).Columns.Contains("description_operation_ligne_log"));
+        }
+    }
+
     /// <summary>The parcel filter fills the investment parcel choices ("parcelleInvest") with the current crops of the chosen group only.</summary>
     [Fact]
     public void Parcel_filter_limits_the_investment_parcels_to_the_chosen_group()

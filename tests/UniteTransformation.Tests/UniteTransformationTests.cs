@@ -175,6 +175,26 @@ public class UniteTransformationTests
     }
 
     [Fact]
+    public void Report_by_date_lists_the_loads_of_the_dates_set_in_its_parameter_area()
+    {
+        var jour = new DateTime(2025, 11, 20);
+        Chargement_Olive c = Chargement("P" + Guid.NewGuid().ToString("N").Substring(0, 6), 700, false);
+        c.Date_entree = jour.AddHours(10);
+        U.dbContext.Add(c);
+        U.dbContext.SaveChanges();
+        int lignes = -1;
+        PendantDialogue<FormRapportsHuillerie>(() => new FormRapportsHuillerie("Rapport Huilerie Par Date", 0).ShowDialog(), rapport =>
+        {
+            var viewer = Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(rapport, "reportViewer1");
+            foreach (var date in viewer.Controls.Find("dateDeb", true).Concat(viewer.Controls.Find("dateFin", true)).OfType<DateTimePicker>()) date.Value = jour;
+            foreach (var apercu in viewer.Controls.Find("preview", true).OfType<Button>()) apercu.PerformClick();
+            lignes = viewer.Data.Select("id_Chargement_Olive = " + c.Id_Chargement_Olive).Length;
+            rapport.Close();
+        });
+        Assert.Equal(1, lignes);
+    }
+
+    [Fact]
     public void Home_form_embeds_the_waiting_lots_and_lists_the_oil_lots_of_the_campaign()
     {
         int campagne = U.dbContext.Campagnes.First(c => c.Tag_campagne_courante == 1).Id_campagne;
