@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AgriManagerDbOrm;
@@ -79,19 +81,32 @@ public class UniteTransformationTests
 
         Lot_Olive_Huile lotCourant = U.dbContext.Lot_Olive_Huiles.Single(l => l.Id_Lot_Olive_Huile == lot.Id_Lot_Olive_Huile);
         lotCourant.Cout_unitaire_huile = 4;
-        using (var form = new FormNouveauLotHuile(lotCourant))
+        // The oil scale stand-in on the form's port "COM5" (in the working directory) weighs 250 kg a while, then 300 kg.
+        string poids = Path.GetTempFileName();
+        File.WriteAllText(poids, "250");
+        var bascule = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/ScaleStandIn/scale-standin.sh") + "\" COM5 " + poids + " \"+%skg\\r\\n\"") { UseShellExecute = false });
+        for (int i = 0; i < 50 && !File.Exists("COM5"); i++) System.Threading.Thread.Sleep(100);
+        System.Threading.Thread.Sleep(1500);
+        File.WriteAllText(poids, "300");
+        System.Threading.Thread.Sleep(700);
+        try
         {
-            Session.Messages(form.Show);   // the scale's serial port is absent: "La bascule est débranchée !"
-            Session.Field<RadSpinEditor>(form, "spinEditorPoidsHuile").Value = 300;
-            Session.Field<RadSpinEditor>(form, "spinEditorNoyaux").Value = 500;
-            Session.Field<RadSpinEditor>(form, "spinEditorPoidsPate").Value = 700;
-            PendantDialogue<UniteTransformation.FormStockage>(() => Session.Field<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick(), stockage =>
+            using (var form = new FormNouveauLotHuile(lotCourant))
             {
-                foreach (GridViewRowInfo ligne in Session.Field<RadGridView>(stockage, "gridViewListeFuts").Rows)
-                    ligne.IsSelected = ((Fut_Huile)ligne.DataBoundItem).Id_Fut_Olive == fut.Id_Fut_Olive;
-                Session.Field<RadButton>(stockage, "buttonStockerDansFut").PerformClick();
-            });
+                Assert.Empty(Session.Messages(form.Show));
+                Session.Field<RadButton>(form, "radButton2").PerformClick();
+                Assert.Equal(300m, Session.Field<RadSpinEditor>(form, "spinEditorPoidsHuile").Value);
+                Session.Field<RadSpinEditor>(form, "spinEditorNoyaux").Value = 500;
+                Session.Field<RadSpinEditor>(form, "spinEditorPoidsPate").Value = 700;
+                PendantDialogue<UniteTransformation.FormStockage>(() => Session.Field<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick(), stockage =>
+                {
+                    foreach (GridViewRowInfo ligne in Session.Field<RadGridView>(stockage, "gridViewListeFuts").Rows)
+                        ligne.IsSelected = ((Fut_Huile)ligne.DataBoundItem).Id_Fut_Olive == fut.Id_Fut_Olive;
+                    Session.Field<RadButton>(stockage, "buttonStockerDansFut").PerformClick();
+                });
+            }
         }
+        finally { Process.Start("kill", bascule.Id.ToString()).WaitForExit(); bascule.WaitForExit(5000); File.Delete(poids); }
 
         var apres = new AgriManagerDbContext();
         Lot_Olive_Huile fini = apres.Lot_Olive_Huiles.Single(l => l.Id_Lot_Olive_Huile == lot.Id_Lot_Olive_Huile);
