@@ -18,7 +18,7 @@ namespace GestionAchatsAgriManager
             this.DataSource = source;
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateDeb", Type = Telerik.Reporting.ReportParameterType.DateTime });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateFin", Type = Telerik.Reporting.ReportParameterType.DateTime });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "etatBc", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true, Visible = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "etatBc", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true, Visible = true, AvailableValues = { ValueMember = "Etat_bon_commande" } });
             this.Name = "RapportListeBCBLigneBCBien";
         }
     }
