@@ -1,6 +1,7 @@
 -- Plainest seed data of AgriManager: the first company, farm and campaign, one administrator
--- account (login admin, password admin, stored as FormAuthentificationModule encrypts it) whose
--- profile holds a Permission_utilisation for every module key and right of PermissionsProvider, and
+-- account (login admin, password admin, stored as FormAuthentificationModule encrypts it; its plot
+-- list empty: no plots) whose profile holds a Permission_utilisation for every module key and right
+-- of PermissionsProvider, and
 -- the Am_configuration keys the code reads, each with the value the code treats as its default.
 -- Keys read only as optional lists or external ids (mode_travail_jour_repos, nom_TypeHeureSupp*,
 -- siteID_Huilerie, *_CondiGest ids) are left out: their absence is the default.
@@ -9,7 +10,7 @@ INSERT INTO `Ferme` (`Id_ferme`, `Code_ferme`, `Nom_ferme`, `Id_societe_ferme`) 
 INSERT INTO `Campagne` (`Id_campagne`, `Lib_campagne`, `Date_debut_campagne`, `Date_fin_campagne`, `Tag_campagne_courante`) VALUES (23, '2025', '2025-09-01', '2026-08-31', 1);
 INSERT INTO `Employe` (`Id_employe`, `Nom_employe`, `Type_employe`, `Tag_actif`) VALUES (1, 'Administrateur', 'ADIMINISTRATIF', 1);
 INSERT INTO `Profil_utilisation` (`Id_profil_utilisation`, `Nom_profil`) VALUES (1, 'Administrateur');
-INSERT INTO `Compte` (`Id_compte`, `Login_compte`, `Pwd_compte`, `Id_employe`, `Id_profil_utilisation`, `Compte_actif`, `Is_admin`) VALUES (1, 'admin', 'CBlNpIalds0=', 1, 1, 1, 1);
+INSERT INTO `Compte` (`Id_compte`, `Login_compte`, `Pwd_compte`, `Id_employe`, `Id_profil_utilisation`, `Compte_actif`, `Is_admin`, `Ids_produits_parcelle_compte`) VALUES (1, 'admin', 'CBlNpIalds0=', 1, 1, 1, 1, '');
 INSERT INTO `Permission_utilisation` (`Id_profil_utilisation`, `Nom_entite`) VALUES
 (1, 'menuItemConfigSuperAdmin'),
 (1, 'moduleGestionAgricole'),

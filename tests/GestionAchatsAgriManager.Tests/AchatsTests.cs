@@ -14,7 +14,7 @@ using U = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
 
 public class AchatsTests
 {
-    const string NonValidee = "Demande Achat de Bien non Validée", Validee = "Demande Achat de Bien Validée", EnAttente = "BC en attente de livraison";
+    internal const string NonValidee = "Demande Achat de Bien non Validée", Validee = "Demande Achat de Bien Validée", EnAttente = "BC en attente de livraison";
 
     static Fournisseur NouveauFournisseur(string refDivalto = "F-DIV")
     {
@@ -25,7 +25,7 @@ public class AchatsTests
     }
 
     /// <summary>A goods request or order of that state and date with one line of 10 x 25.</summary>
-    static Bon_de_commande Document(string etat, DateTime date, Fournisseur f = null)
+    internal static Bon_de_commande Document(string etat, DateTime date, Fournisseur f = null)
     {
         var bc = new Bon_de_commande { Etat_bon_commande = etat, Date_bon_commande = date, Id_fournisseur_bon_commande = (f ?? NouveauFournisseur()).Id_fournisseur, Numero_demande_achat = new Random().Next(100000, 999999) };
         bc.Ligne_bon_commandes.Add(new Ligne_bon_commande { Nom_article_lbdc = "Engrais", Qte_intrant_lbdc = 10, Prix_unitaire_ht_lbdc = 25, Prix_total_ht_lbdc = 250, Etat_livraison_lbc = "Non complete", Qualite_lbc = false });
@@ -34,7 +34,7 @@ public class AchatsTests
         return bc;
     }
 
-    static FormAccueilGestionAchat Accueil()
+    internal static FormAccueilGestionAchat Accueil()
     {
         Session.LoginAdmin("moduleGestionDesAchats");
         var home = new FormAccueilGestionAchat();
@@ -42,11 +42,11 @@ public class AchatsTests
         return home;
     }
 
-    static List<string> Cliquer(FormAccueilGestionAchat home, string bouton, DialogResult reponse = DialogResult.None) =>
+    internal static List<string> Cliquer(FormAccueilGestionAchat home, string bouton, DialogResult reponse = DialogResult.None) =>
         Session.Messages(Session.Field<RadButton>(home, bouton).PerformClick, reponse);
 
     /// <summary>Opens the goods list from the home form and selects those documents, the first one current.</summary>
-    static FormBonsDeCommandes Selectionner(FormAccueilGestionAchat home, params Bon_de_commande[] docs)
+    internal static FormBonsDeCommandes Selectionner(FormAccueilGestionAchat home, params Bon_de_commande[] docs)
     {
         Cliquer(home, "buttonListeBonsCommandeBien");
         var liste = Session.Field<FormBonsDeCommandes>(home, "formListeBC");

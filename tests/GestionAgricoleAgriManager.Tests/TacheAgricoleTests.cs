@@ -86,7 +86,7 @@ public class TacheAgricoleExecutionTests
     }
 
     /// <summary>Plans the task, prepares it from the planned one, and returns it as stored.</summary>
-    static Tache_agricole Preparer(Exploitation e)
+    internal static Tache_agricole Preparer(Exploitation e)
     {
         Tache_planifiee tp = TacheAgricoleTests.Planifier(e);
         using (var form = new FormTacheAgricole(tp.Id_tache_planifiee))

@@ -10,8 +10,8 @@ using U = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
 
 public class VentesTests
 {
-    static T Ajout<T>(T o) { U.dbContext.Add(o); U.dbContext.SaveChanges(); return o; }
-    static Client NouveauClient() => Ajout(new Client { Nom_client = Gc.Code(), Code_client = "C", Code_comptable_client = Gc.Code(), Adresse_client = "", Num_tel_client = "", Code_TVA_client = "" });
+    internal static T Ajout<T>(T o) { U.dbContext.Add(o); U.dbContext.SaveChanges(); return o; }
+    internal static Client NouveauClient() => Ajout(new Client { Nom_client = Gc.Code(), Code_client = "C", Code_comptable_client = Gc.Code(), Adresse_client = "", Num_tel_client = "", Code_TVA_client = "" });
 
     static int Lignes(Action imprimer)
     {
@@ -114,7 +114,7 @@ public class VentesTests
         Assert.False(U.dbContext.BonLivraisonProductions.Any(b => b.Id_bon_livraison == note.Id_bon_livraison));
     }
 
-    static void Choisir<T>(RadGridView grille, Func<T, bool> test) => grille.CurrentRow = grille.Rows.First(r => r.DataBoundItem is T x && test(x));
+    internal static void Choisir<T>(RadGridView grille, Func<T, bool> test) => grille.CurrentRow = grille.Rows.First(r => r.DataBoundItem is T x && test(x));
 
     [Fact]
     public void Invoice_from_a_note_with_taxes_and_stamp_then_credit_note_payment_print_and_deletion()
