@@ -212,6 +212,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.radLabel2.AutoSize = true;
             this.radLabel2.Name = "radLabel2";
             flow_groupBoxEditionRendement.Controls.Add(this.radLabel2);
+            this.spinEditorRendement.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
+            this.spinEditorRendement.DecimalPlaces = 3;
             this.spinEditorRendement.Size = new System.Drawing.Size(170, 24);
             this.spinEditorRendement.Name = "spinEditorRendement";
             flow_groupBoxEditionRendement.Controls.Add(this.spinEditorRendement);

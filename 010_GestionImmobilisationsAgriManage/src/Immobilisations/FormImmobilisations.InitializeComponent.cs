@@ -145,6 +145,8 @@ namespace GestionImmobilisationsAgriManager.Immobilisations
             this.labelValeur.Location = new System.Drawing.Point(10, 62);
             this.textBoxValeurAttribut.Location = new System.Drawing.Point(140, 60);
             this.textBoxValeurAttribut.Size = new System.Drawing.Size(200, 22);
+            this.spinEditorValeurAttribut.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
+            this.spinEditorValeurAttribut.DecimalPlaces = 2;
             this.spinEditorValeurAttribut.Location = new System.Drawing.Point(10, 90);
             this.spinEditorValeurAttribut.Size = new System.Drawing.Size(200, 24);
             this.radioButtonValeurAttributOui.Location = new System.Drawing.Point(10, 118);
@@ -218,6 +220,8 @@ namespace GestionImmobilisationsAgriManager.Immobilisations
             this.dateTimePickerCharge.Size = new System.Drawing.Size(200, 22);
             this.radLabel27.Text = "Qte Charge :";
             this.radLabel27.Location = new System.Drawing.Point(10, 122);
+            this.spinEditorQteCharge.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
+            this.spinEditorQteCharge.DecimalPlaces = 3;
             this.spinEditorQteCharge.Location = new System.Drawing.Point(140, 120);
             this.spinEditorQteCharge.Size = new System.Drawing.Size(200, 22);
             this.radLabel28.Text = "Unite Qte Charge :";
@@ -226,10 +230,14 @@ namespace GestionImmobilisationsAgriManager.Immobilisations
             this.dropDownListUniteQteCharge.Size = new System.Drawing.Size(200, 22);
             this.radLabel30.Text = "Prix Unitaire Charge :";
             this.radLabel30.Location = new System.Drawing.Point(10, 182);
+            this.spinEditorPrixUnitaireCharge.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
+            this.spinEditorPrixUnitaireCharge.DecimalPlaces = 3;
             this.spinEditorPrixUnitaireCharge.Location = new System.Drawing.Point(140, 180);
             this.spinEditorPrixUnitaireCharge.Size = new System.Drawing.Size(200, 22);
             this.radLabel14.Text = "Prix Total Charge :";
             this.radLabel14.Location = new System.Drawing.Point(10, 212);
+            this.spinEditorPrixTotalCharge.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
+            this.spinEditorPrixTotalCharge.DecimalPlaces = 3;
             this.spinEditorPrixTotalCharge.Location = new System.Drawing.Point(140, 210);
             this.spinEditorPrixTotalCharge.Size = new System.Drawing.Size(200, 22);
             this.radLabel20.Text = "Fournisseur Charge :";

@@ -142,6 +142,7 @@ namespace GestionImmobilisationsAgriManager.Interventions
             this.radDropDownListEmploye.Size = new System.Drawing.Size(200, 22);
             this.radLabel1.Text = "Nbr Heures :";
             this.radLabel1.Location = new System.Drawing.Point(10, 122);
+            this.radSpinEditorNbrHeures.DecimalPlaces = 2;
             this.radSpinEditorNbrHeures.Location = new System.Drawing.Point(140, 120);
             this.radSpinEditorNbrHeures.Size = new System.Drawing.Size(200, 22);
             this.radLabel10.Location = new System.Drawing.Point(10, 150);

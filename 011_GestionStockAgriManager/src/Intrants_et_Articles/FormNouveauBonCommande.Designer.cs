@@ -105,8 +105,10 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             this.spinEditorPrixUnitaire.DecimalPlaces = 3;
             this.spinEditorPrixUnitaire.Maximum = new decimal(100000000);
             this.spinEditorPrixUnitaire.Width = 90;
+            this.spinEditorTva.DecimalPlaces = 2;
             this.spinEditorTva.Name = "spinEditorTva";
             this.spinEditorTva.Width = 60;
+            this.spinEditorRemise.DecimalPlaces = 2;
             this.spinEditorRemise.Name = "spinEditorRemise";
             this.spinEditorRemise.Width = 60;
             this.buttonAjouterLigne.Name = "buttonAjouterLigne";
