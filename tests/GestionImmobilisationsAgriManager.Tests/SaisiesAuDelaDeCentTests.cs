@@ -27,7 +27,8 @@ public class SaisiesAuDelaDeCentTests
     [Fact]
     public void Prix_d_achat_index_et_charge_de_2_fois_150_enregistres_tels_que_saisis()
     {
-        var classe = new Type_ressource { Type_type_ressource = "TR", Libele_type_ressource = "Tracteur " + Tag };
+        // A lorry: the list of tractors would also hold the other tests' tractors, made without a tank capacity.
+        var classe = new Type_ressource { Type_type_ressource = "TR", Libele_type_ressource = "Transport " + Tag };
         U.dbContext.Add(classe);
         U.dbContext.SaveChanges();
         var container = new GestionImmobilisationsContainerForm();
@@ -35,13 +36,13 @@ public class SaisiesAuDelaDeCentTests
         Click(container, "buttonMaterieletOutil_Click");
         var form = Session.Field<FormMaterielsOutils>(container, "formMaterielOutils");
         Click(container, "radButtonAjouterMetrielsOngletMaterielsOutils_Click");
-        Session.Field<RadTextBox>(form, "textboxDesignation").Text = "Tracteur " + Tag;
-        Session.Field<RadDropDownList>(form, "dropDownTypeMateriel").Text = "Tracteur";
+        Session.Field<RadTextBox>(form, "textboxDesignation").Text = "Camion " + Tag;
+        Session.Field<RadDropDownList>(form, "dropDownTypeMateriel").Text = "Transport";
         Session.Field<RadDropDownList>(form, "dropDownListClasseEngin").SelectedValue = classe.Id_type_ressorce;
         Spin(form, "spinEditorPrixAchat").Value = 85000.5m;
         Spin(form, "spinEditorIndexCompteur").Value = 12500;
         Click(container, "radButtonEnregistrerOngletMaterielsOutils_Click");
-        var engin = U.dbContext.Engin_outils.Single(e => e.Designation_engin_outil == "Tracteur " + Tag);
+        var engin = U.dbContext.Engin_outils.Single(e => e.Designation_engin_outil == "Camion " + Tag);
 
         var liste = Session.Field<BindingSource>(form, "listeEnginBindingSource");
         liste.Position = liste.IndexOf(engin);
