@@ -290,7 +290,7 @@ namespace GestionImmobilisationsAgriManager.Immobilisations
             this.groupBoxEditionChargeEntretiens.Size = new System.Drawing.Size(370, 448);
             this.groupBoxFilter.Location = new System.Drawing.Point(10, 36);
             this.radGroupBox5.Location = new System.Drawing.Point(10, 196);
-            this.groupBoxEditionChargeEntretiens.Location = new System.Drawing.Point(10, 240);
+            this.groupBoxEditionChargeEntretiens.Location = new System.Drawing.Point(10, 466);
             this.windowChargesImmobilisations.Controls.Add(this.menuEditionCharge);
             this.windowChargesImmobilisations.Controls.Add(this.groupBoxFilter);
             this.windowChargesImmobilisations.Controls.Add(this.radGroupBox5);

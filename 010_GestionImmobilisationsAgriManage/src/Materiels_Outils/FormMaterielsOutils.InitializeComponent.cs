@@ -554,7 +554,7 @@ namespace GestionImmobilisationsAgriManager.Materiels_Outils
             this.groupBoxModeEditionRessources.Text = "Mode Edition Ressources";
             this.groupBoxModeEditionRessources.Size = new System.Drawing.Size(370, 130);
             this.radGroupBox4.Location = new System.Drawing.Point(10, 36);
-            this.groupBoxModeEditionRessources.Location = new System.Drawing.Point(10, 80);
+            this.groupBoxModeEditionRessources.Location = new System.Drawing.Point(10, 326);
             this.documentWindowRessource.Controls.Add(this.menuRessource);
             this.documentWindowRessource.Controls.Add(this.radGroupBox4);
             this.documentWindowRessource.Controls.Add(this.groupBoxModeEditionRessources);
@@ -664,7 +664,7 @@ namespace GestionImmobilisationsAgriManager.Materiels_Outils
             this.groupBoxEditionChargeEntretiens.Size = new System.Drawing.Size(370, 392);
             this.groupBoxFilter.Location = new System.Drawing.Point(10, 36);
             this.radGroupBox5.Location = new System.Drawing.Point(10, 196);
-            this.groupBoxEditionChargeEntretiens.Location = new System.Drawing.Point(10, 240);
+            this.groupBoxEditionChargeEntretiens.Location = new System.Drawing.Point(10, 486);
             this.documentWindowCharges.Controls.Add(this.menuCharge);
             this.documentWindowCharges.Controls.Add(this.radMenu2);
             this.documentWindowCharges.Controls.Add(this.groupBoxFilter);
