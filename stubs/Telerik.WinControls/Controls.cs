@@ -374,19 +374,17 @@ namespace Telerik.WinControls.UI
         public string NullText { get; set; }
         bool Bound => base.DataSource != null;
 
-        public new object DataSource { get => base.DataSource; set => base.DataSource = RadTree.ListItems(value); }
+        /// <summary>A text given to the list before its data (a saved choice) chooses its entry once the data is there.</summary>
+        public new object DataSource { get => base.DataSource; set { if (!Bound && Text.Length > 0) pendingText = Text; base.DataSource = RadTree.ListItems(value); } }
         public new RadListDataItemCollection Items => new RadListDataItemCollection(this, base.Items);
         public new RadDropDownStyle DropDownStyle
         {
             get => base.DropDownStyle == ComboBoxStyle.DropDownList ? RadDropDownStyle.DropDownList : RadDropDownStyle.DropDown;
             set => base.DropDownStyle = value == RadDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
         }
-        /// <summary>The selected entry; a bound list whose selection was not yet set from its list gives the list's current item.</summary>
-        object CurrentItem => SelectedIndex >= 0 ? base.SelectedItem
-            : Bound && DataManager != null && DataManager.Position >= 0 && DataManager.Position < DataManager.Count ? DataManager.Current : null;
         public new RadListDataItem SelectedItem
         {
-            get => RadListItems.Wrap(this, CurrentItem);
+            get => RadListItems.Wrap(this, base.SelectedItem);
             set => SelectedIndex = value == null ? -1 : Items.ToList().FindIndex(i => i == value || i.DataBoundItem != null && i.DataBoundItem == value.DataBoundItem);
         }
         /// <summary>Unbound lists give the selected item's Value, as bound lists give the ValueMember.</summary>
@@ -396,16 +394,26 @@ namespace Telerik.WinControls.UI
             set
             {
                 if (value == null) SelectedIndex = -1;
-                else if (Bound) { base.SelectedValue = value; pending = DataManager == null ? value : null; }
+                else if (Bound && (DataManager == null || base.Items.Count != DataManager.Count)) pending = value;
+                else if (Bound) base.SelectedValue = value;
                 else SelectedIndex = Items.ToList().FindIndex(i => Equals(i.Value, value));
             }
         }
-        /// <summary>A value chosen before the list is joined to its data (Mono joins it once the form gives it a binding context).</summary>
+        /// <summary>A value or text chosen before the entries are those of the list's data: Mono joins a list once the form
+        /// gives it a binding context, and refills it from a new list after the list's CurrentChanged.</summary>
         object pending;
-        protected override void OnBindingContextChanged(EventArgs e)
+        string pendingText;
+        protected override void SetItemsCore(IList items)
         {
-            base.OnBindingContextChanged(e);
-            if (pending != null && DataManager != null) { base.SelectedValue = pending; pending = null; }
+            base.SetItemsCore(items);
+            if (DataManager == null) return;
+            object value = pending;
+            string text = pendingText;
+            pending = pendingText = null;
+            if (value != null) base.SelectedValue = value;
+            else if (text != null && FindStringExact(text) >= 0) SelectedIndex = FindStringExact(text);
+            // Mono leaves a refilled list of several entries without selection: it follows the list's position.
+            else if (SelectedIndex < 0 && DataManager.Position < base.Items.Count) SelectedIndex = DataManager.Position;
         }
         public string AutoCompleteDisplayMember { get; set; }
         public string AutoCompleteValueMember { get; set; }

@@ -88,6 +88,27 @@ public class GestionImmobilisationsTests
     }
 
     [Fact]
+    public void MaterielsOutils_ModifierUnEnginGardeSaClasse()
+    {
+        // Two traction classes, one of tractors: editing lists both, after the tractor classes.
+        U.dbContext.Add(new Type_ressource { Type_type_ressource = "TR-Test", Libele_type_ressource = "Moissonneuse " + Tag });
+        U.dbContext.SaveChanges();
+        var classe = new Type_ressource { Type_type_ressource = "TR-Test", Libele_type_ressource = "Tracteur 4RM " + Tag };
+        U.dbContext.Add(classe);
+        U.dbContext.SaveChanges();
+        var engin = new Engin_outil { Designation_engin_outil = "ZZ Tracteur " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1, Capacite_reservoir_engin = 100, Id_type_ressorce = classe.Id_type_ressorce };
+        U.dbContext.Add(engin);
+        U.dbContext.SaveChanges();
+        var container = Container();
+        Click(container, "buttonMaterieletOutil_Click");
+        var form = Field<FormMaterielsOutils>(container, "formMaterielOutils");
+        Field<BindingSource>(form, "listeEnginBindingSource").Position = Field<BindingSource>(form, "listeEnginBindingSource").IndexOf(engin);
+        Click(container, "radButtonModifierMaterielsOngletMaterielsOutils_Click");
+        Assert.Equal(classe.Id_type_ressorce, Field<RadDropDownList>(form, "dropDownListClasseEngin").SelectedValue);
+        container.Close();
+    }
+
+    [Fact]
     public void Irrigation_CreerModifierSupprimerEtRapport()
     {
         var container = Container();

@@ -81,6 +81,19 @@ public class ProductionTests
     }
 
     [Fact]
+    public void Saved_plan_keeps_its_market_when_it_is_modified()
+    {
+        Session.LoginAdmin("moduleGestionProduction");
+        Plan_semi_plantation psp = null;
+        foreach (string marche in new[] { "Local", "Export" })
+            U.dbContext.Add(psp = new Plan_semi_plantation { Libelle_plan_semi_plantation = Nom(), Date_debut_plan_semi_plantation = DateTime.Today, Date_fin_plan_semi_plantation = DateTime.Today.AddDays(90), Statut_plan_semi_plantation = "Planifié", Marche_plan_semi_plantation = marche });
+        U.dbContext.SaveChanges();
+        using (var form = Ouvrir(psp, null))
+            Assert.True(form.enregistrerPSP());
+        Assert.Equal("Export", new AgriManagerDbContext().Plan_semi_plantations.Single(p => p.Id_plan_semi_plantation == psp.Id_plan_semi_plantation).Marche_plan_semi_plantation);
+    }
+
+    [Fact]
     public void Lot_is_cancelled_with_a_note_once_duplicated_and_a_new_lot_deleted()
     {
         Session.LoginAdmin("moduleGestionProduction");

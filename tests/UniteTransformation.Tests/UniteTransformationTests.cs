@@ -133,6 +133,21 @@ public class UniteTransformationTests
     }
 
     [Fact]
+    public void Transfer_without_a_tank_chosen_is_refused()
+    {
+        Citerne(300, "N");
+        int avant = new AgriManagerDbContext().Transvasements.Count();
+        using (var form = new FormTransvasement())
+        {
+            form.Show();
+            form.modeNouveauTransvasement(true);
+            Session.Field<RadButton>(form, "buttonValiderAjoutNouvTrans").PerformClick();
+            Assert.Equal("Merci de choisir une citerne à transvaser !", Session.Field<ErrorProvider>(form, "errorProvider1").GetError(Session.Field<RadDropDownList>(form, "dropDownListCitTransvaser")));
+        }
+        Assert.Equal(avant, new AgriManagerDbContext().Transvasements.Count());
+    }
+
+    [Fact]
     public void Register_entry_is_created_listed_and_deleted()
     {
         string lot = "LR-" + Guid.NewGuid().ToString("N").Substring(0, 8);
