@@ -229,6 +229,9 @@ namespace Telerik.WinControls.UI
             current = row;
             if (g.template == MasterTemplate) ShowChildren();
             CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(row));
+            // Mono's CurrencyManager raises no CurrentChanged when its list empties (.NET's does): the grid's BindingSource raises it.
+            if (row == null && g.DataSource is BindingSource b && b.Count == 0)
+                typeof(BindingSource).GetMethod("OnCurrentChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
         }
 
         internal void Selected(GridViewTemplate t) { if (t == MasterTemplate && current != null) SelectionChanged?.Invoke(this, EventArgs.Empty); }
@@ -326,9 +329,10 @@ namespace Telerik.WinControls.UI
         internal void Bind(object value)
         {
             // A BindingSource given a new list is bound again, so that the columns find the new items' fields.
-            if (watched != null) { watched.DataSourceChanged -= Rebind; watched.ListChanged -= Retyped; }
+            if (watched != null) { watched.DataSourceChanged -= Rebind; watched.ListChanged -= Retyped; watched.CurrencyManager.ListChanged -= Resetting; }
             watched = value as BindingSource;
-            if (watched != null) { watched.DataSourceChanged += Rebind; watched.ListChanged += Retyped; }
+            // Resetting runs before the view's handler (the view binds below), Retyped after the BindingSource's CurrencyManager.
+            if (watched != null) { watched.DataSourceChanged += Rebind; watched.ListChanged += Retyped; watched.CurrencyManager.ListChanged += Resetting; }
             object list = RadTree.ToList(value);
             if (list is IList l && !(list is IBindingList) && SortDescriptors.Count > 0) list = SortDescriptors.Sort(l, n => Columns[n]?.FieldName is string f && f.Length > 0 ? f : n);
             table.AutoGenerateColumns = AutoGenerateColumns;
@@ -380,8 +384,20 @@ namespace Telerik.WinControls.UI
             Bound(() => { table.DataSource = null; table.DataSource = list; });
         }
 
-        /// <summary>A BindingSource without data takes the type of the first item added to it: the columns then find its fields.</summary>
-        void Retyped(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && watched.DataSource == null) Rebind(sender, e); }
+        /// <summary>While the view refills its rows from a changed list (this handler runs before the view's), row events wait.</summary>
+        void Resetting(object sender, ListChangedEventArgs e)
+        {
+            if (!binding && e.ListChangedType is not (ListChangedType.ItemAdded or ListChangedType.ItemDeleted or ListChangedType.ItemChanged)) binding = resetting = true;
+        }
+        bool resetting;
+
+        /// <summary>A BindingSource without data takes the type of the first item added to it: the columns then find its fields.
+        /// Once the view holds the changed list's rows, the current row is reported: the first one, or none.</summary>
+        void Retyped(object sender, ListChangedEventArgs e)
+        {
+            if (resetting) { binding = resetting = false; owner?.RowMoved(table); owner?.Selected(this); }
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && watched.DataSource == null) Rebind(sender, e);
+        }
         void Rebind(object sender, EventArgs e) => Bound(() => { table.DataSource = null; table.DataSource = watched; });
 
         public bool AutoGenerateColumns { get; set; } = true;

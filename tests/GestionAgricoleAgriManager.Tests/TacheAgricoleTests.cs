@@ -125,6 +125,38 @@ public class TacheAgricoleExecutionTests
     }
 
     [Fact]
+    public void Annuler_une_journee_puis_preparer_sans_tache_planifiee()
+    {
+        var e = new Exploitation();
+        Tache_agricole ta = Preparer(e);
+        int tj = ta.Tache_journalieres.Single().Id_tache_journaliere;
+        U.compteConnecte.Ids_produits_parcelle_compte = (U.compteConnecte.Ids_produits_parcelle_compte ?? "") + "|" + string.Join("|", e.Plantations.Select(p => p.Id_parcelle));
+        U.dbContext.SaveChanges();
+        using (var form = new FormProgJour())
+        {
+            Etape("programme", () => form.Show());
+            Champ<RadDateTimePicker>(form, "dateTimePickerDateProgrammeJour").Value = e.DateTravail;
+            var grille = Champ<RadGridView>(form, "gridViewProgJour");
+            grille.CurrentRow = grille.Rows.First(r => (int)r.Cells["id_tache_journaliere"].Value == tj);
+            // Cancelled, the day leaves the programme: the current row is the first one left, or none.
+            Assert.Equal(new[] { " Etes vous sûre de vouloir annuler cette tâche ?" }, Repondre(DialogResult.Yes, () => Clic(form, "buttonAnnulerTache_Click")));
+            Assert.Equal("Annulée", new AgriManagerDbContext().Tache_journalieres.Single(t => t.Id_tache_journaliere == tj).Statu_tache_journaliere);
+            Assert.Equal(grille.Rows.FirstOrDefault(), grille.CurrentRow);
+        }
+        // The planned tasks filtered down to none: none is chosen to be prepared.
+        using (var conteneur = new GestionAgricoleAgriManager.FormGestionAgricoleContainer())
+        {
+            conteneur.Show();
+            conteneur.afficherPlanification();
+            var form = Champ<FormPlanification>(conteneur, "formPlanification");
+            Assert.NotEqual(-1, form.idTachePlanifieeCourante);
+            Champ<RadDateTimePicker>(form, "dateTimePikerDebut").Value = Champ<RadDateTimePicker>(form, "dateTimePikerFin").Value = DateTime.Today.AddYears(20);
+            Clic(form, "buttonFiltrer_Click");
+            Assert.Equal(new[] { "Pas de tache planifiée choisie !" }, Repondre(DialogResult.OK, () => Clic(conteneur, "radButtonPreparerTacheOngletPlanification_Click")));
+        }
+    }
+
+    [Fact]
     public void Preparer_puis_executer_une_journee()
     {
         var e = new Exploitation();
