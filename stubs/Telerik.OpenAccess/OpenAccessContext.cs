@@ -136,12 +136,16 @@ namespace Telerik.OpenAccess
             if (changed) ResetNavs(s, false);
         }
 
-        /// <summary>Navigation members read again on next access; those the user changed stay.</summary>
-        void ResetNavs(EntityState s, bool collections)
+        /// <summary>Navigation members read again on next access; those the user changed stay. A plain
+        /// instance created by the caller cannot load lazily: it reads them again at once (its
+        /// collections only when rows of their type were written, if <paramref name="written"/> is given).</summary>
+        void ResetNavs(EntityState s, bool collections, ICollection<Model> written = null)
         {
-            if (!SetSm(s, null, true)) return;
+            bool lazy = SetSm(s, null, true);
             foreach (var n in s.M.Navs)
-                if (n.IsColl ? collections : ReferenceEquals(s.M.RawNav(n, s.Obj), s.NavSnap[n.Index])) s.Loaded[n.Index] = false;
+                if (n.IsColl ? collections : ReferenceEquals(s.M.RawNav(n, s.Obj), s.NavSnap[n.Index]))
+                    if (lazy) s.Loaded[n.Index] = false;
+                    else if ((n.IsColl ? s.M.CollFk(n) : n.Fk) != null && (!n.IsColl || written == null || written.Contains(n.Target))) LoadNav(s, n);
         }
 
         /// <summary>Gives a loaded object the state manager (null to release it); false when the
@@ -251,11 +255,28 @@ namespace Telerik.OpenAccess
             var m = Model.For(entity.GetType());
             if (m == null) { if (entity is IEnumerable e) foreach (var o in e.Cast<object>().ToList()) Add(o); return; }
             var s = StateOf(entity);
-            if (s != null) { s.Deleted = false; return; }
+            if (s != null) { s.Deleted = false; Resolve(entity); return; }
             if (Foreign(entity)) { AttachCopy(entity); return; }
             s = new EntityState { M = m, Obj = entity, New = true, NavSnap = new object[m.Navs.Count], Loaded = Enumerable.Repeat(true, m.Navs.Count).ToArray() };
             byObj[entity] = s;
             SetSm(s, sm);
+            Resolve(entity);
+        }
+
+        /// <summary>A new object (added, or in a tracked object's collection) gets its references
+        /// from its ids, and its ids from references to saved objects, as loaded objects do.</summary>
+        internal void Resolve(object o)
+        {
+            var s = StateOf(o);
+            if (o == null || s?.New == false || s == null && Foreign(o)) return;
+            var m = Model.For(o.GetType());
+            foreach (var n in m.Navs)
+            {
+                if (n.IsColl || n.Fk == null || n.Target == null) continue;
+                var v = m.RawNav(n, o); var fk = n.Fk.Get(o);
+                if (v != null) { if (StateOf(v)?.New == false) n.Fk.Set(o, Conv(n.Target.Key.Get(v), n.Fk.Type)); }
+                else if (fk != null && !Equals(fk, Conv(null, n.Fk.Type)) && (v = Find(n.Target, fk)) != null) { m.SetNav(n, o, v); if (s != null) s.NavSnap[n.Index] = v; }
+            }
         }
 
         public void Delete(object entity)
@@ -263,8 +284,7 @@ namespace Telerik.OpenAccess
             if (entity == null) return;
             var m = Model.For(entity.GetType());
             if (m == null) { if (entity is IEnumerable e) foreach (var o in e.Cast<object>().ToList()) Delete(o); return; }
-            var s = StateOf(entity) ?? (Foreign(entity) ? StateOf(Find(m, m.Key.Get(entity))) : null);
-            if (s == null) return;
+            var s = StateOf(entity) ?? StateOf(Find(m, m.Key.Get(entity))) ?? throw new InvalidOperationException("No row to delete in " + m.Table + " with key " + m.Key.Get(entity));
             if (s.New) Detach(s); else s.Deleted = true;
         }
 
@@ -381,29 +401,17 @@ namespace Telerik.OpenAccess
                 throw;
             }
             finally { tx = null; txConn.Dispose(); txConn = null; }
+            var written = new HashSet<Model>(byObj.Values.Where(s => s.New || s.Deleted || IsDirty(s)).Select(s => s.M));
             foreach (var s in byObj.Values.ToList())
             {
                 if (s.Deleted) { Detach(s); continue; }
                 if (s.New) { s.New = false; Map(s.M)[KeyOf(s)] = s; }
                 s.Snap = s.M.Cols.Select(c => c.Get(s.Obj)).ToArray();
                 for (int i = 0; i < s.NavSnap.Length; i++) if (s.Loaded[i] && !s.M.Navs[i].IsColl) s.NavSnap[i] = s.M.RawNav(s.M.Navs[i], s.Obj);
-                ResetNavs(s, true);
-                if (!SetSm(s, null, true)) FillRefs(s);
             }
+            // Once every saved object has its key and the deleted ones are gone.
+            foreach (var s in byObj.Values.ToList()) ResetNavs(s, true, written);
             scope.Clear();
-        }
-
-        /// <summary>An object created by the caller cannot load lazily: once saved, its references
-        /// are set from its foreign keys.</summary>
-        void FillRefs(EntityState s)
-        {
-            foreach (var n in s.M.Navs)
-            {
-                if (n.IsColl || n.Fk == null || n.Target == null) continue;
-                var fk = n.Fk.Get(s.Obj); var v = s.M.RawNav(n, s.Obj);
-                if (v != null && Equals(Conv(n.Target.Key.Get(v), n.Fk.Type), fk)) continue;
-                s.M.SetNav(n, s.Obj, s.NavSnap[n.Index] = Find(n.Target, fk));
-            }
         }
 
         public void ClearChanges()
@@ -587,7 +595,13 @@ namespace Telerik.OpenAccess.SPI.dataobjects
             if (m is Nav n) ctx.NavSet(ctx.StateOf(pc), n);
         }
 
-        public bool IsLoaded(PersistenceCapable pc, int f) => !(M(pc, f) is Nav n) || ctx.IsLoaded(ctx.StateOf(pc), n);
+        public bool IsLoaded(PersistenceCapable pc, int f)
+        {
+            if (!(M(pc, f) is Nav n)) return true;
+            if (!ctx.IsLoaded(ctx.StateOf(pc), n)) return false;
+            if (n.IsColl) foreach (var o in (IEnumerable)n.Field.GetValue(pc) ?? new object[0]) ctx.Resolve(o);
+            return true;
+        }
         public T GetField<T>(PersistenceCapable pc, int f, T cur) => cur;
         public T? GetNullableField<T>(PersistenceCapable pc, int f, T? cur) where T : struct => cur;
         public string GetStringField(PersistenceCapable pc, int f, string cur) => cur;
@@ -639,6 +653,7 @@ namespace Telerik.OpenAccess.SPI.dataobjects
         {
             var s = ctx.StateOf(owner);
             if (s != null && !ctx.IsLoaded(s, s.M.Navs[nav])) ctx.LoadNav(s, s.M.Navs[nav]);
+            else if (s != null && s.M.Navs[nav].IsColl && s.M.Navs[nav].Field?.GetValue(owner) is IEnumerable l) foreach (var o in l) ctx.Resolve(o);
         }
     }
 }
