@@ -18,8 +18,8 @@ GRANT ALL PRIVILEGES ON agrimanager.* TO 'agrimanager'@'localhost';
 GRANT ALL PRIVILEGES ON agrimanager.* TO 'agrimanager'@'127.0.0.1';
 FLUSH PRIVILEGES;
 SQL
-$SUDO mariadb agrimanager < schema.sql
-for f in schema-*.sql; do [ -e "$f" ] && $SUDO mariadb agrimanager < "$f"; done
-for f in procedures/*.sql; do [ -e "$f" ] && { $SUDO mariadb agrimanager < "$f" || { echo "failed: $f" >&2; exit 1; }; }; done
-$SUDO mariadb agrimanager < seed.sql
+$SUDO mariadb --default-character-set=utf8mb4 agrimanager < schema.sql
+for f in schema-*.sql; do [ -e "$f" ] && $SUDO mariadb --default-character-set=utf8mb4 agrimanager < "$f"; done
+for f in procedures/*.sql; do [ -e "$f" ] && { $SUDO mariadb --default-character-set=utf8mb4 agrimanager < "$f" || { echo "failed: $f" >&2; exit 1; }; }; done
+$SUDO mariadb --default-character-set=utf8mb4 agrimanager < seed.sql
 echo "database agrimanager ready"

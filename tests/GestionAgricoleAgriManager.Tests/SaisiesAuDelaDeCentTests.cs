@@ -28,7 +28,7 @@ public class SaisiesAuDelaDeCentTests
         db.SaveChanges();
         var jour = new Tache_journaliere { Id_tache_agricole = tache.Id_tache_agricole, Date_tache_journaliere = e.DateTravail, Statu_tache_journaliere = "Attend Pré-Validation", Coeficient_journee_tache_journaliere = 1 };
         db.Add(jour);
-        var parcelles = e.Plantations.Select(p => new Produit_parcelle_tache_agricole { Id_tache_agricole = tache.Id_tache_agricole, Id_produit_parcelle = p.Id_produit_parcelle, Prorata = 0.5 }).ToArray();
+        var parcelles = e.Plantations.Select(p => new Produit_parcelle_tache_agricole { Id_tache_agricole = tache.Id_tache_agricole, Id_produit_parcelle = p.Id_produit_parcelle, Parcelle_produit_parcelle_tache_agricole = "P" + p.Id_produit_parcelle, Prorata = 0.5 }).ToArray();
         foreach (var p in parcelles) db.Add(p);
         db.SaveChanges();
         db.Add(new Tache_journaliere_PPTA { Id_tacheJournaliere = jour.Id_tache_journaliere, Id_ppta = parcelles[0].Id_produit_parcelle_tache_agricole, Prorata_TJPPTA = 0.5, Quantite_trv_TJPPTA = 120, Tag_produit_principal_TJPPTA = true });
