@@ -14,6 +14,17 @@ public class ProductionTests
     static void Click(object form, string name) => Session.Field<RadMenuItem>(form, name).PerformClick();
     static void Button(object form, string name) => Session.Field<RadButton>(form, name).PerformClick();
 
+    /// <summary>The plans' lots take the second variety and the orders the first active crop and client: made here when the database has none.</summary>
+    static ProductionTests()
+    {
+        Session.LoginAdmin("moduleGestionProduction");
+        var db = new AgriManagerDbContext();
+        var culture = new Culture { Lib_culture = "Tomate " + Nom(), Tag_active = 1 };
+        for (int i = db.Varietes.Count(); i < 2; i++) db.Add(new Variete { Lib_variete = "Variété " + Nom(), Culture = culture, Tag_active = 1 });
+        if (!db.Clients.Any()) db.Add(new Client { Nom_client = "Client " + Nom(), Code_client = "C", Code_comptable_client = Nom(), Adresse_client = "", Num_tel_client = "", Code_TVA_client = "" });
+        db.SaveChanges();
+    }
+
     /// <summary>Creates through FormNouveauPSP a plan with one lot per harvest count given.</summary>
     static Plan_semi_plantation NouveauPlan(string libelle, params int[] recoltes)
     {
