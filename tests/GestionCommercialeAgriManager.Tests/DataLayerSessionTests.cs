@@ -6,12 +6,12 @@ using GestionCommercialeAgriManager;
 using Telerik.WinControls.UI;
 using TestsCommon;
 using Xunit;
+using static VentesTests;
 using U = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
 
 /// <summary>Objects made earlier in the same session (no reload in between), as a user works.</summary>
 public class DataLayerSessionTests
 {
-    static T Ajout<T>(T o) { U.dbContext.Add(o); U.dbContext.SaveChanges(); return o; }
     static void Choisir<T>(RadGridView grille, Func<T, bool> test) => grille.CurrentRow = grille.Rows.First(r => r.DataBoundItem is T x && test(x));
 
     /// <summary>Invoices a validated note of 150 through the invoicing form; returns the invoice made.</summary>
@@ -30,8 +30,6 @@ public class DataLayerSessionTests
         Assert.Empty(Session.Messages(() => Gc.Clic(c, "radButtonEnregistrerOngletFact")));
         return U.dbContext.FactureVenteProductions.Single(f => f.Id_client_facture_vp == client.Id_client && f.Tag_facture_avoir == false);
     }
-
-    static Client NouveauClient() => Ajout(new Client { Nom_client = Gc.Code(), Code_client = "C", Code_comptable_client = Gc.Code(), Adresse_client = "", Num_tel_client = "", Code_TVA_client = "" });
 
     [Fact]
     public void Invoice_made_in_the_session_is_paid_in_two_instalments_and_no_more()
