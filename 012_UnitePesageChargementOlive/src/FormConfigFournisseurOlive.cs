@@ -106,6 +106,7 @@ namespace UnitePesageChargementOlive
             textBoxAdresse.Clear();
             textBoxNumCarte.Clear();
             textBoxEmail.Clear();
+            dropDownType.Text = "Fournisseur";
             errorProvider1.Clear();
 
         }
@@ -251,6 +252,7 @@ namespace UnitePesageChargementOlive
             textBoxAdresse.Text = fournisseurCourant.Adresse_fournisseur_olive;
             textBoxNumCarte.Text = fournisseurCourant.Num_carte_fournisseur_olive;
             textBoxEmail.Text = fournisseurCourant.Mail_fournisseur_olive;
+            dropDownType.Text = fournisseurCourant.Tag_transporteur == true ? "Transporteur" : "Fournisseur";
          
             //charger liste olive
             List<Olive_fournisseur> olives = new List<Olive_fournisseur>();
