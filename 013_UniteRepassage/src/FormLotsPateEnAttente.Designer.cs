@@ -389,7 +389,7 @@ namespace UniteRepassage
             this.spinEditorPoidsGrignon.TabIndex = 1;
             this.spinEditorPoidsGrignon.TabStop = false;
             this.spinEditorPoidsGrignon.TextAlignment = System.Windows.Forms.HorizontalAlignment.Right;
-            this.spinEditorPoidsGrignon.Click += new System.EventHandler(this.spinEditorPoids_ValueChanged);
+            this.spinEditorPoidsGrignon.ValueChanged += new System.EventHandler(this.spinEditorPoids_ValueChanged);
             // 
             // spinEditorPoidsMargin
             // 

@@ -252,6 +252,7 @@ namespace UniteRepassage
 
         private void spinEditorPoids_ValueChanged(object sender, EventArgs e)
         {
+            totalPoidsSortie = spinEditorPoidsGrignon.Value + spinEditorPoidsMargin.Value + spinEditorPoidshuile.Value;
             refreshLabelTotalPoidsSortie();
         }
 

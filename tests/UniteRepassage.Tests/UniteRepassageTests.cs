@@ -19,7 +19,7 @@ public class UniteRepassageTests
     static Campagne Courante() => U.dbContext.Campagnes.First(c => c.Tag_campagne_courante == 1);
 
     /// <summary>Runs the action; the first open form of type T that passes the filter is handed to onShown.</summary>
-    static void PendantDialogue<T>(Action action, Action<T> onShown, Func<T, bool> filtre = null) where T : Form
+    internal static void PendantDialogue<T>(Action action, Action<T> onShown, Func<T, bool> filtre = null) where T : Form
     {
         bool fait = false;
         var timer = new Timer { Interval = 100 };
@@ -39,7 +39,7 @@ public class UniteRepassageTests
     static void Repondre(DialogResult reponse, Action action) =>
         PendantDialogue<Form>(action, f => f.DialogResult = reponse, f => f.GetType().Name == "MessageBoxForm");
 
-    static void Clic(object form, string handler) =>
+    internal static void Clic(object form, string handler) =>
         form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
 
     static LigneStockProduction LigneStock(AgriManagerDbContext ctx, string prefixe) =>
