@@ -383,7 +383,7 @@ namespace UniteRepassage
                 }
                 else
                 {
-                    lfomo.Type_heure_supp = (string)dropDownTypeHeuresSuppMO.SelectedValue;
+                    lfomo.Type_heure_supp = ((Am_configuration)amConfigurationBindingSource.Current).Nom_configuration;
                     type = lfomo.Type_heure_supp.Trim();
                     // This turns the display key into its coefficient key by replacing the
                     // 4-character "nom_" prefix. Example: "nom_TypeHeureSupp1" becomes

@@ -1,0 +1,49 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AgriManagerDbOrm;
+using Telerik.WinControls.UI;
+using TestsCommon;
+using UniteRepassage;
+using Xunit;
+using U = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
+
+public class FormNouvelleChargeUniteRepassageTests
+{
+    public FormNouvelleChargeUniteRepassageTests()
+    {
+        if (U.compteConnecte == null) Session.LoginAdmin("moduleHuillerieUniteRepassage");
+    }
+
+    [Fact]
+    public void Ouvrier_avec_heures_supplementaires_compte_leur_coefficient()
+    {
+        string suffixe = Guid.NewGuid().ToString("N").Substring(0, 8);
+        var heuresSupp = new Am_configuration { Nom_configuration = "nom_TypeHeureSupp" + suffixe, Valeur_configuration = "Nuit" };
+        U.dbContext.Add(heuresSupp);
+        U.dbContext.Add(new Am_configuration { Nom_configuration = "coef_TypeHeureSupp" + suffixe, Valeur_configuration = "2" });
+        var type = new Type_ressource { Type_type_ressource = "MO-" + suffixe, Libele_type_ressource = "Main d'oeuvre" };
+        U.dbContext.Add(type);
+        U.dbContext.SaveChanges();
+        var employe = new Employe { Nom_employe = "Ouvrier " + suffixe, Matricule_employe = "T02", Tag_actif = 1, Cout_horaire = 10, Type_employe = type.Type_type_ressource, Id_type_ressorce = type.Id_type_ressorce };
+        U.dbContext.Add(employe);
+        U.dbContext.SaveChanges();
+
+        using (var form = new FormNouvelleChargeUniteRepassage())
+        {
+            form.Show();
+            Session.Field<RadTextBox>(form, "textBoxLibeleCharge").Text = "MO " + suffixe;
+            Session.Field<RadDropDownList>(form, "dropDownListTypeCharge").Text = "Main Oeuvre";
+            BindingSource types = Session.Field<BindingSource>(form, "typeressourceBindingSource");
+            types.Position = types.List.Cast<Type_ressource>().ToList().FindIndex(t => t.Id_type_ressorce == type.Id_type_ressorce);
+            UniteRepassageTests.Clic(form, "buttonMenuAjoutOuvrierFOMO_Click");
+            Session.Field<RadSpinEditor>(form, "spinEditorNbrHeureNormal").Value = 8;
+            Session.Field<RadSpinEditor>(form, "spinEditorNbrHeureSupp").Value = 3;
+            Session.Field<RadDropDownList>(form, "dropDownTypeHeuresSuppMO").SelectedValue = heuresSupp.Id_configuration;
+            UniteRepassageTests.Clic(form, "buttonMenuValiderAjoutOuvrierFOMO_Click");
+            Session.Field<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick();
+        }
+        // (8 normal hours + 3 overtime hours × 2) × 10 an hour.
+        Assert.Equal(140, new AgriManagerDbContext().ChargeUniteRepassages.Single(c => c.IdActeurCUR == employe.Id_employe).CoutTotalCUR);
+    }
+}
