@@ -437,6 +437,7 @@ namespace UniteRepassage
             this.gridViewMO.MasterTemplate.EnableSorting = true;
             this.gridViewMO.MasterTemplate.ShowFilteringRow = false;
             this.gridViewMO.Name = "gridViewMO";
+            this.gridViewMO.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridViewMO.ReadOnly = true;
             // 
             // 
