@@ -310,8 +310,8 @@ namespace DonneesTechniques
                 case "Rapport Quantité Huile par bloc":
                     this.rapportCourant = new DonneesTechniques.NewReports.RapportHuileParBloc();
 
-                    this.rapportCourant.ReportParameters["dateDebut"].Value = radDateTimePickerDebut.Value;
-                    this.rapportCourant.ReportParameters["dateFin"].Value = radDateTimePickerFin.Value;
+                    this.rapportCourant.ReportParameters["DateDebut"].Value = radDateTimePickerDebut.Value;
+                    this.rapportCourant.ReportParameters["DateFin"].Value = radDateTimePickerFin.Value;
 
                     // Uses the same season binding source as the intrants reports, under this
                     // report's own parameter name.

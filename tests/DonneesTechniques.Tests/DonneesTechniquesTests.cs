@@ -15,7 +15,7 @@ public class DonneesTechniquesTests
 {
     static readonly DateTime jour = new DateTime(2026, 3, 14);
 
-    static AccueilDonneesTechniques Ouvrir()
+    internal static AccueilDonneesTechniques Ouvrir()
     {
         Session.LoginAdmin("moduleDonneesTechEco");
         var form = new AccueilDonneesTechniques();
@@ -24,7 +24,7 @@ public class DonneesTechniquesTests
     }
 
     /// <summary>Picks the entry in the list and presses its preview button.</summary>
-    static Telerik.Reporting.Report Apercu(AccueilDonneesTechniques form, string liste, string bouton, string rapport)
+    internal static Telerik.Reporting.Report Apercu(AccueilDonneesTechniques form, string liste, string bouton, string rapport)
     {
         var list = Session.Field<ListBox>(form, liste);
         Session.Field<TabControl>(form, "radPageView1").SelectedTab = (TabPage)list.Parent;
@@ -36,14 +36,14 @@ public class DonneesTechniquesTests
     /// <summary>Presses the button; the job must show no message.</summary>
     static void Clic(AccueilDonneesTechniques form, string bouton) => Assert.Empty(Session.Messages(() => Session.Field<Button>(form, bouton).PerformClick()));
 
-    static void Periode(AccueilDonneesTechniques form, DateTime debut, DateTime fin)
+    internal static void Periode(AccueilDonneesTechniques form, DateTime debut, DateTime fin)
     {
         Session.Field<DateTimePicker>(form, "radDateTimePickerFin").Value = fin;
         Session.Field<DateTimePicker>(form, "radDateTimePickerDebut").Value = debut;
         Clic(form, "buttonAppliquerFiltrePeriodeParametre");
     }
 
-    static DataTable Lignes(AccueilDonneesTechniques form) => Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(form, "reportViewer1").Data;
+    internal static DataTable Lignes(AccueilDonneesTechniques form) => Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(form, "reportViewer1").Data;
 
     [Fact]
     public void Daily_activity_report_lists_the_day_tasks_and_shows_costs_to_an_allowed_account()

@@ -10,13 +10,13 @@ namespace DonneesTechniques.NewReports
             var source = new Telerik.Reporting.OpenAccessDataSource();
             source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
             source.ObjectContextMember = "ProcTotauxProductionOliveHuileParBloc";
-            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateDebut", typeof(System.DateTime?), "= Parameters.dateDebut.Value"));
-            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateFin", typeof(System.DateTime?), "= Parameters.dateFin.Value"));
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateDebut", typeof(System.DateTime?), "= Parameters.DateDebut.Value"));
+            source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateFin", typeof(System.DateTime?), "= Parameters.DateFin.Value"));
             source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("idCampagne", typeof(int?), "= Parameters.campagnesList.Value"));
             this.DataSource = source;
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateDebut", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateFin", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "campagnesList", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "DateDebut", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "DateFin", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "campagnesList", Text = "Campagne", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true, Visible = true });
             this.ReportParameters["campagnesList"].AvailableValues.DisplayMember = "Lib_campagne";
             this.ReportParameters["campagnesList"].AvailableValues.ValueMember = "Id_campagne";
             this.Name = "RapportHuileParBloc";

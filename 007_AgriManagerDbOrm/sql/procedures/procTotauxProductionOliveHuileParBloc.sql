@@ -1,5 +1,5 @@
 -- Olive received and oil produced per farm block in a period, the oil of each extracted lot shared
--- among its loads by net weight; all campaigns while idCampagne is NULL (RapportHuileParBloc).
+-- among its loads by net weight, cancelled and parent lots aside; all campaigns while idCampagne is NULL (RapportHuileParBloc).
 CREATE OR REPLACE PROCEDURE procTotauxProductionOliveHuileParBloc(IN dateDebut DATETIME, IN dateFin DATETIME, IN idCampagne INT)
 SELECT c.Bloc_Agricole AS bloc_Agricole, c.Id_ppc AS id_ppc, SUM(c.Poids_net) AS poids_net,
        SUM(c.Poids_net * l.Poids_Net_Huile / NULLIF(l.Poids_Net_Olive, 0)) AS qte_huile,
@@ -8,6 +8,6 @@ FROM Chargement_Olive c
 LEFT JOIN Lot_Olive_Huile l ON l.Id_Lot_Olive_Huile = c.Id_Lot_Olive_Huile
 WHERE c.Date_entree >= dateDebut AND c.Date_entree <= dateFin
   AND (idCampagne IS NULL OR c.Id_campagne = idCampagne)
-  AND (c.Tag_lot_parent IS NULL OR c.Tag_lot_parent = 0)
+  AND (c.Tag_lot_parent IS NULL OR c.Tag_lot_parent = 0) AND COALESCE(c.Statu_Olive, '') NOT LIKE '%Annulé%'
 GROUP BY c.Bloc_Agricole, c.Id_ppc
 ORDER BY c.Bloc_Agricole;
