@@ -29,4 +29,28 @@ public class AccueilDonneesTechniquesTests
             Assert.Equal(1000.0, Lignes(form).Rows.Cast<DataRow>().Single(r => (string)r["bloc_Agricole"] == bloc)["poids_net"]);
         }
     }
+
+    [Fact]
+    public void Machine_costs_give_each_machine_its_charges_hours_and_cost_per_hour()
+    {
+        var tracteur = new Engin_outil { Designation_engin_outil = "Tracteur " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1 };
+        U.dbContext.Add(tracteur);
+        U.dbContext.SaveChanges();
+        U.dbContext.Add(new Charge_materiel { Id_engin_outil = tracteur.Id_engin_outil, Date_charge_materiel = jour, Type_charge_materiel = "Entretien", Prix_total_ttc_charge_materiel = 300 });
+        var tj = new Tache_journaliere { Date_tache_journaliere = jour, Statu_tache_journaliere = "Validée" };
+        var fiche = new Fiche_ordre_traction_TJA { Statu = "Validée" };
+        fiche.Ligne_fiche_ordre_tractions.Add(new Ligne_fiche_ordre_traction { Id_tracteur = tracteur.Id_engin_outil, NbrHeure_traction_fiche_ordre_traction = 6 });
+        tj.Fiche_ordre_traction_TJAs.Add(fiche);
+        U.dbContext.Add(tj);
+        U.dbContext.SaveChanges();
+        using (var form = Ouvrir())
+        {
+            Apercu(form, "listBoxCouts", "buttonApercuCouts", "Charges, nbr Heures et coût/H des Engins");
+            Periode(form, jour.AddDays(-1), jour.AddDays(1));
+            DataRow ligne = Lignes(form).Rows.Cast<DataRow>().Single(r => (string)r["designation_engin_outil"] == tracteur.Designation_engin_outil);
+            Assert.Equal(300.0, ligne["total_charges"]);
+            Assert.Equal(6.0, ligne["nbr_heures"]);
+            Assert.Equal(50.0, ligne["cout_heure"]);
+        }
+    }
 }

@@ -1,4 +1,4 @@
--- The interventions on the machines within the period, with the employees and their hours (RapportCoutsDesEngins).
+-- The interventions on the machines within the period, with the employees and their hours (RapportInterventionsEngins).
 CREATE OR REPLACE PROCEDURE procInterventionsEngin(IN dateDeb DATETIME, IN dateFin DATETIME)
 SELECT i.Numero_intervention AS numero_intervention, i.Date_intervention AS date_intervention, i.Type_intervention AS type_intervention,
        i.Libelle_intervention AS libelle_intervention, eo.Designation_engin_outil AS designation_engin_outil,
