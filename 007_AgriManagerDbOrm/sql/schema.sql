@@ -1439,7 +1439,7 @@ CREATE TABLE `LigneStockProduction` (
   `Nombre_pieces_stockes_produit` INT NULL,
   `Prix_unitaire_entree_pmp` DOUBLE NULL,
   `Quantit_stocke_produit` DOUBLE NULL,
-  `Tag_actif` TINYINT(1) NULL,
+  `Tag_actif` TINYINT(1) NULL DEFAULT 1,
   `Tag_sous_produit` TINYINT(1) NULL,
   `Type_produit_stocke` TEXT NULL,
   `Type_stock_production` TEXT NULL,

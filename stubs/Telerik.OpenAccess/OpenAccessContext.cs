@@ -365,7 +365,8 @@ namespace Telerik.OpenAccess
                     SyncFks(s, owners, Insert);
                     var m = s.M;
                     bool auto = m.KeyIdentity && Convert.ToInt64(KeyOf(s)) == 0;
-                    var cols = m.Cols.Where(c => !(auto && c == m.Key)).ToList();
+                    // A field left null is left out, so the column takes its default in the database.
+                    var cols = m.Cols.Where(c => !(auto && c == m.Key) && c.Get(s.Obj) != null).ToList();
                     WithCommand("INSERT INTO " + Q(m.Table) + " (" + string.Join(",", cols.Select(c => Q(c.Column))) + ") VALUES ("
                         + string.Join(",", cols.Select((c, i) => "@p" + i)) + ")", c =>
                         {
