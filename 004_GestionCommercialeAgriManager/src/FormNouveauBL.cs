@@ -66,6 +66,7 @@ namespace GestionCommercialeAgriManager
             amVerifPrixVente = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Am_configurations.Where(am => am.Nom_configuration.Trim() == "verif_prix_vente_null_BL").FirstOrDefault();
 
             activerModeEditionEmballage("Consultation");
+            chargerListeTransporteur();
             if (blModif != null)
             {
                 chargerDonneesBonLivraison();
@@ -78,7 +79,6 @@ namespace GestionCommercialeAgriManager
                 dateTimeBL.Value = DateTime.Today;
             }
 
-            chargerListeTransporteur();
             dateTimeBL.Select();
         }
 
@@ -610,15 +610,10 @@ namespace GestionCommercialeAgriManager
                                 lblCourant.Prix_vente_totale_produit_lbl = (double)lblCourant.Quantite_produit_lbl * (double)lblCourant.Prix_vente_unitaire_produit_lbl;
                                 lblCourant.Brix_lbl = (int)spinEditorBrix.Value;
                                 lblCourant.Libele_produit_lbl_client = stockProdCourant.Type_produit_stocke;
-                                // The calibre source is bound to Chargement_Olive items, so this
-                                // cast to CalibreProduit throws when an item is selected.
-                                CalibreProduit calibre = (CalibreProduit)bindingSourceCalibres.Current;
-                                lblCourant.Calibre_qualite_lbl = calibre.Nom;
-                                if (amSynchronisationCondiGest != null && amSynchronisationCondiGest.Valeur_configuration.Trim() == "oui")
-                                {
-                                    lblCourant.CodeCalibre_condiGest = calibre.CodeCalibre;
-                                    lblCourant.IdCalibre_condiGest = calibre.Id_condiGest;
-                                }
+                                // The list holds the loadings waiting for delivery (Chargement_Olive), not
+                                // calibres: the line keeps the entry shown, and like a new line no
+                                // CondiGest calibre code.
+                                lblCourant.Calibre_qualite_lbl = dropDownListCalibreQualite.Text;
 
                                 // The edited packaging list replaces the line's packaging
                                 // entirely.
@@ -654,13 +649,7 @@ namespace GestionCommercialeAgriManager
                                     ligneBL.Prix_vente_unitaire_produit_lbl = (double)spinEditorPrixVente.Value;
                                     ligneBL.Prix_vente_totale_produit_lbl = (double)ligneBL.Quantite_produit_lbl * (double)ligneBL.Prix_vente_unitaire_produit_lbl;
                                     ligneBL.Brix_lbl = (int)spinEditorBrix.Value;
-                                    CalibreProduit calibre = (CalibreProduit)bindingSourceCalibres.Current;
-                                    ligneBL.Calibre_qualite_lbl = calibre.Nom;
-                                    if (amSynchronisationCondiGest != null && amSynchronisationCondiGest.Valeur_configuration.Trim() == "oui")
-                                    {
-                                        ligneBL.CodeCalibre_condiGest = calibre.CodeCalibre;
-                                        ligneBL.IdCalibre_condiGest = calibre.Id_condiGest;
-                                    }
+                                    ligneBL.Calibre_qualite_lbl = dropDownListCalibreQualite.Text;
                                     ligneBL.Libele_produit_lbl_client = stockProdCourant.Type_produit_stocke;
                                     ligneBL.Id_LSP_BL = stockProdCourant.Id_ligne_stock_production;
                                     ligneBL.LigneStockProduction = stockProdCourant;

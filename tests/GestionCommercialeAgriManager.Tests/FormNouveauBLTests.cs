@@ -1,0 +1,70 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AgriManagerDbOrm;
+using GestionCommercialeAgriManager;
+using Telerik.WinControls.UI;
+using TestsCommon;
+using Xunit;
+using U = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
+
+public class FormNouveauBLTests
+{
+    [Fact]
+    public void Tank_line_made_by_the_tank_sync_is_offered_on_a_new_note()
+    {
+        var fut = VentesTests.Ajout(new Fut_Huile { Poids_Cumule = 300, Capacite_Fut = 1000 });
+        using (var c = Gc.Ouvrir())
+        {
+            Session.Messages(() => Gc.Clic(c, "buttonElementSynchhuilerie"), DialogResult.No);
+            Gc.Clic(c, "radButtonBonsLivraisonOngletAccueil");
+            Gc.Clic(c, "radButtonCreerOngletBL");
+            var produits = Session.Field<BindingSource>(Session.Field<FormNouveauBL>(c, "formNouveauBL"), "bindingSourceLignesStockProd");
+            Assert.Contains(produits.List.OfType<LigneStockProduction>(), l => l.Id_stock_production == fut.Id_Fut_Olive && l.Type_stock_production == "Citerne");
+        }
+    }
+
+    /// <summary>An unvalidated note of 20 kg at 2 on a new product, opened for modification from the notes list.</summary>
+    static BonLivraisonProduction Modifier(FormGestionCommercialeContainer c, string transporteur)
+    {
+        var produit = VentesTests.Ajout(new LigneStockProduction { Libele_ligne_stock_prodution = Gc.Code(), Quantit_stocke_produit = 100, Nombre_pieces_stockes_produit = 0, Unite_produit_stocke = "kg", Tag_actif = true });
+        var note = new BonLivraisonProduction { Numero_BL = "0", Date_BL = DateTime.Today, Id_client_BL = VentesTests.NouveauClient().Id_client, Tag_etat_Bl = false,
+            Transporteur_BL = transporteur, Matricule_camion = "123 TU 4567", Chauffeur_Bl = "Ali" };
+        note.LigneBonLivraisons.Add(new LigneBonLivraison { Libele_produit_lbl = produit.Libele_ligne_stock_prodution, Quantite_produit_lbl = 20, Unite_produit_lbl = "kg", Prix_vente_unitaire_produit_lbl = 2, Prix_vente_totale_produit_lbl = 40, Brix_lbl = 0, LigneStockProduction = produit });
+        VentesTests.Ajout(note);
+        Gc.Clic(c, "radButtonBonsLivraisonOngletAccueil");
+        VentesTests.Choisir<BonLivraisonProduction>(Session.Field<RadGridView>(Session.Field<FormGestionBonDeLivraison>(c, "formGestionBonLivrason"), "gridViewListeBL"), b => b.Id_bon_livraison == note.Id_bon_livraison);
+        Gc.Clic(c, "RadButtonElementModifierBLOngletBL");
+        return note;
+    }
+
+    [Fact]
+    public void Edited_note_keeps_its_carrier()
+    {
+        string transporteur = "Transports " + Gc.Code();
+        using (var c = Gc.Ouvrir())
+        {
+            var note = Modifier(c, transporteur);
+            Assert.Empty(Session.Messages(() => Gc.Clic(c, "radButtonEnregistrerOngletBL")));
+            Gc.Relire();
+            Assert.Equal(transporteur, note.Transporteur_BL);
+        }
+    }
+
+    [Fact]
+    public void Line_of_an_edited_note_is_modified_in_place()
+    {
+        using (var c = Gc.Ouvrir())
+        {
+            var note = Modifier(c, "Transports T");
+            var bl = Session.Field<FormNouveauBL>(c, "formNouveauBL");
+            Session.Field<RadDropDownList>(bl, "dropDownListTransporteur").Text = "Transports T";
+            Session.Field<RadSpinEditor>(bl, "spinEditorQuantite").Value = 25;
+            Assert.Single(Session.Messages(() => Session.Field<RadButton>(bl, "buttonAjouter").PerformClick(), DialogResult.Yes));
+            Assert.Empty(Session.Messages(() => Gc.Clic(c, "radButtonEnregistrerOngletBL")));
+            Gc.Relire();
+            var ligne = U.dbContext.LigneBonLivraisons.Single(l => l.Id_BL == note.Id_bon_livraison);
+            Assert.Equal(new double?[] { 25, 50 }, new[] { ligne.Quantite_produit_lbl, ligne.Prix_vente_totale_produit_lbl });
+        }
+    }
+}
