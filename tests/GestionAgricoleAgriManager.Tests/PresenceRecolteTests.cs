@@ -84,7 +84,7 @@ public class PresenceRecolteTests
         var jour = new Tache_journaliere { Id_tache_agricole = tache.Id_tache_agricole, Date_tache_journaliere = e.DateTravail, Statu_tache_journaliere = "Validée" };
         db.Add(jour);
         db.Add(new Produit_parcelle_tache_agricole { Id_tache_agricole = tache.Id_tache_agricole, Id_produit_parcelle = e.Plantations[0].Id_produit_parcelle, Parcelle_produit_parcelle_tache_agricole = "P" + e.Suffixe });
-        db.Add(new LigneStockProduction { Id_ppc = ppc.Id_produit_parcelle_campagne, Libele_ligne_stock_prodution = "Stock " + e.Suffixe, Quantit_stocke_produit = 500 });
+        db.Add(new LigneStockProduction { Id_ppc = ppc.Id_produit_parcelle_campagne, Libele_ligne_stock_prodution = "Stock " + e.Suffixe, Unite_produit_stocke = "kg", Quantit_stocke_produit = 500 });
         db.SaveChanges();
         db.Add(new RecolteTJPPC { Id_tache_journaliere = jour.Id_tache_journaliere, Id_ppc = ppc.Id_produit_parcelle_campagne, Nbr_pieces_lot_recolte = 20, Poids_total_lot_recolte = 40, Poids_moy_lot = 2 });
         db.SaveChanges();

@@ -122,7 +122,7 @@ public class VentesTests
         var client = NouveauClient();
         var note = new BonLivraisonProduction { Numero_BL = "0", Date_BL = DateTime.Today, Id_client_BL = client.Id_client, Tag_etat_Bl = true };
         note.LigneBonLivraisons.Add(new LigneBonLivraison { Libele_produit_lbl = "Huile", Quantite_produit_lbl = 30, Unite_produit_lbl = "kg", Prix_vente_unitaire_produit_lbl = 5, Prix_vente_totale_produit_lbl = 150,
-            LigneStockProduction = new LigneStockProduction { Libele_ligne_stock_prodution = "Huile", Culture_produit_stocke = "Olivier", Variete_produit_stocke = "Chemlali" } });
+            LigneStockProduction = new LigneStockProduction { Libele_ligne_stock_prodution = "Huile", Quantit_stocke_produit = 0, Unite_produit_stocke = "kg", Culture_produit_stocke = "Olivier", Variete_produit_stocke = "Chemlali" } });
         Ajout(note);
         var timbre = U.dbContext.Am_configurations.Single(a => a.Nom_configuration == "droit_timbre_facture_local");
         timbre.Valeur_configuration = "0,6";
