@@ -14,5 +14,5 @@ preload=$(stubs/ScaleStandIn/scale-standin.sh --preload) || exit 1
 stubs/ScaleStandIn/scale-standin.sh /tmp/ttyBascule "${1:-12340}" & scale=$!
 mono stubs/StandInServices/bin/Debug/net48/StandInServices.exe 5080 & caisse=$!
 trap 'kill $scale $caisse 2>/dev/null' EXIT
-LD_PRELOAD=$preload MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" \
+LD_PRELOAD=$preload MONO_IOMAP=all LANG=fr_FR.UTF-8 xvfb-run -a -s "-screen 0 1280x1024x24" \
   mono 012_UnitePesageChargementOlive/bin/Debug/net48/UnitePesageChargementOlive.exe
