@@ -247,7 +247,7 @@ namespace UnitePesageChargementOlive
 			// Unlike the period overload, this discards unsaved local changes and reloads from the
 			// store. It lists every non-parent lot, cancelled ones included, with no date bound.
 			ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.OverwriteChangesFromStore);
-			bindingSourceListeLotsOlive.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where((Chargement_Olive l) => l.Tag_lot_parent == false).ToList();
+			bindingSourceListeLotsOlive.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where((Chargement_Olive l) => l.Tag_lot_parent != true).ToList();
 		}
 
 		private void chargerListeLotOliveAttente(DateTime d1, DateTime d2)
@@ -258,7 +258,7 @@ namespace UnitePesageChargementOlive
 			// Cancelled lots and parent lots are excluded. The upper bound is pushed one day past
 			// the end picker: with the end at 11 June 09:00, entries up to 12 June 09:00 are
 			// listed.
-			bindingSourceListeLotsOlive.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where((Chargement_Olive l) => !l.Statu_Olive.Trim().Contains("Annulé") && l.Date_entree >= d1 && l.Date_entree <= d2.AddDays(1.0) && l.Tag_lot_parent == false).ToList();
+			bindingSourceListeLotsOlive.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where((Chargement_Olive l) => !l.Statu_Olive.Trim().Contains("Annulé") && l.Date_entree >= d1 && l.Date_entree <= d2.AddDays(1.0) && l.Tag_lot_parent != true).ToList();
 		}
 
 		private void buttonElementFermerOngletUnitePesage_Click(object sender, EventArgs e)

@@ -267,6 +267,11 @@ namespace UnitePesageChargementOlive
                 }
 
                 lotOliveCourant.Poids_impurete = (Double)spinEditorPoidsImpurete.Value;
+                // These fields go to the current lot, whatever the mode and whether its parent is new.
+                lotOliveCourant.Recolteuse = textBoxQuitanceAnlyse.Text;
+                lotOliveCourant.Source_lot_olive = dropDownListQualite.Text;
+                lotOliveCourant.Num_Quitance = lotOliveCourant.Num_Chargement.ToString();
+                lotOliveCourant.Observation = textBoxObservation.Text;
                 if (amModifHuilerie != null && amModifHuilerie.Valeur_configuration.Trim() == "oui")
                 {
                     if (lotOliveCourant.Type_entree_lot_olive != "Service Extraction")
@@ -299,11 +304,6 @@ namespace UnitePesageChargementOlive
                         lotOliveTrouvee.Poids_net = lotOliveTrouvee.Poids_net + lotOliveCourant.Poids_net;
                         lotOliveTrouvee.Date_entree = lotOliveCourant.Date_entree;
                         lotOliveTrouvee.Date_Sorite=lotOliveCourant.Date_Sorite;
-                        // These fields go to the current lot, not to the parent.
-                        lotOliveCourant.Recolteuse = textBoxQuitanceAnlyse.Text;
-                        lotOliveCourant.Source_lot_olive = dropDownListQualite.Text;
-                        lotOliveCourant.Num_Quitance = lotOliveCourant.Num_Chargement.ToString();
-                        lotOliveCourant.Observation = textBoxObservation.Text;
                     }
                     else
                     {

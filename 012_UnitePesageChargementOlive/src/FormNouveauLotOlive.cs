@@ -134,7 +134,6 @@ namespace UnitePesageChargementOlive
                 lotOliveCourant.Num_Chargement = obtenirNumeroLotOlive(campagne.Id_campagne);
                 lotOliveCourant.Date_entree = DateTime.Now;
                 lotOliveCourant.Statu_Olive = "En Attente de Poids Sortie";
-                lotOliveCourant.Tag_lot_parent = false;
                 lotOliveCourant.Tag_olive_externe = true;
                 lotOliveCourant.Tag_bon_manuel = false;
                 lotOliveCourant.Poids_impurete = 0.0;

@@ -161,6 +161,8 @@ namespace UniteTransformation
                 bindingSourceListeLotsOlive.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives
                                                                                 .Where(l =>( l.Statu_Olive.Contains("extraction") || l.Statu_Olive.Contains("En Pause"))
                                                                                         && l.Tag_lot_parent.HasValue == false ).ToList();
+                // Each load is its own row here, so the loads list that extraction reads is the same list.
+                bindingSourceListeLotsOliveFils.DataSource = bindingSourceListeLotsOlive.DataSource;
             }
             // The checkbox column is made editable again after every reload.
             gridViewListeLotsOliveFils.Columns["estChoisie"].ReadOnly = false;
