@@ -890,12 +890,17 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
         private void formChoixFournisseur_recharger()
         {
+            // The reload keeps the supplier chosen in the dialog.
+            object choix = dropDownListFournisseurs.SelectedValue;
             chargerListeFournisseur();
+            dropDownListFournisseurs.SelectedValue = choix;
         }
         private void formChoixFournisseur_clickChoisir(int idFourn)
         {
             try
             {
+                // A supplier created in the dialog is not in the list yet.
+                chargerListeFournisseur();
                 dropDownListFournisseurs.SelectedValue = idFourn;
             }
             catch {}
