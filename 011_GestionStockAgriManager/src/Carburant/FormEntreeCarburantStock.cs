@@ -109,6 +109,8 @@ namespace GestionStockAgriManager.Carburant
         {
             try
             {
+                // A supplier created in the dialog is not in the list yet.
+                rechargerFournisseur();
                 this.dropDownFournisseurs.SelectedValue = idFourn;
             }
             catch
@@ -117,7 +119,10 @@ namespace GestionStockAgriManager.Carburant
 
         private void formChoixFournisseur_recharger()
         {
+            // The reload keeps the supplier chosen in the dialog.
+            object choix = this.dropDownFournisseurs.SelectedValue;
             rechargerFournisseur();
+            this.dropDownFournisseurs.SelectedValue = choix;
         }
 
         /// <summary>
