@@ -36,6 +36,12 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 MessageBox.Show("Le nom de l'employé est obligatoire.");
                 return;
             }
+            // The labour order reads the worker's hourly cost.
+            if (employe != null && employe.Cout_horaire == null)
+            {
+                MessageBox.Show("Le coût horaire de l'employé est obligatoire.");
+                return;
+            }
             enregistrerEntites();
             grille.ReadOnly = false;
             if (employe != null)
