@@ -28,9 +28,9 @@ public class FormNouvelEmployeTests
                 boutons.Single(b => b.Text == "Nouvel employé").PerformClick();
                 var employe = Champ<Employe>(form, "entiteAjoutee");
                 employe.Nom_employe = nom;
+                // The labour type and hourly cost that the labour order reads are asked for.
+                Assert.Equal(new[] { "Le type de ressource (Id_type_ressorce) et le coût horaire (Cout_horaire) de l'employé sont obligatoires." }, Repondre(DialogResult.OK, () => boutons.Single(b => b.Text == "Enregistrer").PerformClick()));
                 employe.Id_type_ressorce = e.TypeMO.Id_type_ressorce;
-                // The hourly cost that the labour order reads is asked for.
-                Assert.Equal(new[] { "Le coût horaire de l'employé est obligatoire." }, Repondre(DialogResult.OK, () => boutons.Single(b => b.Text == "Enregistrer").PerformClick()));
                 employe.Cout_horaire = 9;
                 Assert.Empty(Repondre(DialogResult.OK, () => boutons.Single(b => b.Text == "Enregistrer").PerformClick()));
             });

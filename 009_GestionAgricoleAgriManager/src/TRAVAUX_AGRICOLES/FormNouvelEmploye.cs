@@ -36,10 +36,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 MessageBox.Show("Le nom de l'employé est obligatoire.");
                 return;
             }
-            // The labour order reads the worker's hourly cost.
-            if (employe != null && employe.Cout_horaire == null)
+            // The labour order reads the worker's labour type and hourly cost.
+            if (employe != null && (employe.Id_type_ressorce == null || employe.Cout_horaire == null))
             {
-                MessageBox.Show("Le coût horaire de l'employé est obligatoire.");
+                MessageBox.Show("Le type de ressource (Id_type_ressorce) et le coût horaire (Cout_horaire) de l'employé sont obligatoires.");
                 return;
             }
             enregistrerEntites();
