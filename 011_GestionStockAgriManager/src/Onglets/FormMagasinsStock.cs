@@ -190,8 +190,9 @@ namespace GestionStockAgriManager.Onglets
         private void buttonMagasins_Click(object sender, EventArgs e)
         {
             FormConfigurationMagasin formMagasin = new FormConfigurationMagasin();
+            formMagasin.rechargerMagasin += chargerMagasins;
+            formMagasin.clickChoisirMagasin += id => bindingSourceMagasins.Position = bindingSourceMagasins.List.Cast<Magasin>().ToList().FindIndex(m => m.Id_magasin == id);
             formMagasin.ShowDialog();
-            chargerMagasins();
         }
 
         public void exporterGridListeIntrantscellule()
