@@ -35,6 +35,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             this.dropDownIntrant = new Telerik.WinControls.UI.RadDropDownList();
             this.spinEditorQuantite = new Telerik.WinControls.UI.RadSpinEditor();
             this.spinEditorPrixUnitaire = new Telerik.WinControls.UI.RadSpinEditor();
+            this.checkBoxPrixTemporaire = new Telerik.WinControls.UI.RadCheckBox();
             this.dropDownCellule = new Telerik.WinControls.UI.RadDropDownList();
             this.textBoxLot = new Telerik.WinControls.UI.RadTextBox();
             this.dateTimePickerExpiration = new Telerik.WinControls.UI.RadDateTimePicker();
@@ -98,7 +99,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             this.panelAjoutLigne.Controls.AddRange(new System.Windows.Forms.Control[] {
                 new Telerik.WinControls.UI.RadLabel { Text = "Article" }, this.dropDownIntrant,
                 new Telerik.WinControls.UI.RadLabel { Text = "Qté" }, this.spinEditorQuantite,
-                new Telerik.WinControls.UI.RadLabel { Text = "P.U." }, this.spinEditorPrixUnitaire,
+                new Telerik.WinControls.UI.RadLabel { Text = "P.U." }, this.spinEditorPrixUnitaire, this.checkBoxPrixTemporaire,
                 new Telerik.WinControls.UI.RadLabel { Text = "Cellule" }, this.dropDownCellule,
                 new Telerik.WinControls.UI.RadLabel { Text = "N° Lot" }, this.textBoxLot,
                 new Telerik.WinControls.UI.RadLabel { Text = "Expiration" }, this.dateTimePickerExpiration,
@@ -116,6 +117,8 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             this.spinEditorPrixUnitaire.DecimalPlaces = 3;
             this.spinEditorPrixUnitaire.Maximum = new decimal(100000000);
             this.spinEditorPrixUnitaire.Width = 90;
+            this.checkBoxPrixTemporaire.Name = "checkBoxPrixTemporaire";
+            this.checkBoxPrixTemporaire.Text = "Prix temporaire";
             this.dropDownCellule.Name = "dropDownCellule";
             this.dropDownCellule.Width = 150;
             this.dropDownCellule.DataSource = this.bindingSourceCellules;
@@ -147,6 +150,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             this.gridViewLignes.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { FieldName = "Unite", HeaderText = "Unité", Name = "Unite", ReadOnly = true, Width = 60 });
             this.gridViewLignes.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewDecimalColumn { FieldName = "PrixUnitaire", HeaderText = "Prix unitaire", Name = "PrixUnitaire", Width = 90 });
             this.gridViewLignes.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewDecimalColumn { FieldName = "Total", HeaderText = "Total", Name = "Total", ReadOnly = true, Width = 90 });
+            this.gridViewLignes.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { FieldName = "PrixTemporaire", HeaderText = "Prix temporaire", Name = "PrixTemporaire", ReadOnly = true, Width = 100 });
             this.gridViewLignes.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { FieldName = "Lot", HeaderText = "N° Lot", Name = "Lot", ReadOnly = true, Width = 90 });
             this.gridViewLignes.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { FieldName = "Cellule", HeaderText = "Cellule", Name = "Cellule", ReadOnly = true, Width = 150 });
             this.gridViewLignes.MasterTemplate.DataSource = this.bindingSourceLignes;
@@ -184,6 +188,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
         private Telerik.WinControls.UI.RadDropDownList dropDownIntrant;
         private Telerik.WinControls.UI.RadSpinEditor spinEditorQuantite;
         private Telerik.WinControls.UI.RadSpinEditor spinEditorPrixUnitaire;
+        private Telerik.WinControls.UI.RadCheckBox checkBoxPrixTemporaire;
         private Telerik.WinControls.UI.RadDropDownList dropDownCellule;
         private Telerik.WinControls.UI.RadTextBox textBoxLot;
         private Telerik.WinControls.UI.RadDateTimePicker dateTimePickerExpiration;

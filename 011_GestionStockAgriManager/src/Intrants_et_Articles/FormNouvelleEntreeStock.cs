@@ -112,6 +112,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             le.Qte_intrant_entree = (double)spinEditorQuantite.Value;
             le.Quantite_recue_BL = le.Qte_intrant_entree;
             le.Prix_unitaire_ligne_entree = (double)spinEditorPrixUnitaire.Value;
+            le.Tag_prix_temporaire = checkBoxPrixTemporaire.Checked;
             le.Prix_total_ligne_entree = Math.Round(le.Qte_intrant_entree.Value * le.Prix_unitaire_ligne_entree.Value, 3, MidpointRounding.AwayFromZero);
             if (textBoxLot.Text.Trim() != "")
             {
@@ -258,8 +259,12 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 le.Quantite_intiale_ligne_entree = qteAvant;
                 le.Prix_intial_ligne_entree = pmpAvant;
                 le.Prix_total_ligne_entree = Math.Round(qte * prix, 3, MidpointRounding.AwayFromZero);
-                // Weighted average unit price: 100 held at 2.000 plus 50 entered at 3.500 gives 2.500.
-                if (qteAvant + qte > 0 && prix > 0)
+                // A provisional price waits in Prix_moyen_pondere_tempo until FormPrixUnitaireTemporaire
+                // settles the real one. Weighted average unit price: 100 held at 2.000 plus 50 entered
+                // at 3.500 gives 2.500.
+                if (le.Tag_prix_temporaire == true)
+                    intrant.Prix_moyen_pondere_tempo = prix;
+                else if (qteAvant + qte > 0 && prix > 0)
                     intrant.Prix_moyen_pondere = Math.Round(qteAvant > 0 ? (pmpAvant * qteAvant + prix * qte) / (qteAvant + qte) : prix, 3, MidpointRounding.AwayFromZero);
                 Ligne_stock ls = db.Ligne_stocks.Where(s => s.Id_intrant == intrant.Id_intrant && s.Id_cellule_stock == cellule.Id_cellule_stock).FirstOrDefault();
                 if (ls == null)
@@ -337,6 +342,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             public double? PrixUnitaire { get { return Ligne.Prix_unitaire_ligne_entree; } set { Ligne.Prix_unitaire_ligne_entree = value; } }
             public double? Total { get { return Ligne.Qte_intrant_entree * Ligne.Prix_unitaire_ligne_entree; } }
             public string Lot { get { return Ligne.Numero_lot_fournisseur; } }
+            public bool PrixTemporaire { get { return Ligne.Tag_prix_temporaire == true; } }
             public string Cellule { get { return nomCellule; } }
         }
     }
