@@ -75,9 +75,11 @@ namespace GestionStockAgriManager.Carburant
             if (intrantBindingSource.Count > 0)
             {
                 // Binding already sits on the first item. Moving to the last and back raises
-                // CurrentChanged now that listechargee is true, which sets carburantCourant.
+                // CurrentChanged only when the position moves, that is with two fuels or more, so
+                // the first fuel is taken here as well.
                 intrantBindingSource.MoveLast();
                 intrantBindingSource.MoveFirst();
+                carburantCourant = (Intrant)intrantBindingSource.Current;
                 afficherEtatStockCarburant();
             }
 
