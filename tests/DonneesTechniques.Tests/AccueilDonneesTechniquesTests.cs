@@ -52,5 +52,8 @@ public class AccueilDonneesTechniquesTests
             Assert.Equal(6.0, ligne["nbr_heures"]);
             Assert.Equal(50.0, ligne["cout_heure"]);
         }
+        // A day with no farm task of its own is none that the farm screens could list.
+        U.dbContext.Delete(tj);
+        U.dbContext.SaveChanges();
     }
 }
