@@ -319,6 +319,19 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.menuItemAnnulerEditionRendement.Name = "menuItemAnnulerEditionRendement";
             this.menuItemAnnulerEditionRendement.Text = "Annuler rendement";
             this.radMenu1.Items.Add(this.menuItemAnnulerEditionRendement);
+            // The lists that the form fills: work types, their yields, the active crops and the labour types.
+            this.gridViewListeTravail.DataSource = this.bindingSourceListeTypesTravaux;
+            this.gridViewListeRendement.AutoGenerateColumns = false;
+            this.gridViewListeRendement.Columns.AddRange(
+                new Telerik.WinControls.UI.GridViewTextBoxColumn("Libelle_rendement_type_travail", "Libelle_rendement_type_travail") { HeaderText = "Rendement", Width = 400 },
+                new Telerik.WinControls.UI.GridViewDecimalColumn("rendement_type_travail", "Rendement_type_travail_par_culture") { HeaderText = "Valeur", Width = 200 });
+            this.gridViewListeRendement.DataSource = this.bindingSourceRendementsTypeTravail;
+            this.dropDownListCulture.DisplayMember = "Lib_culture";
+            this.dropDownListCulture.ValueMember = "Id_culture";
+            this.dropDownListCulture.DataSource = this.cultureBindingSource;
+            this.dropDownListTypeMoRdt.DisplayMember = "Libele_type_ressource";
+            this.dropDownListTypeMoRdt.ValueMember = "Id_type_ressorce";
+            this.dropDownListTypeMoRdt.DataSource = this.typeressourceBindingSource;
             this.bindingSourceListeTypesTravaux.CurrentChanged += this.bindingSourceListeTypesTravaux_CurrentChanged;
             this.buttonResetCulture.Click += this.buttonResetCulture_Click;
             this.buttonResetTypeMO.Click += this.buttonResetTypeMO_Click;

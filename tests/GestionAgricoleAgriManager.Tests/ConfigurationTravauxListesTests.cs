@@ -1,0 +1,49 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AgriManagerDbOrm;
+using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES;
+using Telerik.WinControls.UI;
+using Xunit;
+using static Exploitation;
+
+public class ConfigurationTravauxListesTests
+{
+    public ConfigurationTravauxListesTests()
+    {
+        Connecter();
+    }
+
+    [Fact]
+    public void Type_de_travail_enregistre_liste_avec_son_rendement_par_culture_et_type_de_main_d_oeuvre()
+    {
+        string s = DateTime.Now.Ticks.ToString().Substring(10);
+        var db = new AgriManagerDbContext();
+        var culture = new Culture { Lib_culture = "Amandier " + s, Tag_active = 1 };
+        var typeMO = new Type_ressource { Type_type_ressource = "MO-" + s, Libele_type_ressource = "Ouvrier " + s };
+        db.Add(culture);
+        db.Add(typeMO);
+        db.SaveChanges();
+        using (var form = new FormConfigurationTravaux())
+        {
+            form.Show();
+            Clic(form, "menuItemAjoutTravail_Click");
+            Champ<RadTextBox>(form, "textBoxLibelleTravail").Text = "Binage " + s;
+            Champ<RadDropDownList>(form, "dropDownListUniteTravail").Text = "ha";
+            Champ<RadDropDownList>(form, "dropDownListCibles").Text = "surface_plantee";
+            Appel(form, "menuChoixFamille_click", Champ<RadMenuItem>(form, "menuItemTraitement"), EventArgs.Empty);
+            Clic(form, "menuItemAjoutRendement_Click");
+            Champ<RadDropDownList>(form, "dropDownListCulture").SelectedValue = culture.Id_culture;
+            Champ<RadDropDownList>(form, "dropDownListTypeMoRdt").SelectedValue = typeMO.Id_type_ressorce;
+            Champ<RadSpinEditor>(form, "spinEditorRendement").Value = 2;
+            Clic(form, "menuItemValiderEditionRendement_Click");
+            Assert.Empty(Repondre(DialogResult.Yes, () => Clic(form, "menuItemValiderEditionTravail_Click")));
+            // Listed once saved, the type is chosen in the list and shows its yield.
+            var grille = Champ<RadGridView>(form, "gridViewListeTravail");
+            grille.CurrentRow = grille.Rows.Single(r => ((Type_travail)r.DataBoundItem).Libelle_type_travail == "Binage " + s);
+            Assert.Equal(2.0, Champ<RadGridView>(form, "gridViewListeRendement").Rows.Single().Cells["rendement_type_travail"].Value);
+        }
+        var rendement = new AgriManagerDbContext().Type_travails.Single(t => t.Libelle_type_travail == "Binage " + s).Rendement_type_travails.Single();
+        Assert.Equal(new int?[] { culture.Id_culture, typeMO.Id_type_ressorce }, new[] { rendement.Id_culture, rendement.Id_type_ressource });
+    }
+}
