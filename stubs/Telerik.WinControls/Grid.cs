@@ -186,7 +186,8 @@ namespace Telerik.WinControls.UI
                 var order = new SortDescriptorCollection { new SortDescriptor(c.FieldName, desc ? ListSortDirection.Descending : ListSortDirection.Ascending) };
                 t.Bound(() => g.DataSource = order.Sort(l, n => n));
             };
-            g.SelectionChanged += (s, e) => { if (!t.binding) SelectionChanged?.Invoke(this, EventArgs.Empty); };
+            // A grid being disposed clears its selection without telling the form, as Telerik's does.
+            g.SelectionChanged += (s, e) => { if (!t.binding && !Disposing) SelectionChanged?.Invoke(this, EventArgs.Empty); };
             g.DataBindingComplete += (s, e) =>
             {
                 t.SyncColumns();
