@@ -428,10 +428,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             tp.Quantite_cible_tache_planifiee = quantiteCibleTravail == -1.0 ? 0 : quantiteCibleTravail;
             tp.Quantite_travail_tache_planifiee = quantiteTravail == -1.0 ? (quantiteCibleTravail == -1.0 ? 0 : quantiteCibleTravail) : quantiteTravail;
             tp.Unite_travail_tache_planifiee = uniteTravail;
-            if (rendementTypeTravailCourant != null)
-                tp.Rendement_tache_planifiee = rendementTypeTravailCourant.Rendement_type_travail_par_culture;
-            if (nombreHjTravail > 0)
-                tp.Quantite_hj_travail = Math.Round(nombreHjTravail, 3, MidpointRounding.AwayFromZero);
+            // The preparation reads both: a work without yield (an irrigation) or without man-day
+            // estimate (-1: irrigation, quantity given by the inputs) stores 0.
+            tp.Rendement_tache_planifiee = rendementTypeTravailCourant != null ? rendementTypeTravailCourant.Rendement_type_travail_par_culture : 0;
+            tp.Quantite_hj_travail = nombreHjTravail > 0 ? Math.Round(nombreHjTravail, 3, MidpointRounding.AwayFromZero) : 0;
             if (tp.Accessoire_tache_planifiees.Count == 0 && typeRessourceCourant != null && spinEditorNbrPersonnes.Value > 0)
             {
                 tp.Id_type_ressorce = typeRessourceCourant.Id_type_ressorce;
