@@ -1,7 +1,8 @@
 -- Plainest seed data of AgriManager: the first company, farm and campaign, one administrator
 -- account (login admin, password admin, stored as FormAuthentificationModule encrypts it; its plot
 -- list empty: no plots) whose profile holds a Permission_utilisation for every module key and right
--- of PermissionsProvider, and
+-- of PermissionsProvider, the two resource types that no screen makes (the labour type that the
+-- preparation of a task falls back to, and one for the water of the irrigation sources), and
 -- the Am_configuration keys the code reads, each with the value the code treats as its default.
 -- Keys read only as optional lists or external ids (mode_travail_jour_repos, nom_TypeHeureSupp*,
 -- siteID_Huilerie, *_CondiGest ids) are left out: their absence is the default.
@@ -313,3 +314,6 @@ INSERT INTO `Am_configuration` (`Nom_configuration`, `Valeur_configuration`, `Da
 ('recolte_stock_produit', 'oui', NOW()),
 ('synchronisation_CondiGest', 'non', NOW()),
 ('verif_prix_vente_null_BL', 'non', NOW());
+INSERT INTO `Type_ressource` (`Type_type_ressource`, `Libele_type_ressource`, `Cout_unitaire_type_ressource`, `Unite_type_ressource`) VALUES
+('MO-OCCASIONNELLE', 'Main d''oeuvre occasionnelle', 0, 'heures'),
+('IRRIGATION', 'Eau d''irrigation', 0, 'm3');

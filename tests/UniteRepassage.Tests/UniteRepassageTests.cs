@@ -167,7 +167,8 @@ public class UniteRepassageTests
     [Fact]
     public void Labour_charge_spreads_the_daily_cost_over_the_working_hours_of_the_day()
     {
-        var type = new Type_ressource { Type_type_ressource = "MO-Test", Libele_type_ressource = "Main d'oeuvre test" };
+        // A type name of its own: the workers' type filter finds its type by the name it shows.
+        var type = new Type_ressource { Type_type_ressource = "MO-" + Guid.NewGuid().ToString("N").Substring(0, 8), Libele_type_ressource = "Main d'oeuvre test" };
         var employe = new Employe { Nom_employe = "Ouvrier test", Matricule_employe = "T01", Tag_actif = 1, Cout_journalier = 80, Type_employe = "MO-Test" };
         U.dbContext.Add(type);
         U.dbContext.SaveChanges();
