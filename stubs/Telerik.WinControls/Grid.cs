@@ -392,12 +392,14 @@ namespace Telerik.WinControls.UI
         }
         bool resetting;
 
-        /// <summary>A BindingSource without data takes the type of the first item added to it: the columns then find its fields.
+        /// <summary>A BindingSource given a new list, or without data taking the type of the first item added to it, is bound
+        /// again at once: the columns find its fields, and the grid has finished binding (DataBindingComplete) before the
+        /// reset that follows raises the BindingSource's CurrentChanged (a form that waits for DataBindingComplete loads the current item).
         /// Once the view holds the changed list's rows, the current row is reported: the first one, or none.</summary>
         void Retyped(object sender, ListChangedEventArgs e)
         {
             if (resetting) { binding = resetting = false; owner?.RowMoved(table); owner?.Selected(this); }
-            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && watched.DataSource == null) Rebind(sender, e);
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) Rebind(sender, e);
         }
         void Rebind(object sender, EventArgs e) => Bound(() => { table.DataSource = null; table.DataSource = watched; });
 
