@@ -33,7 +33,7 @@ public class AccueilDonneesTechniquesTests
     [Fact]
     public void Machine_costs_give_each_machine_its_charges_hours_and_cost_per_hour()
     {
-        var tracteur = new Engin_outil { Designation_engin_outil = "Tracteur " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1 };
+        var tracteur = new Engin_outil { Designation_engin_outil = "Tracteur " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1, Capacite_reservoir_engin = 100 };
         U.dbContext.Add(tracteur);
         U.dbContext.SaveChanges();
         U.dbContext.Add(new Charge_materiel { Id_engin_outil = tracteur.Id_engin_outil, Date_charge_materiel = jour, Type_charge_materiel = "Entretien", Prix_total_ttc_charge_materiel = 300 });

@@ -149,7 +149,7 @@ public class GestionImmobilisationsTests
     {
         var type = new Type_ressource { Type_type_ressource = "MO MAINTENANCE", Libele_type_ressource = "Mécanicien " + Tag, Cout_unitaire_type_ressource = 5 };
         U.dbContext.Add(type);
-        var engin = new Engin_outil { Designation_engin_outil = "Tracteur " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1 };
+        var engin = new Engin_outil { Designation_engin_outil = "Tracteur " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1, Capacite_reservoir_engin = 100 };
         U.dbContext.Add(engin);
         U.dbContext.SaveChanges();
         var employe = new Employe { Nom_employe = "Employe " + Tag, Type_employe = "MO", Tag_actif = 1, Cout_journalier = 80, Id_type_ressorce = type.Id_type_ressorce };

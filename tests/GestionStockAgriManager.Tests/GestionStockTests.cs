@@ -207,7 +207,7 @@ public class GestionStockTests
     {
         var (cellule, intrant) = Article(20);
         int numero = new Random().Next(100000, 999999);
-        var engin = new Engin_outil { Designation_engin_outil = "Tracteur " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1 };
+        var engin = new Engin_outil { Designation_engin_outil = "Tracteur " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1, Capacite_reservoir_engin = 100 };
         var intervention = new InterventionEngin { Numero_intervention = numero, Date_intervention = DateTime.Today, Libelle_intervention = "Vidange " + Tag, Statu_intervention = "En cours", Engin_outil = engin };
         var piece = new PieceInterventionEngin { Id_piece_intervention = intrant.Id_intrant, Designation_piece_intervention_engin = intrant.Nom_intrant, Qte_piece_intervention_engin = 4, Unite_piece_intervention_engin = "Kg" };
         intervention.PieceInterventionEngins.Add(piece);
