@@ -186,8 +186,9 @@ namespace Telerik.WinControls.UI
                 var order = new SortDescriptorCollection { new SortDescriptor(c.FieldName, desc ? ListSortDirection.Descending : ListSortDirection.Ascending) };
                 t.Bound(() => g.DataSource = order.Sort(l, n => n));
             };
-            // A grid being disposed clears its selection without telling the form, as Telerik's does.
-            g.SelectionChanged += (s, e) => { if (!t.binding && !Disposing) SelectionChanged?.Invoke(this, EventArgs.Empty); };
+            // Mono's view reports the selection of a clicked row before its new current cell: the
+            // current row moves first, as Telerik's does. A grid being disposed clears its selection without telling the form.
+            g.SelectionChanged += (s, e) => { if (!t.binding && !Disposing) { RowMoved(g); SelectionChanged?.Invoke(this, EventArgs.Empty); } };
             g.DataBindingComplete += (s, e) =>
             {
                 t.SyncColumns();
