@@ -424,6 +424,12 @@ namespace Telerik.WinControls.UI
         public SortStyle SortStyle { get => Sorted ? SortStyle.Ascending : SortStyle.None; set => Sorted = value != SortStyle.None && DataSource == null; }
         public void ShowDropDown() => DroppedDown = true;
         public void CloseDropDown() => DroppedDown = false;
+        /// <summary>Mono's edit box drops the selection on every key, Enter too: Enter keeps the entry whose text is shown.</summary>
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && SelectedIndex < 0 && FindStringExact(Text) >= 0) SelectedIndex = FindStringExact(Text);
+            base.OnKeyUp(e);
+        }
         public new event PositionChangedEventHandler SelectedIndexChanged;
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
