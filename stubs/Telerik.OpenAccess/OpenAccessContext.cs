@@ -221,7 +221,7 @@ namespace Telerik.OpenAccess
             }
             s.M.SetNav(n, s.Obj, v);
             s.Loaded[n.Index] = true;
-            if (!n.IsColl) s.NavSnap[n.Index] = v;
+            s.NavSnap[n.Index] = n.IsColl ? ((IList)v).Cast<object>().ToList() : v;
             return v;
         }
 
@@ -326,6 +326,21 @@ namespace Telerik.OpenAccess
             return owners;
         }
 
+        /// <summary>An object taken out of a loaded collection, and put in no other one nor given
+        /// another owner, is deleted with the save.</summary>
+        void DeleteRemoved(Dictionary<object, List<(EntityState, Nav)>> owners)
+        {
+            foreach (var p in byObj.Values.Where(x => !x.New && !x.Deleted).ToList())
+                foreach (var n in p.M.Navs.Where(n => n.IsColl && p.Loaded[n.Index] && p.NavSnap[n.Index] is List<object>))
+                {
+                    var now = new HashSet<object>(((IEnumerable)p.M.RawNav(n, p.Obj) ?? new object[0]).Cast<object>(), RefComparer.I);
+                    foreach (var o in (List<object>)p.NavSnap[n.Index])
+                        if (!now.Contains(o) && !owners.ContainsKey(o) && StateOf(o) is EntityState c && !c.New
+                            && !c.M.Navs.Any(r => !r.IsColl && r.Target == p.M && c.Loaded[r.Index] && c.M.RawNav(r, o) is object v && !ReferenceEquals(v, p.Obj)))
+                            c.Deleted = true;
+                }
+        }
+
         void SyncFks(EntityState s, Dictionary<object, List<(EntityState, Nav)>> owners, Action<EntityState> insert)
         {
             foreach (var n in s.M.Navs)
@@ -352,6 +367,7 @@ namespace Telerik.OpenAccess
         public void SaveChanges()
         {
             var owners = Reach();
+            DeleteRemoved(owners);
             var done = new HashSet<object>(RefComparer.I);
             var keyed = new List<EntityState>();
             txConn = new MySqlConnection(connectionString);

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using AgriManagerDbOrm;
 using GestionStockAgriManager.Intrants_et_Articles;
 using TestsCommon;
@@ -13,14 +16,13 @@ public class FormEditionUsageIntrantCultureTests
         if (U.compteConnecte == null) Session.LoginAdmin("moduleGestionStock");
     }
 
-    static void Click(object form, string handler)
+    static List<string> Click(object form, string handler, DialogResult answer = DialogResult.None)
     {
-        var messages = Session.Messages(() => form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
-        Assert.Empty(messages);
+        return Session.Messages(() => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }), answer);
     }
 
     [Fact]
-    public void Usage_with_a_dose_is_saved_for_the_crop()
+    public void Usage_keeps_the_doses_validated_for_the_crop_less_the_one_deleted()
     {
         var intrant = new Intrant { Nom_intrant = "Usage " + Guid.NewGuid().ToString("N").Substring(0, 8), Unite_intrant = "l", Categorie_intrant = "PHYTO", Famille_intrant = "Phytosanitaires", Tag_actif = true };
         U.dbContext.Add(intrant);
@@ -41,14 +43,19 @@ public class FormEditionUsageIntrantCultureTests
             cibles.SelectedValue = cible.Id_cible_usage;
             Session.Field<Telerik.WinControls.UI.RadSpinEditor>(form, "spinEditorDose").Value = 1.5m;
             Click(form, "menuItemValiderEditionDose_Click");
-            Click(form, "buttonEnregistrerIntrantCulture_Click");
+            var doses = Session.Field<BindingSource>(form, "usageintrantdecultureBindingSource");
+            doses.Position = doses.List.Cast<Usage_intrant_de_culture>().ToList().FindIndex(u => u.Dose_usageIntrantCulture == 1.5);
+            Assert.Single(Click(form, "menuItemSuppressionDose_Click", DialogResult.OK));
+            Assert.Empty(Click(form, "buttonEnregistrerIntrantCulture_Click"));
         }
         using (var db = new AgriManagerDbContext())
         {
             var usage = db.Intrant_cultures.Single(ic => ic.Id_intrant == intrant.Id_intrant);
             Assert.Equal(culture.Id_culture, usage.Id_culture);
-            Assert.Equal(new[] { 1.5, 2.5 }, usage.Usage_intrant_de_cultures.Select(u => u.Dose_usageIntrantCulture.Value).OrderBy(d => d));
-            Assert.All(usage.Usage_intrant_de_cultures, u => Assert.Equal(cible.Id_cible_usage, u.Id_cible));
+            var dose = Assert.Single(usage.Usage_intrant_de_cultures);
+            Assert.Equal(2.5, dose.Dose_usageIntrantCulture);
+            Assert.Equal(cible.Id_cible_usage, dose.Id_cible);
+            Assert.Equal(0, db.Usage_intrant_de_cultures.Count(u => u.Dose_usageIntrantCulture == 1.5 && u.Id_cible == cible.Id_cible_usage));
         }
     }
 }

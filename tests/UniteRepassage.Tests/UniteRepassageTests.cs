@@ -51,11 +51,11 @@ public class UniteRepassageTests
         Campagne campagne = Courante();
         foreach (string libele in new[] { "Margine", "Grignon" })
             if (LigneStock(U.dbContext, libele) == null)
-                U.dbContext.Add(new LigneStockProduction { Libele_ligne_stock_prodution = libele, Quantit_stocke_produit = 0 });
+                U.dbContext.Add(new LigneStockProduction { Libele_ligne_stock_prodution = libele, Unite_produit_stocke = "kg", Quantit_stocke_produit = 0 });
         var fut = new Fut_Huile { Capacite_Fut = 5000, Poids_Cumule = 0, Statu_chargement = "CT" };
         U.dbContext.Add(fut);
         U.dbContext.SaveChanges();
-        U.dbContext.Add(new LigneStockProduction { Libele_ligne_stock_prodution = "Citerne test", Id_stock_production = fut.Id_Fut_Olive, Quantit_stocke_produit = 0 });
+        U.dbContext.Add(new LigneStockProduction { Libele_ligne_stock_prodution = "Citerne test", Unite_produit_stocke = "kg", Id_stock_production = fut.Id_Fut_Olive, Quantit_stocke_produit = 0 });
         var lot1 = new Lot_pate { Etat_lot_pate = "En Attente d'extraction", Poids_lot_pate = 600, Poids_lot_olive = 2000, Numero_lot_pate = 9001, Id_campagne = campagne.Id_campagne, Date_extraction_huit = DateTime.Today };
         var lot2 = new Lot_pate { Etat_lot_pate = "En Attente d'extraction", Poids_lot_pate = 400, Poids_lot_olive = 500, Numero_lot_pate = 9002, Id_campagne = campagne.Id_campagne, Date_extraction_huit = DateTime.Today };
         U.dbContext.Add(lot1);

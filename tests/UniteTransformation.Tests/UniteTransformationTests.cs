@@ -60,10 +60,10 @@ public class UniteTransformationTests
         Chargement_Olive parent = Chargement(emplacement, 5000, true), c1 = Chargement(emplacement, 1200, false), c2 = Chargement(emplacement, 800, false);
         foreach (var c in new[] { parent, c1, c2 }) U.dbContext.Add(c);
         foreach (string libele in new[] { "Noyau", "Margine", "Pâte", "Feuilles" })
-            if (LigneStock(U.dbContext, libele) == null) U.dbContext.Add(new LigneStockProduction { Libele_ligne_stock_prodution = libele, Quantit_stocke_produit = 0 });
+            if (LigneStock(U.dbContext, libele) == null) U.dbContext.Add(new LigneStockProduction { Libele_ligne_stock_prodution = libele, Unite_produit_stocke = "kg", Quantit_stocke_produit = 0 });
         U.dbContext.SaveChanges();
         Fut_Huile fut = Citerne(100, "CT-" + emplacement);
-        var ligneCiterne = new LigneStockProduction { Libele_ligne_stock_prodution = "Citerne " + emplacement, Id_stock_production = fut.Id_Fut_Olive, Quantit_stocke_produit = 100, Prix_unitaire_entree_pmp = 2 };
+        var ligneCiterne = new LigneStockProduction { Libele_ligne_stock_prodution = "Citerne " + emplacement, Unite_produit_stocke = "kg", Id_stock_production = fut.Id_Fut_Olive, Quantit_stocke_produit = 100, Prix_unitaire_entree_pmp = 2 };
         U.dbContext.Add(ligneCiterne);
         U.dbContext.SaveChanges();
         var avant = new AgriManagerDbContext();
