@@ -211,12 +211,16 @@ namespace Telerik.OpenAccess
             }
             else
             {
-                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(n.Elem));
+                // A collection read again is refilled in place: a form may keep it in a binding source.
+                var list = s.M.RawNav(n, s.Obj) as IList;
+                if (list == null || list.IsReadOnly || list.IsFixedSize) list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(n.Elem));
+                var rows = new List<object>();
                 var fk = s.M.CollFk(n);
                 var key = KeyOf(s);
                 if (fk != null && !s.New)
                     foreach (var c in queryDepth > 0 ? LoadAll(n.Target).Cast<object>().Where(c => Equals(Conv(fk.Get(c), s.M.Key.Type), key)) : LoadWhere(n.Target, fk, key))
-                        if (!StateOf(c).Deleted) list.Add(c);
+                        if (!StateOf(c).Deleted) rows.Add(c);
+                if (!list.Cast<object>().SequenceEqual(rows, RefComparer.I)) { list.Clear(); foreach (var c in rows) list.Add(c); }
                 v = list;
             }
             s.M.SetNav(n, s.Obj, v);

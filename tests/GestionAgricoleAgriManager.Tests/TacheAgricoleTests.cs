@@ -157,6 +157,40 @@ public class TacheAgricoleExecutionTests
     }
 
     [Fact]
+    public void Trois_ouvriers_ajoutes_un_a_un_sont_tous_sur_l_ordre_de_main_d_oeuvre()
+    {
+        var e = new Exploitation();
+        Tache_agricole ta = Preparer(e);
+        // A worker made in this session of the program, as the employees screen does, and one already stored.
+        var nouveau = new Employe { Nom_employe = "Saisonnier " + e.Suffixe, Id_type_ressorce = e.TypeMO.Id_type_ressorce, Tag_actif = 1, Cout_horaire = 9 };
+        U.dbContext.Add(nouveau);
+        U.dbContext.SaveChanges();
+        var existant = new Employe { Nom_employe = "Permanent " + e.Suffixe, Id_type_ressorce = e.TypeMO.Id_type_ressorce, Tag_actif = 1, Cout_horaire = 11 };
+        var db = new AgriManagerDbContext();
+        db.Add(existant);
+        db.SaveChanges();
+        var ouvriers = new[] { e.Ouvrier.Id_employe, nouveau.Id_employe, existant.Id_employe };
+        using (var form = new FormTacheAgricole(ta.Id_tache_agricole, ta.Tache_journalieres.Single().Id_tache_journaliere))
+        {
+            Etape("ouverture", () => { form.Show(); Application.DoEvents(); });
+            Etape("jour", () => Clic(form, "bindingSourceTachesJournalieres_CurrentChanged"));
+            // Each worker is saved as it is validated, into the list the grid shows.
+            foreach (int id in ouvriers)
+            {
+                Etape("ajout ouvrier", () => Clic(form, "buttonMenuAjoutOuvrierFOMO_Click"));
+                Clic(form, "buttonNoFilterTypeMO_Click");
+                Choisir<Employe>(Champ<BindingSource>(form, "bindingSourceListeEmploye"), o => o.Id_employe == id);
+                Etape("valider ouvrier", () => Clic(form, "buttonMenuValiderAjoutOuvrierFOMO_Click"));
+            }
+            var lignes = Champ<BindingSource>(form, "bindingSourceLignesFOMainOeuvres").List.Cast<Ligne_fiche_ordre_main_oeuvre>().ToList();
+            Assert.Equal(ouvriers, lignes.Select(l => l.Id_employe.Value));
+            Assert.DoesNotContain(lignes, l => l.Id_ligne_fo_main_oeuvre_TJA == 0);
+        }
+        var fomo = db.Tache_journalieres.Single(t => t.Id_tache_agricole == ta.Id_tache_agricole).Fiche_ordre_main_oeuvre_TJAs.Single();
+        Assert.Equal(ouvriers.OrderBy(i => i), fomo.Ligne_fiche_ordre_main_oeuvres.Select(l => l.Id_employe.Value).OrderBy(i => i));
+    }
+
+    [Fact]
     public void Preparer_puis_executer_une_journee()
     {
         var e = new Exploitation();
