@@ -4,6 +4,7 @@
 // Printing and export belong to the renderer and are not rebuilt.
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -32,12 +33,13 @@ namespace Telerik.ReportViewer.WinForms
             Controls.Add(title);
         }
 
-        /// <summary>Evaluates the report's data source with its parameter values and lists the rows.</summary>
+        /// <summary>Evaluates the report's data source with its parameter values and lists the rows; the parameter
+        /// area is built once the caller's code has run, as the platform shows a report after it.</summary>
         public void RefreshReport()
         {
             var report = Report;
             Data = null;
-            ShowParameters(report);
+            if (IsHandleCreated) BeginInvoke((Action)ShowParameters);
             if (report == null) { title.Text = ""; Grid.DataSource = null; return; }
             try
             {
@@ -53,8 +55,10 @@ namespace Telerik.ReportViewer.WinForms
 
         /// <summary>A date picker for a DateTime parameter, a drop-down of its AvailableValues, else a text box;
         /// the preview button gives the parameters the edited values and refreshes.</summary>
-        void ShowParameters(Telerik.Reporting.Report report)
+        void ShowParameters()
         {
+            if (IsDisposed) return;
+            var report = Report;
             parameterArea.Controls.Clear();
             var visible = report == null ? new ReportParameter[0] : report.ReportParameters.Where(p => p.Visible).ToArray();
             parameterArea.Visible = visible.Length > 0;
@@ -74,7 +78,7 @@ namespace Telerik.ReportViewer.WinForms
                 else if (available.DataSource is IEnumerable choices)
                 {
                     var list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160, DisplayMember = available.DisplayMember ?? available.ValueMember };
-                    Func<object, object> value = item => available.ValueMember == null ? item : item.GetType().GetProperty(available.ValueMember).GetValue(item);
+                    Func<object, object> value = item => available.ValueMember == null ? item : TypeDescriptor.GetProperties(item).Find(available.ValueMember, true).GetValue(item);
                     foreach (var item in choices) list.Items.Add(item);
                     list.SelectedItem = list.Items.Cast<object>().FirstOrDefault(item => Equals(value(item), p.Value));
                     values[i] = () => list.SelectedItem == null ? null : value(list.SelectedItem);
@@ -98,6 +102,9 @@ namespace Telerik.ReportViewer.WinForms
             };
             parameterArea.Controls.Add(preview);
         }
+
+        /// <summary>A report given before the viewer was first shown gets its parameter area then.</summary>
+        protected override void OnLoad(EventArgs e) { base.OnLoad(e); BeginInvoke((Action)ShowParameters); }
 
         public void ClearHistory() { }
     }

@@ -3,12 +3,13 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using AgriManagerDbOrm;
+using DonneesTechniques;
 using TestsCommon;
 using Xunit;
 using static DonneesTechniquesTests;
 using U = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
 
-/// <summary>The mill's oil report and the machines' costs report of the home form.</summary>
+/// <summary>The mill's oil report, the machines' costs report and the viewer's parameter area of the home form.</summary>
 public class AccueilDonneesTechniquesTests
 {
     static readonly DateTime jour = new DateTime(2026, 2, 9);
@@ -55,5 +56,62 @@ public class AccueilDonneesTechniquesTests
         // A day with no farm task of its own is none that the farm screens could list.
         U.dbContext.Delete(tj);
         U.dbContext.SaveChanges();
+    }
+
+    /// <summary>The viewer's editor of the report parameter, once the viewer has shown the report.</summary>
+    static Control Parametre(AccueilDonneesTechniques form, string nom)
+    {
+        Application.DoEvents();
+        var viewer = Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(form, "reportViewer1");
+        return Session.Field<FlowLayoutPanel>(viewer, "parameterArea").Controls[nom];
+    }
+
+    [Fact]
+    public void Inputs_by_plot_are_listed_with_the_plots_of_the_chosen_group()
+    {
+        var groupe = new Groupe_de_parcelle { Nom_groupe_parcelle = "Bloc IP " + Tag };
+        var parcelle = new Parcelle { Designation_parcelle = "P-IP " + Tag, Tag_suppression_parcelle = 1 };
+        parcelle.Parcelle_de_groupes.Add(new Parcelle_de_groupe { Groupe_de_parcelle = groupe });
+        var culture = new Produit_parcelle { Tag_produit_parcelle_courant = 2, Designation_pacelle_culturale = "PC-IP " + Tag };
+        var ppc = new Produit_parcelle_campagne { Nom_produit_campagne = "PPC-IP " + Tag };
+        culture.Produit_parcelle_campagnes.Add(ppc);
+        parcelle.Produit_parcelles.Add(culture);
+        var tj = new Tache_journaliere { Date_tache_journaliere = jour, Statu_tache_journaliere = "Validée" };
+        tj.Tache_journaliere_PPCs.Add(new Tache_journaliere_PPC { Produit_parcelle_campagne = ppc, Prorata = 1 });
+        var fiche = new Fiche_ordre_intrant { Statu = "Validée" };
+        fiche.Ligne_fiche_ordre_intrants.Add(new Ligne_fiche_ordre_intrant { Nom_intrant_fo_intrant_TJA = "Engrais " + Tag, Quantite_totale_intrant_fo_intrant_TJA = 10, Cout_total_intrant_fo_intrant_TJA = 80 });
+        tj.Fiche_ordre_intrants.Add(fiche);
+        U.dbContext.Add(parcelle); U.dbContext.Add(tj);
+        U.dbContext.SaveChanges();
+        using (var form = Ouvrir())
+        {
+            Apercu(form, "listBoxTechniques", "buttonApercuTechniques", "Intrants par Parcelles");
+            Periode(form, jour.AddDays(-1), jour.AddDays(1));
+            Session.Field<ComboBox>(form, "dropDownFiltreParcelleSelection").Text = "Groupe de parcelles";
+            Session.Field<Telerik.WinControls.UI.RadDropDownList>(form, "dropDownChoixFiltreParcelle").SelectedValue = groupe.Id_groupe_parcelle;
+            Assert.Empty(Session.Messages(() => Session.Field<Button>(form, "buttonFiltrerParcellesParametre").PerformClick()));
+            var parcelles = (ComboBox)Parametre(form, "ParcellesParametre");
+            Assert.Equal(new[] { parcelle.Designation_parcelle }, parcelles.Items.Cast<object>().Select(parcelles.GetItemText));
+            Assert.Equal(80.0, Lignes(form).Rows.Cast<DataRow>().Single(r => (string)r["nom_intrant"] == "Engrais " + Tag)["cout_total"]);
+        }
+        // A day with no farm task of its own is none that the farm screens could list.
+        U.dbContext.Delete(tj);
+        U.dbContext.SaveChanges();
+    }
+
+    [Fact]
+    public void Investment_plots_are_offered_on_the_first_preview()
+    {
+        var culture = new Produit_parcelle { Tag_produit_parcelle_courant = 1, Designation_pacelle_culturale = "PC-INV " + Tag };
+        var parcelle = new Parcelle { Designation_parcelle = "P-INV " + Tag, Tag_suppression_parcelle = 1 };
+        parcelle.Produit_parcelles.Add(culture);
+        U.dbContext.Add(parcelle);
+        U.dbContext.SaveChanges();
+        using (var form = Ouvrir())
+        {
+            Apercu(form, "listBoxCouts", "buttonApercuCouts", "Dépenses Qtés et Coûts Par Parcelle En Investissement");
+            var parcelles = Assert.IsType<ComboBox>(Parametre(form, "parcelleInvest"));
+            Assert.Contains(culture.Designation_pacelle_culturale, parcelles.Items.Cast<object>().Select(parcelles.GetItemText));
+        }
     }
 }
