@@ -6,6 +6,7 @@ using GestionAgricoleAgriManager.TRAVAUX_AGRICOLES;
 using Telerik.WinControls.UI;
 using Xunit;
 using static Exploitation;
+using U = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager;
 
 public class TacheAgricoleIrrigationTests
 {
@@ -17,7 +18,32 @@ public class TacheAgricoleIrrigationTests
     [Fact]
     public void Irrigation_planifiee_depuis_un_puits_puis_preparee()
     {
-        var e = new Exploitation();
+        // The task is made, with its day's irrigation order for the well's 80 m³.
+        Assert.Equal(80, Preparer(new Exploitation()).Tache_journalieres.Single().Fiche_ordre_irrigation_TJAs.Single().Ligne_fiche_ordre_irrigations.Single().Qte_eau_m3);
+    }
+
+    [Fact]
+    public void Heures_et_eau_saisies_sur_l_ordre_d_irrigation_sont_gardees()
+    {
+        Tache_agricole ta = Preparer(new Exploitation());
+        int tj = ta.Tache_journalieres.Single().Id_tache_journaliere;
+        U.dbContext = new AgriManagerDbContext();
+        using (var form = new FormTacheAgricole(ta.Id_tache_agricole, tj))
+        {
+            form.Show();
+            Application.DoEvents();
+            Clic(form, "bindingSourceTachesJournalieres_CurrentChanged");
+            // 9 h of the well's 20 m³/h instead of the planned 4 h: 180 m³.
+            Champ<RadSpinEditor>(form, "spinEditorNbrHeureIrrigation").Value = 9;
+            Assert.Empty(Repondre(DialogResult.OK, () => Clic(form, "buttonValiderFoIrrigation_Click")));
+        }
+        var ligne = new AgriManagerDbContext().Fiche_ordre_irrigation_TJAs.Single(f => f.Id_TJA == tj).Ligne_fiche_ordre_irrigations.Single();
+        Assert.Equal(new double?[] { 9, 180 }, new[] { ligne.Qte_eau_heure, ligne.Qte_eau_m3 });
+    }
+
+    /// <summary>Plans an irrigation of the farm's group from a well (4 h, 80 m³) and prepares its task.</summary>
+    static Tache_agricole Preparer(Exploitation e)
+    {
         var db = new AgriManagerDbContext();
         var eau = new Type_ressource { Type_type_ressource = "IRRIGATION", Libele_type_ressource = "Eau " + e.Suffixe, Cout_unitaire_type_ressource = 0.2 };
         db.Add(eau);
@@ -57,8 +83,6 @@ public class TacheAgricoleIrrigationTests
         Assert.Equal(80, tp.Qte_eau_irrigation);
         using (var form = new FormTacheAgricole(tp.Id_tache_planifiee))
             Assert.Empty(Repondre(DialogResult.Yes, () => { form.Show(); Application.DoEvents(); }));
-        // The task is made, with its day's irrigation order for the well's 80 m³.
-        var ta = new AgriManagerDbContext().Tache_agricoles.Single(t => t.Libele_tache_agricole == irrigation.Libelle_type_travail);
-        Assert.Equal(80, ta.Tache_journalieres.Single().Fiche_ordre_irrigation_TJAs.Single().Ligne_fiche_ordre_irrigations.Single().Qte_eau_m3);
+        return new AgriManagerDbContext().Tache_agricoles.Single(t => t.Libele_tache_agricole == irrigation.Libelle_type_travail);
     }
 }

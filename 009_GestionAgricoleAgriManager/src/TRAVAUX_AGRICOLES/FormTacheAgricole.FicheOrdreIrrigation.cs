@@ -45,6 +45,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
         private void chargerFicheOrdreIrrigation()
         {
+            // The hours and water handlers write to the order only once it is loaded.
+            foIrrChargee = false;
             this.documentWindowFOIrrigation.Show();
             this.ficheOrdreIrrigationCourante = this.tacheJournaliereCourante.Fiche_ordre_irrigation_TJAs.First();
             Ligne_fiche_ordre_irrigation ligne = this.ficheOrdreIrrigationCourante.Ligne_fiche_ordre_irrigations.FirstOrDefault();
@@ -78,6 +80,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             if (!validee)
                 this.buttonValiderFoIrrigation.Visible = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.verifPermission("validerFOIRR");
             activerModeFOIrrigationValidee(validee);
+            foIrrChargee = true;
         }
 
         /// <summary>
