@@ -29,8 +29,11 @@ public class FormNouvelEmployeTests
                 var employe = Champ<Employe>(form, "entiteAjoutee");
                 employe.Nom_employe = nom;
                 // The labour type and hourly cost that the labour order reads are asked for.
-                Assert.Equal(new[] { "Le type de ressource (Id_type_ressorce) et le coût horaire (Cout_horaire) de l'employé sont obligatoires." }, Repondre(DialogResult.OK, () => boutons.Single(b => b.Text == "Enregistrer").PerformClick()));
-                employe.Id_type_ressorce = e.TypeMO.Id_type_ressorce;
+                Assert.Equal(new[] { "Le type de main d'oeuvre et le coût horaire (Cout_horaire) de l'employé sont obligatoires." }, Repondre(DialogResult.OK, () => boutons.Single(b => b.Text == "Enregistrer").PerformClick()));
+                // The labour type is picked by its name.
+                var typeMO = Champ<RadPanel>(form, "panelBoutons").Controls.OfType<RadDropDownList>().Single();
+                Assert.Equal(-1, typeMO.SelectedIndex);
+                typeMO.SelectedIndex = typeMO.FindStringExact(e.TypeMO.Libele_type_ressource);
                 employe.Cout_horaire = 9;
                 Assert.Empty(Repondre(DialogResult.OK, () => boutons.Single(b => b.Text == "Enregistrer").PerformClick()));
             });
