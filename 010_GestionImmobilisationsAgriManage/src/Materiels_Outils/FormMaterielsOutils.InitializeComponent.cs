@@ -877,6 +877,13 @@ namespace GestionImmobilisationsAgriManager.Materiels_Outils
             this.buttonFiltreTransport.Click += this.buttonFiltreEngin_Click;
             this.buttonNoFiltre.Text = "";
             this.buttonNoFiltre.Click += this.buttonFiltreEngin_Click;
+            // The machines list shows the fields a machine is picked by.
+            this.gridviewEngin.MasterTemplate.AutoGenerateColumns = false;
+            this.gridviewEngin.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
+            this.gridviewEngin.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+                new Telerik.WinControls.UI.GridViewTextBoxColumn("Designation_engin_outil") { HeaderText = "Désignation" },
+                new Telerik.WinControls.UI.GridViewTextBoxColumn("Engin_outil_type") { HeaderText = "Type" },
+                new Telerik.WinControls.UI.GridViewTextBoxColumn("Immatriculation_engin_outil") { HeaderText = "Immatriculation" } });
             this.gridviewEngin.DataSource = this.listeEnginBindingSource;
             this.gridViewReglage.DataSource = this.listeReglagesBindingSource;
             this.gridViewRessourcesNecessaires.DataSource = this.listeRessourcesBindingSource;
