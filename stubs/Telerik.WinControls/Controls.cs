@@ -430,10 +430,17 @@ namespace Telerik.WinControls.UI
             if (e.KeyCode == Keys.Enter && SelectedIndex < 0 && FindStringExact(Text) >= 0) SelectedIndex = FindStringExact(Text);
             base.OnKeyUp(e);
         }
+        /// <summary>On the platform a pick moves the list's position and the entry follows it: what the list's CurrentChanged
+        /// handlers choose meanwhile (a stored value that a rebind sets back) leaves the pick as it is.</summary>
+        bool moving;
+        public override int SelectedIndex { get => base.SelectedIndex; set { if (!moving) base.SelectedIndex = value; } }
+        public override string Text { get => base.Text; set { if (!moving) base.Text = value; } }
         public new event PositionChangedEventHandler SelectedIndexChanged;
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            base.OnSelectedIndexChanged(e);
+            bool was = moving;
+            moving = DataManager != null;
+            try { base.OnSelectedIndexChanged(e); } finally { moving = was; }
             // Mono's list-style combo box raises no TextChanged when an item is chosen.
             if (base.DropDownStyle == ComboBoxStyle.DropDownList) OnTextChanged(e);
             SelectedIndexChanged?.Invoke(this, new PositionChangedEventArgs(SelectedIndex));

@@ -104,7 +104,16 @@ public class GestionImmobilisationsTests
         var form = Field<FormMaterielsOutils>(container, "formMaterielOutils");
         Field<BindingSource>(form, "listeEnginBindingSource").Position = Field<BindingSource>(form, "listeEnginBindingSource").IndexOf(engin);
         Click(container, "radButtonModifierMaterielsOngletMaterielsOutils_Click");
-        Assert.Equal(classe.Id_type_ressorce, Field<RadDropDownList>(form, "dropDownListClasseEngin").SelectedValue);
+        var classes = Field<RadDropDownList>(form, "dropDownListClasseEngin");
+        Assert.Equal(classe.Id_type_ressorce, classes.SelectedValue);
+
+        // Another class picked in the list is the one saved.
+        var autre = classes.Items.Single(i => i.Text == "Moissonneuse " + Tag);
+        classes.SelectedIndex = classes.Items.ToList().FindIndex(i => i.Text == autre.Text);
+        Assert.Equal(autre.Value, classes.SelectedValue);
+        Click(container, "radButtonEnregistrerOngletMaterielsOutils_Click");
+        U.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.OverwriteChangesFromStore);
+        Assert.Equal(autre.Value, U.dbContext.Engin_outils.Single(e => e.Id_engin_outil == engin.Id_engin_outil).Id_type_ressorce);
         container.Close();
     }
 
