@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Layouts;
@@ -45,6 +46,22 @@ namespace Telerik.WinControls
             source.GetType().GetInterfaces().Concat(new[] { source.GetType() })
                 .Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))
                 .Select(i => i.GetGenericArguments()[0]).FirstOrDefault() ?? typeof(object);
+    }
+
+    /// <summary>A text in Telerik's HTML-like markup ("&lt;html&gt;&lt;b&gt;…") is shown plain, its tags dropped and a line
+    /// break for each &lt;br&gt; and paragraph; the control's code reads it back as it was set.</summary>
+    internal sealed class RadMarkup
+    {
+        string markup;
+        bool shown;
+        internal string Keep(string text)
+        {
+            markup = text != null && text.StartsWith("<html>", StringComparison.OrdinalIgnoreCase) ? text : null;
+            return markup == null ? text : Regex.Replace(Regex.Replace(text, "<br>|<p>", "\n", RegexOptions.IgnoreCase), "<[^>]*>", "").Trim('\n');
+        }
+        internal string Read(string plain) => shown || markup == null ? plain : markup;
+        /// <summary>Runs the control's drawing or measuring, which reads the plain text.</summary>
+        internal T Shown<T>(Func<T> draw) { shown = true; try { return draw(); } finally { shown = false; } }
     }
 }
 
@@ -88,6 +105,10 @@ namespace Telerik.WinControls.UI
         public ContentAlignment ImageAlignment { get => ImageAlign; set => ImageAlign = value; }
         public ContentAlignment TextAlignment { get => TextAlign; set => TextAlign = value; }
         public DisplayStyle DisplayStyle { get; set; }
+        readonly RadMarkup markup = new RadMarkup();
+        public override string Text { get => markup.Read(base.Text); set => base.Text = markup.Keep(value); }
+        protected override void OnPaint(PaintEventArgs e) => markup.Shown(() => { base.OnPaint(e); return 0; });
+        public override Size GetPreferredSize(Size proposedSize) => markup.Shown(() => base.GetPreferredSize(proposedSize));
     }
 
     public partial class RadButtonItem : RadItem
@@ -118,6 +139,10 @@ namespace Telerik.WinControls.UI
         public ContentAlignment ImageAlignment { get => ImageAlign; set => ImageAlign = value; }
         public TextImageRelation TextImageRelation { get; set; }
         public bool BorderVisible { get => BorderStyle != BorderStyle.None; set => BorderStyle = value ? BorderStyle.FixedSingle : BorderStyle.None; }
+        readonly RadMarkup markup = new RadMarkup();
+        public override string Text { get => markup.Read(base.Text); set => base.Text = markup.Keep(value); }
+        protected override void OnPaint(PaintEventArgs e) => markup.Shown(() => { base.OnPaint(e); return 0; });
+        public override Size GetPreferredSize(Size proposedSize) => markup.Shown(() => base.GetPreferredSize(proposedSize));
     }
     public partial class RadLabelElement : RadItem { }
 
@@ -210,6 +235,10 @@ namespace Telerik.WinControls.UI
         public string ThemeName { get; set; }
         public bool IsChecked { get => Checked; set => Checked = value; }
         public ContentAlignment TextAlignment { get => TextAlign; set => TextAlign = value; }
+        readonly RadMarkup markup = new RadMarkup();
+        public override string Text { get => markup.Read(base.Text); set => base.Text = markup.Keep(value); }
+        protected override void OnPaint(PaintEventArgs e) => markup.Shown(() => { base.OnPaint(e); return 0; });
+        public override Size GetPreferredSize(Size proposedSize) => markup.Shown(() => base.GetPreferredSize(proposedSize));
         public ContentAlignment ImageAlignment { get => ImageAlign; set => ImageAlign = value; }
         public ToggleState ToggleState
         {
