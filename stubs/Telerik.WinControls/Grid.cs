@@ -31,6 +31,20 @@ namespace Telerik.WinControls.UI
         internal GridViewTemplate template;
         internal GridViewRowInfo lastRow;
         internal bool reverting;
+
+        /// <summary>A text cell whose property throws when read is drawn empty, and the grid goes on (Mono's view lets the exception stop its painting).</summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column.CellTemplate?.GetType() == typeof(DataGridViewTextBoxCell)) e.Column.CellTemplate = new ReadSafeCell();
+            base.OnColumnAdded(e);
+        }
+        internal sealed class ReadSafeCell : DataGridViewTextBoxCell
+        {
+            protected override object GetValue(int rowIndex)
+            {
+                try { return base.GetValue(rowIndex); } catch (System.Reflection.TargetInvocationException) { return null; }
+            }
+        }
     }
 
     public partial class RadGridView : UserControl, ISupportInitialize

@@ -41,6 +41,11 @@ public class FormNouvelleChargeUniteRepassageTests
             Session.Field<RadSpinEditor>(form, "spinEditorNbrHeureSupp").Value = 3;
             Session.Field<RadDropDownList>(form, "dropDownTypeHeuresSuppMO").SelectedValue = heuresSupp.Id_configuration;
             UniteRepassageTests.Clic(form, "buttonMenuValiderAjoutOuvrierFOMO_Click");
+            // The new line has no order sheet yet, so its date can't be read: that cell is drawn empty and the grid paints.
+            var ouvriers = Session.Field<RadGridView>(form, "gridViewMO");
+            var vue = Session.Field<DataGridView>(ouvriers.MasterTemplate, "table");
+            vue.DrawToBitmap(new System.Drawing.Bitmap(vue.Width, vue.Height), vue.ClientRectangle);
+            Assert.Null(ouvriers.Rows[0].Cells["dateFOMO"].Value);
             Session.Field<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick();
         }
         // (8 normal hours + 3 overtime hours × 2) × 10 an hour.
