@@ -1,7 +1,7 @@
 -- Foreign keys of the rows the program deletes with their parent alone (loaded by setup-db.sh after
 -- schema.sql): the parent's collections in the mapping (column = the collection's foreign key).
--- Deleting a farm task, a planned task, a purchase request or order, or an invoice takes its
--- dependents with it; a delivery note outlives its invoice and is no longer invoiced.
+-- Deleting a farm task, a planned task, a purchase request or order, an invoice, a delivery note or
+-- a work type takes its dependents with it; a delivery note outlives its invoice and is no longer invoiced.
 
 -- Farm task: its plots and daily tasks; a daily task's orders (input, irrigation, labour,
 -- traction) with their lines, its per-plot rows with their resources, its resources and harvests.
@@ -40,3 +40,10 @@ ALTER TABLE `Ligne_bon_commande` ADD FOREIGN KEY (`Id_bon_de_commande`) REFERENC
 ALTER TABLE `LigneFactureVP` ADD FOREIGN KEY (`Id_facture_vp`) REFERENCES `FactureVenteProduction` (`Id_facture_vp`) ON DELETE CASCADE;
 ALTER TABLE `EcheanceFacture` ADD FOREIGN KEY (`Id_facture_echeance`) REFERENCES `FactureVenteProduction` (`Id_facture_vp`) ON DELETE CASCADE;
 ALTER TABLE `BonLivraisonProduction` ADD FOREIGN KEY (`Id_facture_BL`) REFERENCES `FactureVenteProduction` (`Id_facture_vp`) ON DELETE SET NULL;
+
+-- Delivery note: its lines with their packaging (editing a note deletes and writes again its lines).
+ALTER TABLE `LigneBonLivraison` ADD FOREIGN KEY (`Id_BL`) REFERENCES `BonLivraisonProduction` (`Id_bon_livraison`) ON DELETE CASCADE;
+ALTER TABLE `Emballage_ligne_BL` ADD FOREIGN KEY (`Id_ligneBL`) REFERENCES `LigneBonLivraison` (`Id_ligne_bon_livraison`) ON DELETE CASCADE;
+
+-- Work type: its yields.
+ALTER TABLE `Rendement_type_travail` ADD FOREIGN KEY (`Id_type_travail`) REFERENCES `Type_travail` (`Id_type_travail`) ON DELETE CASCADE;

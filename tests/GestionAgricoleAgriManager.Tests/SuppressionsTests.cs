@@ -53,6 +53,21 @@ public class SuppressionsTests
     }
 
     [Fact]
+    public void Supprimer_un_type_de_travail_supprime_ses_rendements()
+    {
+        var type = new Exploitation().TypeTravail;
+        Assert.NotEmpty(new AgriManagerDbContext().Rendement_type_travails.Where(r => r.Id_type_travail == type.Id_type_travail).ToList());
+        using (var form = new FormConfigurationTravaux())
+        {
+            form.Show();
+            var grille = Champ<Telerik.WinControls.UI.RadGridView>(form, "gridViewListeTravail");
+            grille.CurrentRow = grille.Rows.Single(r => ((Type_travail)r.DataBoundItem).Id_type_travail == type.Id_type_travail);
+            Repondre(DialogResult.Yes, () => Clic(form, "menuItemSupprimerTravail_Click"));
+        }
+        Assert.False(new AgriManagerDbContext().Rendement_type_travails.Any(r => r.Id_type_travail == type.Id_type_travail));
+    }
+
+    [Fact]
     public void Programme_du_jour_de_l_administrateur_sans_parcelles()
     {
         var e = new Exploitation();

@@ -24,13 +24,16 @@ public class FormNouveauBLTests
         }
     }
 
-    /// <summary>An unvalidated note of 20 kg at 2 on a new product, opened for modification from the notes list.</summary>
+    /// <summary>An unvalidated note of 20 kg at 2 on a new product, in two units of a new packaging, opened for modification from the notes list.</summary>
     static BonLivraisonProduction Modifier(FormGestionCommercialeContainer c, string transporteur)
     {
         var produit = VentesTests.Ajout(new LigneStockProduction { Libele_ligne_stock_prodution = Gc.Code(), Quantit_stocke_produit = 100, Nombre_pieces_stockes_produit = 0, Unite_produit_stocke = "kg", Tag_actif = true });
         var note = new BonLivraisonProduction { Numero_BL = "0", Date_BL = DateTime.Today, Id_client_BL = VentesTests.NouveauClient().Id_client, Tag_etat_Bl = false,
             Transporteur_BL = transporteur, Matricule_camion = "123 TU 4567", Chauffeur_Bl = "Ali" };
-        note.LigneBonLivraisons.Add(new LigneBonLivraison { Libele_produit_lbl = produit.Libele_ligne_stock_prodution, Quantite_produit_lbl = 20, Unite_produit_lbl = "kg", Prix_vente_unitaire_produit_lbl = 2, Prix_vente_totale_produit_lbl = 40, Brix_lbl = 0, LigneStockProduction = produit });
+        var ligne = new LigneBonLivraison { Libele_produit_lbl = produit.Libele_ligne_stock_prodution, Quantite_produit_lbl = 20, Unite_produit_lbl = "kg", Prix_vente_unitaire_produit_lbl = 2, Prix_vente_totale_produit_lbl = 40, Brix_lbl = 0, LigneStockProduction = produit };
+        ligne.Emballage_ligne_BLs.Add(new Emballage_ligne_BL { Quantite_emballage_LBL = 2, Cout_unitaire_emballage_LBL = 1, Tag_recuperable = false,
+            Intrant = VentesTests.Ajout(new Intrant { Nom_intrant = Gc.Code(), Categorie_intrant = "EMBALLAGE", Tag_actif = true, Unite_intrant = "unité" }) });
+        note.LigneBonLivraisons.Add(ligne);
         VentesTests.Ajout(note);
         Gc.Clic(c, "radButtonBonsLivraisonOngletAccueil");
         VentesTests.Choisir<BonLivraisonProduction>(Session.Field<RadGridView>(Session.Field<FormGestionBonDeLivraison>(c, "formGestionBonLivrason"), "gridViewListeBL"), b => b.Id_bon_livraison == note.Id_bon_livraison);
@@ -39,15 +42,18 @@ public class FormNouveauBLTests
     }
 
     [Fact]
-    public void Edited_note_keeps_its_carrier()
+    public void Edited_note_keeps_its_carrier_and_its_packaging_once()
     {
         string transporteur = "Transports " + Gc.Code();
         using (var c = Gc.Ouvrir())
         {
             var note = Modifier(c, transporteur);
+            int emballage = note.LigneBonLivraisons.Single().Emballage_ligne_BLs.Single().Id_intrant.Value;
             Assert.Empty(Session.Messages(() => Gc.Clic(c, "radButtonEnregistrerOngletBL")));
             Gc.Relire();
             Assert.Equal(transporteur, note.Transporteur_BL);
+            // The lines are written again with their packaging: the old lines' packaging goes with them.
+            Assert.Equal(1, new AgriManagerDbContext().Emballage_ligne_BLs.Count(e => e.Id_intrant == emballage));
         }
     }
 

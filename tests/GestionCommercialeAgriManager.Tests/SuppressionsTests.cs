@@ -28,4 +28,27 @@ public class SuppressionsTests
         }
         Assert.False(new AgriManagerDbContext().LigneFactureVPs.Any(l => l.Id_facture_vp == facture.Id_facture_vp));
     }
+
+    [Fact]
+    public void Deleted_note_takes_its_lines_and_the_product_keeps_the_quantity_of_the_other_notes_reserved()
+    {
+        var produit = VentesTests.Ajout(new LigneStockProduction { Libele_ligne_stock_prodution = Gc.Code(), Quantit_stocke_produit = 100, Nombre_pieces_stockes_produit = 0, Unite_produit_stocke = "kg", Tag_actif = true });
+        Func<BonLivraisonProduction> nouvelle = () =>
+        {
+            var note = new BonLivraisonProduction { Numero_BL = "0", Date_BL = DateTime.Today, Id_client_BL = VentesTests.NouveauClient().Id_client, Tag_etat_Bl = false };
+            note.LigneBonLivraisons.Add(new LigneBonLivraison { Libele_produit_lbl = produit.Libele_ligne_stock_prodution, Quantite_produit_lbl = 5, Unite_produit_lbl = "kg", Prix_vente_unitaire_produit_lbl = 2, Prix_vente_totale_produit_lbl = 10, LigneStockProduction = produit });
+            return VentesTests.Ajout(note);
+        };
+        var supprimee = nouvelle();
+        nouvelle();
+        using (var c = Gc.Ouvrir())
+        {
+            Gc.Clic(c, "radButtonBonsLivraisonOngletAccueil");
+            VentesTests.Choisir<BonLivraisonProduction>(Session.Field<RadGridView>(Session.Field<FormGestionBonDeLivraison>(c, "formGestionBonLivrason"), "gridViewListeBL"), b => b.Id_bon_livraison == supprimee.Id_bon_livraison);
+            Session.Messages(() => Gc.Clic(c, "radButtonSupprimerOngletBL"), DialogResult.Yes);
+        }
+        var db = new AgriManagerDbContext();
+        Assert.False(db.LigneBonLivraisons.Any(l => l.Id_BL == supprimee.Id_bon_livraison));
+        Assert.Equal(5, db.LigneStockProductions.Single(l => l.Id_ligne_stock_production == produit.Id_ligne_stock_production).qteReserveeBls);
+    }
 }
