@@ -8,7 +8,11 @@
 -- siteID_Huilerie, *_CondiGest ids) are left out: their absence is the default.
 INSERT INTO `Societe` (`Id_societe`, `Code_societe`, `Nom_societe`) VALUES (1, 'SOC1', 'Société');
 INSERT INTO `Ferme` (`Id_ferme`, `Code_ferme`, `Nom_ferme`, `Id_societe_ferme`) VALUES (1, 'F1', 'Ferme', 1);
-INSERT INTO `Campagne` (`Id_campagne`, `Lib_campagne`, `Date_debut_campagne`, `Date_fin_campagne`, `Tag_campagne_courante`) VALUES (23, '2025', '2025-09-01', '2026-08-31', 1);
+-- The current campaign is the one (1 September to 31 August, named after the year it begins) that
+-- holds the day the database is loaded, as no screen makes campaigns.
+INSERT INTO `Campagne` (`Id_campagne`, `Lib_campagne`, `Date_debut_campagne`, `Date_fin_campagne`, `Tag_campagne_courante`)
+SELECT 23, CAST(y AS CHAR), MAKEDATE(y, 1) + INTERVAL 8 MONTH, MAKEDATE(y + 1, 1) + INTERVAL 8 MONTH - INTERVAL 1 DAY, 1
+FROM (SELECT YEAR(CURDATE() - INTERVAL 8 MONTH) AS y) AS annee;
 INSERT INTO `Employe` (`Id_employe`, `Nom_employe`, `Type_employe`, `Tag_actif`) VALUES (1, 'Administrateur', 'ADIMINISTRATIF', 1);
 INSERT INTO `Profil_utilisation` (`Id_profil_utilisation`, `Nom_profil`) VALUES (1, 'Administrateur');
 INSERT INTO `Compte` (`Id_compte`, `Login_compte`, `Pwd_compte`, `Id_employe`, `Id_profil_utilisation`, `Compte_actif`, `Is_admin`, `Ids_produits_parcelle_compte`) VALUES (1, 'admin', 'CBlNpIalds0=', 1, 1, 1, 1, '');

@@ -36,10 +36,13 @@ public class DonneesTechniquesTests
     /// <summary>Presses the button; the job must show no message.</summary>
     static void Clic(AccueilDonneesTechniques form, string bouton) => Assert.Empty(Session.Messages(() => Session.Field<Button>(form, bouton).PerformClick()));
 
+    /// <summary>Sets the period as a user does, each picker bounding the other: an earlier start first, else the end first.</summary>
     internal static void Periode(AccueilDonneesTechniques form, DateTime debut, DateTime fin)
     {
-        Session.Field<DateTimePicker>(form, "radDateTimePickerFin").Value = fin;
-        Session.Field<DateTimePicker>(form, "radDateTimePickerDebut").Value = debut;
+        var d = Session.Field<DateTimePicker>(form, "radDateTimePickerDebut");
+        var f = Session.Field<DateTimePicker>(form, "radDateTimePickerFin");
+        if (debut < d.Value) { d.Value = debut; f.Value = fin; }
+        else { f.Value = fin; d.Value = debut; }
         Clic(form, "buttonAppliquerFiltrePeriodeParametre");
     }
 

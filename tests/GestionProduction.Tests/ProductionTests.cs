@@ -132,7 +132,7 @@ public class ProductionTests
     }
 
     [Fact]
-    public void Plans_are_listed_by_period_and_status_and_the_programme_prints_their_lots()
+    public void Plans_are_listed_for_the_current_campaign_then_by_period_and_status_and_the_programme_prints_their_lots()
     {
         Session.LoginAdmin("moduleGestionProduction");
         string libelle = Nom();
@@ -140,6 +140,8 @@ public class ProductionTests
         using (var form = new FormPlanSP())
         {
             form.Show();
+            // The list opens on the current campaign, which holds today.
+            Assert.Contains(Session.Field<BindingSource>(form, "bindingSourceListePSP").Cast<Plan_semi_plantation>(), p => p.Libelle_plan_semi_plantation == libelle);
             Session.Field<RadDateTimePicker>(form, "dateTimePickerDebut").Value = DateTime.Today.AddDays(10);
             Session.Field<RadDateTimePicker>(form, "dateTimePickerFin").Value = DateTime.Today.AddDays(20);
             var statut = Session.Field<RadDropDownList>(form, "dropDownListStatut");
