@@ -15,18 +15,22 @@ public class AccueilDonneesTechniquesTests
     static readonly string Tag = Guid.NewGuid().ToString("N").Substring(0, 6);
 
     [Fact]
-    public void Oil_by_block_opens_the_period_filter_and_leaves_cancelled_loads_out()
+    public void Oil_by_block_of_one_day_gives_the_block_s_surface_and_trees_and_leaves_cancelled_loads_out()
     {
         string bloc = "Bloc " + Tag;
+        var ppc = new Produit_parcelle_campagne { Produit_parcelle = new Produit_parcelle { Surface_plantee_produit_parcelle = 4.5, Nombre_pied_produit_parcelle = 900 } };
+        U.dbContext.Add(ppc);
+        U.dbContext.SaveChanges();
         foreach (var statut in new[] { "Entrée", "Annulé" })
-            U.dbContext.Add(new Chargement_Olive { Num_Quitance = statut + Tag, Bloc_Agricole = bloc, Date_entree = jour, Poids_net = statut == "Annulé" ? 500 : 1000, Statu_Olive = statut, Tag_lot_parent = false });
+            U.dbContext.Add(new Chargement_Olive { Num_Quitance = statut + Tag, Bloc_Agricole = bloc, Id_ppc = ppc.Id_produit_parcelle_campagne, Date_entree = jour.AddHours(10), Poids_net = statut == "Annulé" ? 500 : 1000, Statu_Olive = statut, Tag_lot_parent = false });
         U.dbContext.SaveChanges();
         using (var form = Ouvrir())
         {
             Apercu(form, "listBoxTechniques", "buttonApercuTechniques", "Rapport Quantité Huile par bloc");
             Assert.NotNull(Session.Field<Control>(form, "toolWindowPeriodeParametre").Parent);
-            Periode(form, jour.AddDays(-1), jour.AddDays(1));
-            Assert.Equal(1000.0, Lignes(form).Rows.Cast<DataRow>().Single(r => (string)r["bloc_Agricole"] == bloc)["poids_net"]);
+            Periode(form, jour, jour);
+            DataRow ligne = Lignes(form).Rows.Cast<DataRow>().Single(r => (string)r["bloc_Agricole"] == bloc);
+            Assert.Equal(new object[] { 1000.0, 4.5, 900 }, new[] { ligne["poids_net"], ligne["surface_plantee_produit_parcelle"], ligne["nombre_pied_produit_parcelle"] });
         }
     }
 
