@@ -77,7 +77,7 @@ public class PresenceRecolteTests
         var tache = new Tache_agricole
         {
             Libele_tache_agricole = "Récolte " + e.Suffixe, Numero_tache_agricole = 1, Date_debut_tache_agricole = e.DateTravail, Is_recolte_tache_agricole = 1, Id_campagne_TA = e.Campagne.Id_campagne,
-            Statut_tache_agricole = "En cours", Unite_rendement_tache_agricole = "kg", Unite_cible_tache_agricole = "kg", Quantite_travail_hj_planifiee_tache_agricole = 1
+            Statut_tache_agricole = "En cours", Type_tache_agricole = "Récolte", Unite_rendement_tache_agricole = "kg", Unite_cible_tache_agricole = "kg", Quantite_travail_hj_planifiee_tache_agricole = 1
         };
         db.Add(tache);
         db.SaveChanges();
