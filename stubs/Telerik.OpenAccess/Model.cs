@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Reflection.Emit;
 using System.Xml.Linq;
 using Telerik.OpenAccess.DO;
 using Telerik.OpenAccess.RT;
@@ -83,19 +82,14 @@ namespace Telerik.OpenAccess
         internal readonly List<Member> Cols = new List<Member>();
         internal readonly List<Nav> Navs = new List<Nav>();
         internal readonly Dictionary<int, Member> ByField = new Dictionary<int, Member>();
-        internal Func<object> Create; internal FieldInfo SmField, FlagsField, ProxySm; internal Type ProxyType;
+        internal Func<object> Create; internal FieldInfo SmField, FlagsField;
         internal bool KeyIdentity => Key.Type == typeof(int) || Key.Type == typeof(long);
 
         static readonly Dictionary<Type, Model> models = new Dictionary<Type, Model>();
-        static ModuleBuilder proxies;
 
         internal static Model For(Type t)
         {
-            lock (models)
-            {
-                while (t != null && !models.ContainsKey(t) && t.Assembly.IsDynamic) t = t.BaseType;
-                return t != null && models.TryGetValue(t, out var m) ? m : null;
-            }
+            lock (models) return t != null && models.TryGetValue(t, out var m) ? m : null;
         }
 
         internal static bool IsScalar(Type t)
@@ -130,7 +124,6 @@ namespace Telerik.OpenAccess
                     foreach (var n in m.Navs) if (n.Elem.Assembly == asm) todo.Enqueue(n.Elem);
                 }
                 foreach (var m in models.Values) m.Resolve(map.TryGetValue(m.Type.Name, out var x) ? x : null);
-                foreach (var m in models.Values) m.BuildProxy();
             }
         }
 
@@ -159,7 +152,8 @@ namespace Telerik.OpenAccess
             }
             else
             {
-                m.Create = () => Activator.CreateInstance(m.ProxyType ?? t, true);
+                m.Create = () => Activator.CreateInstance(t, true);
+                m.SmField = t.GetField("OpenAccessEnhancedStateManager", inst);
                 var idField = t.GetCustomAttribute<PersistentAttribute>()?.IdentityField;
                 foreach (var p in t.GetProperties(BindingFlags.Instance | BindingFlags.Public))
                 {
@@ -218,44 +212,6 @@ namespace Telerik.OpenAccess
 
         /// <summary>A collection's FK is known once every model resolved its references.</summary>
         internal Member CollFk(Nav n) => n.Fk ?? (n.FkName != null ? n.Target.Navs.First(b => b.Name == n.FkName).Fk : null);
-
-        /// <summary>Plain classes get a runtime subclass whose navigation getters load on first read
-        /// (and whose setters mark the navigation as set, so that a later read keeps the value).</summary>
-        void BuildProxy()
-        {
-            if (Enhanced || Type.IsSealed || Type.GetConstructor(Type.EmptyTypes) == null) return;
-            var lazy = Navs.Where(n => n.Prop != null && n.Prop.GetGetMethod().IsVirtual && !n.Prop.GetGetMethod().IsFinal && (n.Prop.CanWrite || n.Field != null)).ToList();
-            if (lazy.Count == 0) return;
-            if (proxies == null)
-                proxies = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("OpenAccessProxies"), AssemblyBuilderAccess.Run).DefineDynamicModule("OpenAccessProxies");
-            var tb = proxies.DefineType(Type.FullName + "_OAProxy", TypeAttributes.Public | TypeAttributes.Class, Type);
-            var sm = tb.DefineField("__sm", typeof(StateManager), FieldAttributes.Public);
-            tb.DefineDefaultConstructor(MethodAttributes.Public);
-            var load = typeof(StateManager).GetMethod(nameof(StateManager.LoadProxyNav));
-            var set = typeof(StateManager).GetMethod(nameof(StateManager.SetProxyNav));
-            foreach (var n in lazy)
-            {
-                var bg = n.Prop.GetGetMethod();
-                var mb = tb.DefineMethod(bg.Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.HideBySig | MethodAttributes.SpecialName, bg.ReturnType, Type.EmptyTypes);
-                var il = mb.GetILGenerator(); var skip = il.DefineLabel();
-                il.Emit(OpCodes.Ldarg_0); il.Emit(OpCodes.Ldfld, sm); il.Emit(OpCodes.Brfalse_S, skip);
-                il.Emit(OpCodes.Ldarg_0); il.Emit(OpCodes.Ldfld, sm); il.Emit(OpCodes.Ldarg_0); il.Emit(OpCodes.Ldc_I4, n.Index);
-                il.Emit(OpCodes.Callvirt, load);
-                il.MarkLabel(skip); il.Emit(OpCodes.Ldarg_0); il.Emit(OpCodes.Call, bg); il.Emit(OpCodes.Ret);
-                tb.DefineMethodOverride(mb, bg);
-                var bs = n.Prop.GetSetMethod();
-                if (bs == null || !bs.IsVirtual || bs.IsFinal) continue;
-                mb = tb.DefineMethod(bs.Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.HideBySig | MethodAttributes.SpecialName, null, new[] { n.Prop.PropertyType });
-                il = mb.GetILGenerator(); skip = il.DefineLabel();
-                il.Emit(OpCodes.Ldarg_0); il.Emit(OpCodes.Ldfld, sm); il.Emit(OpCodes.Brfalse_S, skip);
-                il.Emit(OpCodes.Ldarg_0); il.Emit(OpCodes.Ldfld, sm); il.Emit(OpCodes.Ldarg_0); il.Emit(OpCodes.Ldc_I4, n.Index);
-                il.Emit(OpCodes.Callvirt, set);
-                il.MarkLabel(skip); il.Emit(OpCodes.Ldarg_0); il.Emit(OpCodes.Ldarg_1); il.Emit(OpCodes.Call, bs); il.Emit(OpCodes.Ret);
-                tb.DefineMethodOverride(mb, bs);
-            }
-            ProxyType = tb.CreateType();
-            ProxySm = ProxyType.GetField("__sm");
-        }
 
         /// <summary>Value of a navigation without loading it.</summary>
         internal object RawNav(Nav n, object o) => n.Field != null ? n.Field.GetValue(o) : n.Prop.GetGetMethod().Invoke(o, null) ;

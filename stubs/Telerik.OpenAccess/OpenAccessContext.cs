@@ -136,9 +136,9 @@ namespace Telerik.OpenAccess
             if (changed) ResetNavs(s, false);
         }
 
-        /// <summary>Navigation members read again on next access; those the user changed stay. A plain
-        /// instance created by the caller cannot load lazily: it reads them again at once (its
-        /// collections only when rows of their type were written, if <paramref name="written"/> is given).</summary>
+        /// <summary>Navigation members read again on next access; those the user changed stay. An
+        /// instance of a class that the enhancer left plain cannot load lazily: it reads them again at
+        /// once (its collections only when rows of their type were written, if <paramref name="written"/> is given).</summary>
         void ResetNavs(EntityState s, bool collections, ICollection<Model> written = null)
         {
             bool lazy = SetSm(s, null, true);
@@ -148,13 +148,12 @@ namespace Telerik.OpenAccess
                     else if ((n.IsColl ? s.M.CollFk(n) : n.Fk) != null && (!n.IsColl || written == null || written.Contains(n.Target))) LoadNav(s, n);
         }
 
-        /// <summary>Gives a loaded object the state manager (null to release it); false when the
-        /// object is a plain instance created by the caller, which cannot load lazily.</summary>
+        /// <summary>Gives a tracked object the state manager (null to release it); false when its
+        /// class has none, so that it cannot load lazily.</summary>
         bool SetSm(EntityState s, StateManager value, bool probe = false)
         {
-            if (s.M.SmField != null) { if (!probe) { s.M.SmField.SetValue(s.Obj, value); s.M.FlagsField?.SetValue(s.Obj, (short)(value == null ? 0 : -1)); } return true; }
-            if (s.M.ProxyType == null || !s.M.ProxyType.IsInstanceOfType(s.Obj)) return false;
-            if (!probe) s.M.ProxySm.SetValue(s.Obj, value);
+            if (s.M.SmField == null) return false;
+            if (!probe) { s.M.SmField.SetValue(s.Obj, value); s.M.FlagsField?.SetValue(s.Obj, (short)(value == null ? 0 : -1)); }
             return true;
         }
 
@@ -296,7 +295,7 @@ namespace Telerik.OpenAccess
         bool Foreign(object o)
         {
             var m = Model.For(o.GetType());
-            var other = m.SmField?.GetValue(o) ?? (m.ProxyType != null && m.ProxyType.IsInstanceOfType(o) ? m.ProxySm.GetValue(o) : null);
+            var other = m.SmField?.GetValue(o);
             return other != null && other != sm;
         }
 
@@ -664,17 +663,18 @@ namespace Telerik.OpenAccess.SPI.dataobjects
             return k is int i ? new IntIdentity(s.M.Type, i) : k is string str ? (Telerik.OpenAccess.IObjectId)new StringIdentity(s.M.Type, str) : null;
         }
 
-        /// <summary>Called by the runtime subclasses of plain entity classes before a navigation setter.</summary>
+        /// <summary>Called by the entity classes that the enhancer made aware, before a navigation setter.</summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public void SetProxyNav(object owner, int nav) { var s = ctx.StateOf(owner); if (s != null) ctx.NavSet(s, s.M.Navs[nav]); }
+        public void SetNavigation(object owner, string nav) { var s = ctx.StateOf(owner); var n = s?.M.Navs.Find(x => x.Name == nav); if (n != null) ctx.NavSet(s, n); }
 
-        /// <summary>Called by the runtime subclasses of plain entity classes before a navigation getter.</summary>
+        /// <summary>Called by the entity classes that the enhancer made aware, before a navigation getter.</summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public void LoadProxyNav(object owner, int nav)
+        public void LoadNavigation(object owner, string nav)
         {
             var s = ctx.StateOf(owner);
-            if (s != null && !ctx.IsLoaded(s, s.M.Navs[nav])) ctx.LoadNav(s, s.M.Navs[nav]);
-            else if (s != null && s.M.Navs[nav].IsColl && s.M.Navs[nav].Field?.GetValue(owner) is IEnumerable l) foreach (var o in l) ctx.Resolve(o);
+            var n = s?.M.Navs.Find(x => x.Name == nav && (x.Prop.CanWrite || x.Field != null));
+            if (n != null && !ctx.IsLoaded(s, n)) ctx.LoadNav(s, n);
+            else if (n != null && n.IsColl && n.Field?.GetValue(owner) is IEnumerable l) foreach (var o in l) ctx.Resolve(o);
         }
     }
 }

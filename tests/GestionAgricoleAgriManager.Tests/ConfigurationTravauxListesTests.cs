@@ -46,4 +46,34 @@ public class ConfigurationTravauxListesTests
         var rendement = new AgriManagerDbContext().Type_travails.Single(t => t.Libelle_type_travail == "Binage " + s).Rendement_type_travails.Single();
         Assert.Equal(new int?[] { culture.Id_culture, typeMO.Id_type_ressorce }, new[] { rendement.Id_culture, rendement.Id_type_ressource });
     }
+
+    [Fact]
+    public void Type_de_travail_enregistre_avec_un_rendement_en_recoit_un_second()
+    {
+        string s = DateTime.Now.Ticks.ToString().Substring(10);
+        var db = new AgriManagerDbContext();
+        var typeMO = new Type_ressource { Type_type_ressource = "MO-" + s, Libele_type_ressource = "Ouvrier " + s };
+        db.Add(typeMO);
+        db.SaveChanges();
+        var travail = new Type_travail { Libelle_type_travail = "Taille " + s, Type_type_travail = "Traitement", Unite_type_travail = "ha", Cible_type_travail = "surface_plantee", Unite_cible_type_travail = "ha" };
+        travail.Rendement_type_travails.Add(new Rendement_type_travail { Libelle_rendement_type_travail = "Taille " + s + " - MO-OCCASIONNELLE", Rendement_type_travail_par_culture = 2 });
+        db.Add(travail);
+        db.SaveChanges();
+        using (var form = new FormConfigurationTravaux())
+        {
+            form.Show();
+            // The stored type and its yield are read from the database by the program's context.
+            var grille = Champ<RadGridView>(form, "gridViewListeTravail");
+            grille.CurrentRow = grille.Rows.Single(r => ((Type_travail)r.DataBoundItem).Libelle_type_travail == "Taille " + s);
+            Clic(form, "menuItemModifierTravail_Click");
+            Clic(form, "menuItemAjoutRendement_Click");
+            Champ<RadDropDownList>(form, "dropDownListTypeMoRdt").SelectedValue = typeMO.Id_type_ressorce;
+            Champ<RadSpinEditor>(form, "spinEditorRendement").Value = 3;
+            Clic(form, "menuItemValiderEditionRendement_Click");
+            Assert.Empty(Repondre(DialogResult.Yes, () => Clic(form, "menuItemValiderEditionTravail_Click")));
+        }
+        var rendements = new AgriManagerDbContext().Type_travails.Single(t => t.Libelle_type_travail == "Taille " + s).Rendement_type_travails;
+        Assert.Equal(new double?[] { 2, 3 }, rendements.Select(r => r.Rendement_type_travail_par_culture).OrderBy(v => v));
+        Assert.Equal(typeMO.Id_type_ressorce, rendements.Single(r => r.Rendement_type_travail_par_culture == 3).Id_type_ressource);
+    }
 }
