@@ -65,7 +65,16 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
         public string ThemeName { get; set; }
         public event RadTreeViewEventHandler SelectedNodeChanged;
-        protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SelectedNodeChanged?.Invoke(this, new RadTreeViewEventArgs(e.Node as RadTreeNode)); }
+        /// <summary>Mono moves the selection off a node being removed onto the next one and reports it, so clearing the tree
+        /// walked the selection through every node; .NET's tree reports no selection while its nodes are cleared.</summary>
+        protected override void OnBeforeSelect(TreeViewCancelEventArgs e) { moving = SelectedNode?.Index < 0; if (!moving) base.OnBeforeSelect(e); }
+        protected override void OnAfterSelect(TreeViewEventArgs e)
+        {
+            if (moving) { moving = false; return; }
+            base.OnAfterSelect(e);
+            SelectedNodeChanged?.Invoke(this, new RadTreeViewEventArgs(e.Node as RadTreeNode));
+        }
+        bool moving;
     }
 
     public partial class RadCalendarDay

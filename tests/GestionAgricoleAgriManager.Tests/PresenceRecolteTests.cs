@@ -87,6 +87,9 @@ public class PresenceRecolteTests
         db.Add(new LigneStockProduction { Id_ppc = ppc.Id_produit_parcelle_campagne, Libele_ligne_stock_prodution = "Stock " + e.Suffixe, Unite_produit_stocke = "kg", Quantit_stocke_produit = 500 });
         db.SaveChanges();
         db.Add(new RecolteTJPPC { Id_tache_journaliere = jour.Id_tache_journaliere, Id_ppc = ppc.Id_produit_parcelle_campagne, Nbr_pieces_lot_recolte = 20, Poids_total_lot_recolte = 40, Poids_moy_lot = 2 });
+        db.Add(new RecolteTJPPC { Id_tache_journaliere = jour.Id_tache_journaliere, Id_ppc = ppc.Id_produit_parcelle_campagne, Nbr_pieces_lot_recolte = 10, Poids_total_lot_recolte = 0, Poids_moy_lot = 0 });
+        // The next day, still planned, has no lot yet.
+        db.Add(new Tache_journaliere { Id_tache_agricole = tache.Id_tache_agricole, Date_tache_journaliere = e.DateTravail.AddDays(1), Statu_tache_journaliere = "Planifiée" });
         db.SaveChanges();
 
         using (var conteneur = new FormGestionAgricoleContainer())
@@ -106,9 +109,17 @@ public class PresenceRecolteTests
             Champ<Control>(form, "textBoxBonRecolte").Text = "BR" + e.Suffixe;
             Clic(form, "menuItemValiderPoids_Click");
             Assert.StartsWith(e.DateTravail.ToString("d") + ", Total: 55", arbre.Nodes[0].Text);
+
+            // The day's lots stay listed (the tree is rebuilt, the planned day not chosen): the next lot is weighed, and its slip is asked for.
+            var grille = Champ<RadGridView>(form, "gridViewRecolteTJA");
+            grille.CurrentRow = grille.Rows.Single(r => ((RecolteTJPPC)r.DataBoundItem).Poids_total_lot_recolte == 0);
+            Assert.Empty(Repondre(DialogResult.Yes, () => Clic(form, "menuItemRenseignerPoids_Click")));
+            Assert.Equal("", Champ<Control>(form, "textBoxBonRecolte").Text);
+            Champ<RadSpinEditor>(form, "spinEditorPoids").Value = 30;
+            Assert.Equal(new[] { "Il faut renseigner le Numéro du bon de récolte !" }, Repondre(DialogResult.OK, () => Clic(form, "menuItemValiderPoids_Click")));
         }
         var lu = new AgriManagerDbContext();
-        var lot = lu.RecolteTJPPCs.Single(r => r.Id_tache_journaliere == jour.Id_tache_journaliere);
+        var lot = lu.RecolteTJPPCs.Single(r => r.Id_tache_journaliere == jour.Id_tache_journaliere && r.Nbr_pieces_lot_recolte == 20);
         Assert.Equal(new double?[] { 55, 2.75 }, new[] { lot.Poids_total_lot_recolte, lot.Poids_moy_lot });
         Assert.Equal("BR" + e.Suffixe, lot.NumeroBonRecolte);
         Assert.Equal(515, lu.LigneStockProductions.Single(l => l.Id_ppc == ppc.Id_produit_parcelle_campagne).Quantit_stocke_produit);
