@@ -290,7 +290,9 @@ namespace Telerik.WinControls.UI
         });
         public RadElement GetChildAt(int i) => RootElement.GetChildAt(i);
         public string ThemeName { get; set; }
-        public RadSpinEditor() { }
+        /// <summary>Mono docks the text box over the whole editor, under the arrows, which hid a value aligned right;
+        /// docked after the arrows, it keeps beside them, as on the platform.</summary>
+        public RadSpinEditor() { Controls.OfType<TextBox>().First().BringToFront(); }
         /// <summary>Values beyond the bounds are held at the nearest bound.</summary>
         public new decimal Value { get => base.Value; set => base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
         public decimal Step { get => Increment; set => Increment = value; }
