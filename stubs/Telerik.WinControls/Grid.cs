@@ -410,11 +410,11 @@ namespace Telerik.WinControls.UI
         /// <summary>A BindingSource given a new list, or without data taking the type of the first item added to it, is bound
         /// again at once: the columns find its fields, and the grid has finished binding (DataBindingComplete) before the
         /// reset that follows raises the BindingSource's CurrentChanged (a form that waits for DataBindingComplete loads the current item).
-        /// Once the view holds the changed list's rows, the current row is reported: the first one, or none.</summary>
+        /// Once the view holds the changed list's rows, the current row is reported: the first one, or none, and the totals follow them.</summary>
         void Retyped(object sender, ListChangedEventArgs e)
         {
             if (resetting) { binding = resetting = false; owner?.RowMoved(table); owner?.Selected(this); }
-            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) Rebind(sender, e);
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) Rebind(sender, e); else UpdateTotals();
         }
         void Rebind(object sender, EventArgs e) => Bound(() => { table.DataSource = null; table.DataSource = watched; });
 
