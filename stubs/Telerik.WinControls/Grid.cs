@@ -246,9 +246,10 @@ namespace Telerik.WinControls.UI
             if (g.template == MasterTemplate) ShowChildren();
             CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(row));
             // Mono's CurrencyManager raises no CurrentChanged when its list empties (.NET's does): the grid's BindingSource raises it.
-            if (row == null && g.DataSource is BindingSource b && b.Count == 0)
-                typeof(BindingSource).GetMethod("OnCurrentChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
+            if (row == null && g.DataSource is BindingSource b && b.Count == 0) RaiseCurrentChanged(b);
         }
+        internal static void RaiseCurrentChanged(BindingSource b) =>
+            typeof(BindingSource).GetMethod("OnCurrentChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
 
         internal void Selected(GridViewTemplate t) { if (t == MasterTemplate && current != null) SelectionChanged?.Invoke(this, EventArgs.Empty); }
 
@@ -404,6 +405,8 @@ namespace Telerik.WinControls.UI
         void Resetting(object sender, ListChangedEventArgs e)
         {
             if (!binding && e.ListChangedType is not (ListChangedType.ItemAdded or ListChangedType.ItemDeleted or ListChangedType.ItemChanged)) binding = resetting = true;
+            // Mono's CurrencyManager moves from no item to the first one added without CurrentChanged (.NET's raises it, before the views see the item).
+            if (e.ListChangedType == ListChangedType.ItemAdded && watched.Count == 1) RadGridView.RaiseCurrentChanged(watched);
         }
         bool resetting;
 

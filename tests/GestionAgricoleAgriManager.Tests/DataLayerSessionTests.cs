@@ -35,6 +35,7 @@ public class DataLayerSessionTests
             Clic(form, "buttonNoFilterTypeMO_Click");
             Choisir<Employe>(Champ<BindingSource>(form, "bindingSourceListeEmploye"), o => o.Id_employe == e.Ouvrier.Id_employe);
             Clic(form, "buttonMenuValiderAjoutOuvrierFOMO_Click");
+            Assert.Equal("1", Champ<RadLabel>(form, "labelNbrOuvrier").Text);
             Assert.Empty(Repondre(DialogResult.OK, () => Clic(conteneur, "buttonElementEnregistrerTacheDivers_Click")));
         }
         var db = new AgriManagerDbContext();
