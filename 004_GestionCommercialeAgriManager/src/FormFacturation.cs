@@ -88,7 +88,10 @@ namespace GestionCommercialeAgriManager
                     if (rps == DialogResult.Yes)
                     {
                         // The delete is saved at once and the list is reloaded with the period
-                        // filter, even if the list was unfiltered before.
+                        // filter, even if the list was unfiltered before. The quantities the
+                        // invoice added to its notes' lines are taken back off first.
+                        factureCourante.BonLivraisonProductions.ToList().SelectMany(bl => bl.LigneBonLivraisons).ToList()
+                            .ForEach(lbl => lbl.Quantite_recue_facture_lbl -= factureCourante.LigneFactureVPs.Where(lf => lf.Id_lbl == lbl.Id_ligne_bon_livraison).Sum(lf => lf.Quantite_produit_lf_vp));
                         ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(factureCourante);
                         ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
                         chargerListeFacture(true);

@@ -30,6 +30,33 @@ public class SuppressionsTests
     }
 
     [Fact]
+    public void Invoice_deleted_and_made_again_invoices_its_note_line_once()
+    {
+        var client = VentesTests.NouveauClient();
+        var note = new BonLivraisonProduction { Numero_BL = "0", Date_BL = DateTime.Today, Id_client_BL = client.Id_client, Tag_etat_Bl = true };
+        note.LigneBonLivraisons.Add(new LigneBonLivraison { Libele_produit_lbl = "Huile", Quantite_produit_lbl = 20, Unite_produit_lbl = "kg", Prix_vente_unitaire_produit_lbl = 3, Prix_vente_totale_produit_lbl = 60,
+            LigneStockProduction = new LigneStockProduction { Libele_ligne_stock_prodution = "Huile", Quantit_stocke_produit = 0, Unite_produit_stocke = "kg" } });
+        VentesTests.Ajout(note);
+        using (var c = Gc.Ouvrir())
+        {
+            Gc.Clic(c, "radButtonFacturationOngletAccueil");
+            for (int fois = 0; fois < 2; fois++)
+            {
+                Gc.Clic(c, "radButtonCreerOngletFact");
+                var nf = Session.Field<FormNouvelleFacture>(c, "formNouvelleFacture");
+                Session.Field<RadDropDownList>(nf, "dropDownListClient").SelectedValue = client.Id_client;
+                VentesTests.Choisir<BonLivraisonProduction>(Session.Field<RadGridView>(nf, "gridViewBL"), b => b.Id_bon_livraison == note.Id_bon_livraison);
+                Session.Field<RadButton>(nf, "buttonAjouter").PerformClick();
+                Assert.Empty(Session.Messages(() => Gc.Clic(c, "radButtonEnregistrerOngletFact")));
+                if (fois == 1) break;
+                VentesTests.Choisir<FactureVenteProduction>(Session.Field<RadGridView>(Session.Field<FormFacturation>(c, "formFacturation"), "gridViewFacturesVentes"), f => f.Id_client_facture_vp == client.Id_client);
+                Session.Messages(() => Gc.Clic(c, "radButtonSupprimerOngletFact"), DialogResult.Yes);
+            }
+        }
+        Assert.Equal(20, new AgriManagerDbContext().LigneBonLivraisons.Single(l => l.Id_BL == note.Id_bon_livraison).Quantite_recue_facture_lbl);
+    }
+
+    [Fact]
     public void Deleted_note_takes_its_lines_and_the_product_keeps_the_quantity_of_the_other_notes_reserved()
     {
         var produit = VentesTests.Ajout(new LigneStockProduction { Libele_ligne_stock_prodution = Gc.Code(), Quantit_stocke_produit = 100, Nombre_pieces_stockes_produit = 0, Unite_produit_stocke = "kg", Tag_actif = true });
