@@ -545,6 +545,8 @@ namespace GestionCommercialeAgriManager
                 listeEmballagesLbl.Clear();
                 gridViewLignesEmballages.DataSource = listeEmballagesLbl.ToList();
                 textBoxQteEnStock.Text = stockProdCourant.Quantit_stocke_produit.ToString();
+                textBoxQteReserv.Text = calulQteReservProduit().ToString();
+                textBoxPrixEntree.Text = stockProdCourant.strPrixEntree;
                 spinEditorQuantite.Value = 0;
                 spinEditorNbrPieces.Value = 0;
                 spinEditorPrixVente.Value = 0;

@@ -24,6 +24,24 @@ public class FormNouveauBLTests
         }
     }
 
+    [Fact]
+    public void Picked_stock_line_shows_its_reserved_quantity_and_entry_price()
+    {
+        var produit = VentesTests.Ajout(new LigneStockProduction { Libele_ligne_stock_prodution = Gc.Code(), Quantit_stocke_produit = 100, Nombre_pieces_stockes_produit = 0, Unite_produit_stocke = "kg", Prix_unitaire_entree_pmp = 2.5, Tag_actif = true });
+        var note = new BonLivraisonProduction { Numero_BL = "0", Date_BL = DateTime.Today, Id_client_BL = VentesTests.NouveauClient().Id_client, Tag_etat_Bl = false };
+        note.LigneBonLivraisons.Add(new LigneBonLivraison { Libele_produit_lbl = produit.Libele_ligne_stock_prodution, Quantite_produit_lbl = 7, Unite_produit_lbl = "kg", LigneStockProduction = produit });
+        VentesTests.Ajout(note);
+        using (var c = Gc.Ouvrir())
+        {
+            Gc.Clic(c, "radButtonBonsLivraisonOngletAccueil");
+            Gc.Clic(c, "radButtonCreerOngletBL");
+            var bl = Session.Field<FormNouveauBL>(c, "formNouveauBL");
+            var produits = Session.Field<BindingSource>(bl, "bindingSourceLignesStockProd");
+            produits.Position = produits.List.OfType<LigneStockProduction>().ToList().FindIndex(l => l.Id_ligne_stock_production == produit.Id_ligne_stock_production);
+            Assert.Equal(new[] { "7", "2,5 dt" }, new[] { Session.Field<RadTextBox>(bl, "textBoxQteReserv").Text, Session.Field<RadTextBox>(bl, "textBoxPrixEntree").Text });
+        }
+    }
+
     /// <summary>An unvalidated note of 20 kg at 2 on a new product, in two units of a new packaging, opened for modification from the notes list.</summary>
     static BonLivraisonProduction Modifier(FormGestionCommercialeContainer c, string transporteur)
     {
