@@ -1023,13 +1023,13 @@ namespace UniteRepassage
             // buttonAnnulerAjoutLotHuile
             // 
             this.buttonAnnulerAjoutLotHuile.Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Bold);
-            this.buttonAnnulerAjoutLotHuile.Location = new System.Drawing.Point(912, 1021);
+            this.buttonAnnulerAjoutLotHuile.Location = new System.Drawing.Point(205, 395);
             this.buttonAnnulerAjoutLotHuile.Name = "buttonAnnulerAjoutLotHuile";
             // 
             // 
             // 
             this.buttonAnnulerAjoutLotHuile.RootElement.StretchVertically = false;
-            this.buttonAnnulerAjoutLotHuile.Size = new System.Drawing.Size(270, 44);
+            this.buttonAnnulerAjoutLotHuile.Size = new System.Drawing.Size(185, 44);
             this.buttonAnnulerAjoutLotHuile.TabIndex = 21;
             this.buttonAnnulerAjoutLotHuile.Text = "AnnulerAjout";
             this.buttonAnnulerAjoutLotHuile.Click += new System.EventHandler(this.buttonAnnulerAjoutLotHuile_Click);
@@ -1037,13 +1037,13 @@ namespace UniteRepassage
             // buttonValiderAjoutLotHuile
             // 
             this.buttonValiderAjoutLotHuile.Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Bold);
-            this.buttonValiderAjoutLotHuile.Location = new System.Drawing.Point(635, 1021);
+            this.buttonValiderAjoutLotHuile.Location = new System.Drawing.Point(10, 395);
             this.buttonValiderAjoutLotHuile.Name = "buttonValiderAjoutLotHuile";
             // 
             // 
             // 
             this.buttonValiderAjoutLotHuile.RootElement.StretchVertically = false;
-            this.buttonValiderAjoutLotHuile.Size = new System.Drawing.Size(270, 44);
+            this.buttonValiderAjoutLotHuile.Size = new System.Drawing.Size(185, 44);
             this.buttonValiderAjoutLotHuile.TabIndex = 22;
             this.buttonValiderAjoutLotHuile.Text = "Enregistrer";
             this.buttonValiderAjoutLotHuile.Click += new System.EventHandler(this.buttonValiderAjoutLotHuile_Click);
@@ -1136,7 +1136,7 @@ namespace UniteRepassage
             this.radPanel3.Controls.Add(this.radLabel13);
             this.radPanel3.Controls.Add(this.radLabel7);
             this.radPanel3.Controls.Add(this.radLabel11);
-            this.radPanel3.Dock = System.Windows.Forms.DockStyle.Left;
+            this.radPanel3.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.radPanel3.Location = new System.Drawing.Point(0, 0);
             this.radPanel3.Name = "radPanel3";
             // 
@@ -1233,10 +1233,13 @@ namespace UniteRepassage
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1173, 554);
+            this.Controls.Add(this.buttonValiderAjoutLotHuile);
+            this.Controls.Add(this.buttonAnnulerAjoutLotHuile);
             this.Controls.Add(this.radPanel1);
             this.Controls.Add(this.radPanel4);
             this.Controls.Add(this.groupBoxTraction);
             this.Controls.Add(this.groupBoxMainOeuvre);
+            this.Controls.Add(this.radPanel3);
             this.Font = new System.Drawing.Font("Verdana", 8F);
             this.Icon = global::UniteRepassage.Resources2.montreal;
             this.MaximizeBox = false;

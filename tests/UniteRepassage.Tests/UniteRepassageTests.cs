@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -41,6 +42,18 @@ public class UniteRepassageTests
 
     internal static void Clic(object form, string handler) =>
         form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+    /// <summary>The form's named control, which the user must reach: on screen, in the form, and the one shown under its middle.</summary>
+    internal static T Atteint<T>(Form form, string nom) where T : Control
+    {
+        T c = Session.Field<T>(form, nom);
+        Point p = form.PointToClient(c.PointToScreen(new Point(c.Width / 2, c.Height / 2)));
+        Assert.True(form.ClientRectangle.Contains(p) && Screen.PrimaryScreen.Bounds.Contains(form.PointToScreen(p)), nom);
+        Control sous = form;
+        for (Control enfant; (enfant = sous.GetChildAtPoint(sous.PointToClient(form.PointToScreen(p)), GetChildAtPointSkip.Invisible)) != null; ) sous = enfant;
+        Assert.Same(c, sous);
+        return c;
+    }
 
     static LigneStockProduction LigneStock(AgriManagerDbContext ctx, string prefixe) =>
         ctx.LigneStockProductions.Where(l => l.Libele_ligne_stock_prodution.StartsWith(prefixe)).FirstOrDefault();
@@ -133,15 +146,17 @@ public class UniteRepassageTests
         using (var form = new FormNouvelleChargeUniteRepassage())
         {
             form.Show();
-            Session.Field<RadTextBox>(form, "textBoxLibeleCharge").Text = libele;
+            Atteint<RadTextBox>(form, "textBoxLibeleCharge").Text = libele;
             Session.Field<RadDropDownList>(form, "dropDownListTypeCharge").Text = "Electricité";
             Session.Field<RadSpinEditor>(form, "spinEditorQteCharge").Value = 3;
             Session.Field<RadSpinEditor>(form, "spinEditorCoutUnitaireCharge").Value = 12.5m;
-            Session.Field<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick();
+            Atteint<RadTextBox>(form, "textBoxActeur").Text = "STEG";
+            Atteint<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick();
         }
         ChargeUniteRepassage charge = new AgriManagerDbContext().ChargeUniteRepassages.Single(c => c.LibeleCUR == libele);
         Assert.Equal(37.5, charge.CoutTotalCUR);
         Assert.Equal("Charge Externe", charge.FamilleCUR);
+        Assert.Equal("STEG", charge.ActeurCUR);
 
         using (var liste = new FormChargesUniteRepassage())
         {
@@ -188,7 +203,7 @@ public class UniteRepassageTests
             employes.Position = employes.List.Cast<Employe>().ToList().FindIndex(x => x.Id_employe == employe.Id_employe);
             Clic(form, "buttonMenuAjoutOuvrierFOMO_Click");
             Clic(form, "buttonMenuValiderAjoutOuvrierFOMO_Click");
-            Session.Field<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick();
+            Atteint<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick();
         }
         double heures = U.nombreHeuresTravail(DateTime.Today);
         ChargeUniteRepassage charge = new AgriManagerDbContext().ChargeUniteRepassages.Single(c => c.IdActeurCUR == employe.Id_employe && c.TypeCUR == "Main Oeuvre");
