@@ -48,6 +48,7 @@ namespace UniteTransformation
             {
                 case "huileParBloc":
                     RapportHuileParBloc reportSourceHP = new RapportHuileParBloc();
+                    reportSourceHP.ReportParameters["idCampagne"].AvailableValues.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Campagnes.ToList();
                     InstanceReportSource instanceReportSourceHP = new InstanceReportSource();
                     instanceReportSourceHP.ReportDocument = reportSourceHP;
                     instanceReportSourceHP.ReportDocument.DocumentName = "Rapport Huilerie par bloc";

@@ -12,9 +12,11 @@ namespace UniteTransformation
             source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("dateFin", typeof(System.DateTime?), "= Parameters.dateFin.Value"));
             source.Parameters.Add(new Telerik.Reporting.ObjectDataSourceParameter("idCampagne", typeof(int?), "= Parameters.idCampagne.Value"));
             this.DataSource = source;
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateDebut", Type = Telerik.Reporting.ReportParameterType.DateTime, Value = System.DateTime.Today.AddMonths(-1) });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateFin", Type = Telerik.Reporting.ReportParameterType.DateTime, Value = System.DateTime.Now });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "idCampagne", Type = Telerik.Reporting.ReportParameterType.Integer });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateDebut", Type = Telerik.Reporting.ReportParameterType.DateTime, Value = System.DateTime.Today.AddMonths(-1), Visible = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateFin", Type = Telerik.Reporting.ReportParameterType.DateTime, Value = System.DateTime.Now, Visible = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "idCampagne", Text = "Campagne", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true, Visible = true });
+            this.ReportParameters["idCampagne"].AvailableValues.DisplayMember = "Lib_campagne";
+            this.ReportParameters["idCampagne"].AvailableValues.ValueMember = "Id_campagne";
             this.Name = "RapportHuileParBloc";
         }
     }
