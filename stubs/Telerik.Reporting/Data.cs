@@ -1,6 +1,7 @@
 // Stands in for Telerik Reporting (Telerik.Reporting, Telerik.Reporting.Processing): report parameters,
 // data sources and report sources. The data sources are evaluated for real: a context member, an
-// object method or an SQL command run against the database, with "= Parameters.x.Value" resolved.
+// object method or an SQL command run against the database, with "= Parameters.x.Value" resolved,
+// and its rows narrowed by the Equal and In filters of the data item that lists them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -129,6 +130,7 @@ namespace Telerik.Reporting
     public static partial class ReportData
     {
         static readonly Regex parameterExpression = new Regex(@"^\s*=\s*Parameters\.(\w+)\.Value\s*$");
+        static readonly Regex fieldExpression = new Regex(@"^\s*=\s*Fields\.(\w+)\s*$");
 
         /// <summary>The rows of the report's data source (or, without one, of its first table's).</summary>
         public static DataTable Evaluate(Report report)
@@ -140,19 +142,37 @@ namespace Telerik.Reporting
                 var m = v is string s ? parameterExpression.Match(s) : Match.Empty;
                 return !m.Success ? v : values.TryGetValue(m.Groups[1].Value, out var x) ? x : null;
             };
-            var source = report.DataSource ?? FirstItemSource(report.Items);
-            return ToTable(source is DataSource ds ? ds.Evaluate(resolve) : source);
+            var item = FirstDataItem(report.Items);
+            var source = report.DataSource ?? item?.DataSource;
+            var table = ToTable(source is DataSource ds ? ds.Evaluate(resolve) : source);
+            return item != null && item.DataSource == source ? Filter(table, item.Filters, resolve) : table;
         }
 
-        static object FirstItemSource(IEnumerable<ReportItemBase> items)
+        static DataItem FirstDataItem(IEnumerable<ReportItemBase> items)
         {
             foreach (var item in items)
             {
-                var source = (item as DataItem)?.DataSource ?? FirstItemSource(item.Items);
-                if (source != null) return source;
+                var found = (item as DataItem)?.DataSource != null ? (DataItem)item : FirstDataItem(item.Items);
+                if (found != null) return found;
             }
             return null;
         }
+
+        /// <summary>The rows whose "= Fields.x" is among the values of each Equal or In filter (a value, or a
+        /// parameter's one or several values); a parameter not given yet leaves its filter off.</summary>
+        static DataTable Filter(DataTable table, IEnumerable<Filter> filters, Func<object, object> resolve)
+        {
+            var tests = filters.Where(f => f.Operator == FilterOperator.Equal || f.Operator == FilterOperator.In)
+                .Select(f => new { Column = fieldExpression.Match(f.Expression).Groups[1].Value, Value = resolve(f.Value) }).Where(f => f.Value != null)
+                .Select(f => new { f.Column, Values = (f.Value is IEnumerable e && !(f.Value is string) ? e.Cast<object>() : new[] { f.Value }).Select(Text).ToList() }).ToList();
+            if (table == null || tests.Count == 0) return table;
+            var kept = table.Clone();
+            foreach (DataRow row in table.Rows)
+                if (tests.All(t => t.Values.Contains(Text(row[t.Column])))) kept.ImportRow(row);
+            return kept;
+        }
+
+        static string Text(object value) => Convert.ToString(value, CultureInfo.InvariantCulture);
 
         internal static object Call(object target, string member, IList<ObjectDataSourceParameter> parameters, Func<object, object> resolve)
         {

@@ -104,6 +104,52 @@ public class AccueilDonneesTechniquesTests
     }
 
     [Fact]
+    public void Inputs_by_plot_list_only_the_rows_of_the_plot_and_input_chosen_in_the_viewer()
+    {
+        var groupe = new Groupe_de_parcelle { Nom_groupe_parcelle = "Bloc F " + Tag };
+        var tj = new Tache_journaliere { Date_tache_journaliere = jour, Statu_tache_journaliere = "Validée" };
+        foreach (var nom in new[] { "P-Ouest ", "P-Est " })
+        {
+            var parcelle = new Parcelle { Designation_parcelle = nom + Tag, Tag_suppression_parcelle = 1 };
+            parcelle.Parcelle_de_groupes.Add(new Parcelle_de_groupe { Groupe_de_parcelle = groupe });
+            var culture = new Produit_parcelle();
+            var ppc = new Produit_parcelle_campagne();
+            culture.Produit_parcelle_campagnes.Add(ppc);
+            parcelle.Produit_parcelles.Add(culture);
+            U.dbContext.Add(parcelle);
+            tj.Tache_journaliere_PPCs.Add(new Tache_journaliere_PPC { Produit_parcelle_campagne = ppc, Prorata = 0.5 });
+        }
+        var fiche = new Fiche_ordre_intrant { Statu = "Validée" };
+        foreach (var intrant in new[] { "Cuivre WP ", "Soufre " })
+        {
+            U.dbContext.Add(new Intrant { Nom_intrant = intrant + Tag, Categorie_intrant = "Fongicide" });
+            fiche.Ligne_fiche_ordre_intrants.Add(new Ligne_fiche_ordre_intrant { Nom_intrant_fo_intrant_TJA = intrant + Tag, Quantite_totale_intrant_fo_intrant_TJA = 10 });
+        }
+        tj.Fiche_ordre_intrants.Add(fiche);
+        U.dbContext.Add(tj);
+        U.dbContext.SaveChanges();
+        using (var form = Ouvrir())
+        {
+            Apercu(form, "listBoxTechniques", "buttonApercuTechniques", "Intrants par Parcelles");
+            Periode(form, jour.AddDays(-1), jour.AddDays(1));
+            Session.Field<ComboBox>(form, "dropDownFiltreParcelleSelection").Text = "Groupe de parcelles";
+            Session.Field<Telerik.WinControls.UI.RadDropDownList>(form, "dropDownChoixFiltreParcelle").SelectedValue = groupe.Id_groupe_parcelle;
+            Session.Field<Button>(form, "buttonFiltrerParcellesParametre").PerformClick();
+            Session.Field<Button>(form, "buttonTtVoirCategIntrantsParametre").PerformClick();
+            foreach (var choix in new[] { ("ParcellesParametre", "P-Ouest " + Tag), ("IntrantParametre", "Cuivre WP " + Tag) })
+            {
+                var liste = (ComboBox)Parametre(form, choix.Item1);
+                liste.SelectedItem = liste.Items.Cast<object>().Single(i => liste.GetItemText(i) == choix.Item2);
+            }
+            ((Button)Parametre(form, "preview")).PerformClick();
+            Assert.Equal(new[] { "P-Ouest " + Tag + " / Cuivre WP " + Tag }, Lignes(form).Rows.Cast<DataRow>().Select(r => r["designation_parcelle"] + " / " + r["nom_intrant"]));
+        }
+        // A day with no farm task of its own is none that the farm screens could list.
+        U.dbContext.Delete(tj);
+        U.dbContext.SaveChanges();
+    }
+
+    [Fact]
     public void Investment_plots_are_offered_on_the_first_preview()
     {
         var culture = new Produit_parcelle { Tag_produit_parcelle_courant = 1, Designation_pacelle_culturale = "PC-INV " + Tag };
