@@ -296,6 +296,9 @@ namespace Telerik.WinControls.UI
         /// <summary>Values beyond the bounds are held at the nearest bound.</summary>
         public new decimal Value { get => base.Value; set => base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
         public decimal Step { get => Increment; set => Increment = value; }
+        /// <summary>Mono marks the text it writes as its own until the text box reports a change, which an unchanged
+        /// text never does; the user's next edit was then taken as the program's and a single typed digit never read.</summary>
+        protected override void UpdateEditText() { base.UpdateEditText(); ChangingText = false; }
         public bool ShowBorder { get; set; }
         public bool ShowUpDownButtons { get; set; } = true;
         public HorizontalAlignment TextAlignment { get => TextAlign; set => TextAlign = value; }

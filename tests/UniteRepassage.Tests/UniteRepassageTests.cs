@@ -148,7 +148,8 @@ public class UniteRepassageTests
             form.Show();
             Atteint<RadTextBox>(form, "textBoxLibeleCharge").Text = libele;
             Session.Field<RadDropDownList>(form, "dropDownListTypeCharge").Text = "Electricité";
-            Session.Field<RadSpinEditor>(form, "spinEditorQteCharge").Value = 3;
+            // Typed as the user does: one change of the editor's text, read when the charge is saved.
+            Session.Field<RadSpinEditor>(form, "spinEditorQteCharge").Controls.OfType<TextBox>().Single().Text = "3";
             Session.Field<RadSpinEditor>(form, "spinEditorCoutUnitaireCharge").Value = 12.5m;
             Atteint<RadTextBox>(form, "textBoxActeur").Text = "STEG";
             Atteint<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick();
