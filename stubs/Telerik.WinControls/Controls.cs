@@ -82,6 +82,24 @@ namespace Telerik.WinControls.UI
         public RadElement GetChildAt(int i) => RootElement.GetChildAt(i);
         public string ThemeName { get; set; }
         public RadItem TitleBar { get; } = new RadItem();
+        /// <summary>Mono's close validates every child control; the platform validates the active one only, up through
+        /// the controls holding it, so a control's handler that is neither shown nor focused does not run.</summary>
+        public override bool ValidateChildren()
+        {
+            Control c = this;
+            while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl;
+            for (; c != this && c != null; c = c.Parent)
+            {
+                if (!c.CausesValidation) continue;
+                var e = new CancelEventArgs();
+                Raise(c, "OnValidating", e);
+                if (e.Cancel) return false;
+                Raise(c, "OnValidated", EventArgs.Empty);
+            }
+            return true;
+        }
+        static void Raise<T>(Control c, string on, T e) => ((Action<T>)Delegate.CreateDelegate(typeof(Action<T>), c,
+            typeof(Control).GetMethod(on, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)))(e);
     }
 
     public partial class RadButton : Button, ISupportInitialize
@@ -465,7 +483,17 @@ namespace Telerik.WinControls.UI
         /// handlers choose meanwhile (a stored value that a rebind sets back) leaves the pick as it is.</summary>
         bool moving;
         public override int SelectedIndex { get => base.SelectedIndex; set { if (!moving) base.SelectedIndex = value; } }
-        public override string Text { get => base.Text; set { if (!moving) base.Text = value; } }
+        /// <summary>A text that matches no entry leaves none selected, so that picking the old entry again selects it.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                if (moving) return;
+                base.Text = value;
+                if (SelectedIndex >= 0 && FindStringExact(value) < 0) { SelectedIndex = -1; base.Text = value; }
+            }
+        }
         public new event PositionChangedEventHandler SelectedIndexChanged;
         protected override void OnSelectedIndexChanged(EventArgs e)
         {

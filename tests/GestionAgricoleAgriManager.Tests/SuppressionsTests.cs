@@ -53,6 +53,35 @@ public class SuppressionsTests
     }
 
     [Fact]
+    public void Supprimer_une_tache_executee_ferme_son_onglet()
+    {
+        var e = new Exploitation();
+        Tache_agricole ta = TacheAgricoleExecutionTests.Preparer(e);
+        var erreurs = new System.Collections.Generic.List<Exception>();
+        System.Threading.ThreadExceptionEventHandler garder = (s, a) => erreurs.Add(a.Exception);
+        Application.ThreadException += garder;
+        try
+        {
+            using (var conteneur = new GestionAgricoleAgriManager.FormGestionAgricoleContainer())
+            {
+                conteneur.Show();
+                Clic(conteneur, "radButtonTravauxAvancementOngletAccueil_Click");
+                var travaux = Champ<Telerik.WinControls.UI.RadGridView>(Champ<FormTravauxEtAvancement>(conteneur, "formTravauxAvancement"), "gridViewAvancementTravaux");
+                travaux.CurrentRow = travaux.Rows.First(r => ((Tache_agricole)r.DataBoundItem).Id_tache_agricole == ta.Id_tache_agricole);
+                Clic(conteneur, "radButtonOuvrirTacheOngletTravauxAvancements_Click");
+                var form = Champ<FormTacheAgricole>(conteneur, "formtacheAgricole");
+                TacheAgricoleExecutionTests.Executer(e, form);
+                Assert.Equal(new[] { "Êtes vous sure de vouloir supprimer la tâche agricole ?\nCette opération est irréverssible !", "Tache agricole supprimée" },
+                    Repondre(DialogResult.Yes, () => Clic(conteneur, "buttonElementSupprimerTravailAgricole_Click")));
+                Assert.True(form.IsDisposed);
+            }
+        }
+        finally { Application.ThreadException -= garder; }
+        Assert.Empty(erreurs);
+        Assert.False(new AgriManagerDbContext().Tache_agricoles.Any(t => t.Id_tache_agricole == ta.Id_tache_agricole));
+    }
+
+    [Fact]
     public void Supprimer_un_type_de_travail_supprime_ses_rendements()
     {
         var type = new Exploitation().TypeTravail;

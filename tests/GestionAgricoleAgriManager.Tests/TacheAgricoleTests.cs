@@ -190,6 +190,34 @@ public class TacheAgricoleExecutionTests
         Assert.Equal(ouvriers.OrderBy(i => i), fomo.Ligne_fiche_ordre_main_oeuvres.Select(l => l.Id_employe.Value).OrderBy(i => i));
     }
 
+    /// <summary>Runs the task's day in its form: a worker, the inputs taken from stock, the tractor, 3 ha done, then validates it.</summary>
+    internal static void Executer(Exploitation e, FormTacheAgricole form)
+    {
+        // The day chosen in the list of days.
+        Etape("jour", () => Clic(form, "bindingSourceTachesJournalieres_CurrentChanged"));
+        Etape("ajout ouvrier", () => Clic(form, "buttonMenuAjoutOuvrierFOMO_Click"));
+        Clic(form, "buttonNoFilterTypeMO_Click");
+        Choisir<Employe>(Champ<BindingSource>(form, "bindingSourceListeEmploye"), o => o.Id_employe == e.Ouvrier.Id_employe);
+        Etape("valider ouvrier", () => Clic(form, "buttonMenuValiderAjoutOuvrierFOMO_Click"));
+        Etape("valider FOMO", () => Clic(form, "buttonValiderFoMainOeuvre_Click"));
+        // The stock exit of the order's inputs (made from the stock module, which links each
+        // order line to its exit line).
+        form.enregisterNouvelleSortieStock();
+        var fo = Champ<Fiche_ordre_intrant>(form, "ficheOrdreIntrantCourante");
+        var sortie = U.dbContext.Sortie_de_stocks.Where(s => s.Id_fiche_ordre_sortie_stock == fo.Id_fiche_ordre_intrant_TJA).ToList().Last();
+        foreach (var l in fo.Ligne_fiche_ordre_intrants)
+            l.Id_ligne_sortie_stock = sortie.Ligne_sortie_stocks.First(ls => ls.Id_intrant == l.Id_intrant).Id_ligne_sortie_stock;
+        U.dbContext.SaveChanges();
+        Etape("valider FOINT", () => Clic(form, "buttonValiderFoIntrant_Click"));
+        Etape("changer tracteur", () => Clic(form, "buttonChangerTracteur_Click"));
+        Choisir<Engin_outil>(Champ<BindingSource>(form, "bindingSourceListeTracteurs"), t => t.Id_engin_outil == e.Tracteur.Id_engin_outil);
+        Etape("ok tracteur", () => Clic(form, "buttonOkEditionTracteur_Click"));
+        Etape("valider FOTR", () => Clic(form, "buttonValiderFoTraction_Click"));
+        Champ<RadSpinEditor>(form, "spinEditorQteTravailRealiseeTJ").Value = 3;
+        Etape("pret validation", () => Clic(form, "buttonPretValidationTJ_Click"));
+        Etape("valider TJ", () => Clic(form, "buttonValiderTacheJournaliere_Click"));
+    }
+
     [Fact]
     public void Preparer_puis_executer_une_journee()
     {
@@ -200,29 +228,7 @@ public class TacheAgricoleExecutionTests
         using (var form = new FormTacheAgricole(ta.Id_tache_agricole, tj.Id_tache_journaliere))
         {
             Etape("ouverture", () => { form.Show(); Application.DoEvents(); });
-            // The day chosen in the list of days.
-            Etape("jour", () => Clic(form, "bindingSourceTachesJournalieres_CurrentChanged"));
-            Etape("ajout ouvrier", () => Clic(form, "buttonMenuAjoutOuvrierFOMO_Click"));
-            Clic(form, "buttonNoFilterTypeMO_Click");
-            Choisir<Employe>(Champ<BindingSource>(form, "bindingSourceListeEmploye"), o => o.Id_employe == e.Ouvrier.Id_employe);
-            Etape("valider ouvrier", () => Clic(form, "buttonMenuValiderAjoutOuvrierFOMO_Click"));
-            Etape("valider FOMO", () => Clic(form, "buttonValiderFoMainOeuvre_Click"));
-            // The stock exit of the order's inputs (made from the stock module, which links each
-            // order line to its exit line).
-            form.enregisterNouvelleSortieStock();
-            var fo = Champ<Fiche_ordre_intrant>(form, "ficheOrdreIntrantCourante");
-            var sortie = U.dbContext.Sortie_de_stocks.Where(s => s.Id_fiche_ordre_sortie_stock == fo.Id_fiche_ordre_intrant_TJA).ToList().Last();
-            foreach (var l in fo.Ligne_fiche_ordre_intrants)
-                l.Id_ligne_sortie_stock = sortie.Ligne_sortie_stocks.First(ls => ls.Id_intrant == l.Id_intrant).Id_ligne_sortie_stock;
-            U.dbContext.SaveChanges();
-            Etape("valider FOINT", () => Clic(form, "buttonValiderFoIntrant_Click"));
-            Etape("changer tracteur", () => Clic(form, "buttonChangerTracteur_Click"));
-            Choisir<Engin_outil>(Champ<BindingSource>(form, "bindingSourceListeTracteurs"), t => t.Id_engin_outil == e.Tracteur.Id_engin_outil);
-            Etape("ok tracteur", () => Clic(form, "buttonOkEditionTracteur_Click"));
-            Etape("valider FOTR", () => Clic(form, "buttonValiderFoTraction_Click"));
-            Champ<RadSpinEditor>(form, "spinEditorQteTravailRealiseeTJ").Value = 3;
-            Etape("pret validation", () => Clic(form, "buttonPretValidationTJ_Click"));
-            Etape("valider TJ", () => Clic(form, "buttonValiderTacheJournaliere_Click"));
+            Executer(e, form);
 
             // The labour order printed: its report over procLigneFichesOrdreMO lists the order's worker.
             var fomo = Champ<Fiche_ordre_main_oeuvre_TJA>(form, "ficheOrdreMainOeuvreCourante");

@@ -118,6 +118,34 @@ public class GestionImmobilisationsTests
     }
 
     [Fact]
+    public void MaterielsOutils_AjouterUnEnginDuTypeAffiche()
+    {
+        var classe = new Type_ressource { Type_type_ressource = "TR-Test", Libele_type_ressource = "Tracteur vigneron " + Tag };
+        U.dbContext.Add(classe);
+        U.dbContext.SaveChanges();
+        var tracteur = new Engin_outil { Designation_engin_outil = "ZZ Tracteur affiché " + Tag, Engin_outil_type = "Tracteur", Tag_actif = 1, Capacite_reservoir_engin = 100, Id_type_ressorce = classe.Id_type_ressorce };
+        U.dbContext.Add(tracteur);
+        U.dbContext.SaveChanges();
+        var container = Container();
+        Click(container, "buttonMaterieletOutil_Click");
+        var form = Field<FormMaterielsOutils>(container, "formMaterielOutils");
+        var engins = Field<BindingSource>(form, "listeEnginBindingSource");
+        engins.Position = engins.IndexOf(tracteur);
+        var types = Field<RadDropDownList>(form, "dropDownTypeMateriel");
+        Assert.Equal("Tracteur", types.Text);
+
+        // "Ajouter" clears the type; the type shown before, picked again, loads its classes.
+        Click(container, "radButtonAjouterMetrielsOngletMaterielsOutils_Click");
+        Field<RadTextBox>(form, "textboxDesignation").Text = "Tracteur ajouté " + Tag;
+        types.SelectedIndex = types.Items.ToList().FindIndex(i => i.Text == "Tracteur");
+        Field<RadDropDownList>(form, "dropDownListClasseEngin").SelectedValue = classe.Id_type_ressorce;
+        Assert.Empty(Click(container, "radButtonEnregistrerOngletMaterielsOutils_Click"));
+        var engin = U.dbContext.Engin_outils.Single(e => e.Designation_engin_outil == "Tracteur ajouté " + Tag);
+        Assert.Equal(("Tracteur", classe.Id_type_ressorce), (engin.Engin_outil_type, engin.Id_type_ressorce));
+        container.Close();
+    }
+
+    [Fact]
     public void Irrigation_CreerModifierSupprimerEtRapport()
     {
         var container = Container();
