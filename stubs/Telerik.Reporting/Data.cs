@@ -1,7 +1,7 @@
 // Stands in for Telerik Reporting (Telerik.Reporting, Telerik.Reporting.Processing): report parameters,
 // data sources and report sources. The data sources are evaluated for real: a context member, an
 // object method or an SQL command run against the database, with "= Parameters.x.Value" resolved,
-// and its rows narrowed by the Equal and In filters of the data item that lists them.
+// and its rows narrowed by the Equal and In filters of the report or data item that holds that source.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -145,7 +145,8 @@ namespace Telerik.Reporting
             var item = FirstDataItem(report.Items);
             var source = report.DataSource ?? item?.DataSource;
             var table = ToTable(source is DataSource ds ? ds.Evaluate(resolve) : source);
-            return item != null && item.DataSource == source ? Filter(table, item.Filters, resolve) : table;
+            var filters = report.DataSource != null ? report.Filters : new List<Filter>();
+            return Filter(table, item != null && item.DataSource == source ? filters.Concat(item.Filters) : filters, resolve);
         }
 
         static DataItem FirstDataItem(IEnumerable<ReportItemBase> items)
