@@ -16,7 +16,7 @@ namespace DonneesTechniques
             this.DataSource = source;
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fromdate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "todate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "campagneParameter", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "campagneParameter", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true, Visible = true });
             this.ReportParameters["campagneParameter"].AvailableValues.DisplayMember = "Lib_campagne";
             this.ReportParameters["campagneParameter"].AvailableValues.ValueMember = "Lib_campagne";
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "ParcellesParametre", Type = Telerik.Reporting.ReportParameterType.Integer, MultiValue = true, AllowNull = true });

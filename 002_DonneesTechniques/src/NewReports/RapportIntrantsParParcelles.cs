@@ -1111,6 +1111,8 @@ namespace DonneesTechniques.NewReports
             reportParameter3.AvailableValues.ValueMember = "Lib_campagne";
             reportParameter3.Name = "campagneParameter";
             reportParameter3.Text = "campagne";
+            reportParameter3.AllowNull = true;
+            reportParameter3.Visible = true;
             reportParameter4.AvailableValues.DisplayMember = "designation_parcelle";
             reportParameter4.AvailableValues.ValueMember = "id_parcelle";
             reportParameter4.MultiValue = true;

@@ -18,7 +18,7 @@ namespace DonneesTechniques.NewReports
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fromdate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "todate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "camp", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "parcelle", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "parcelle", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true, Visible = true });
             this.ReportParameters["parcelle"].AvailableValues.DisplayMember = "Nom_produit_campagne";
             this.ReportParameters["parcelle"].AvailableValues.ValueMember = "Id_produit_parcelle_campagne";
             this.Name = "RapportRecapRecolteMecanique";

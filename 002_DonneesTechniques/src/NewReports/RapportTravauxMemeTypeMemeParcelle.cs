@@ -19,7 +19,7 @@ namespace DonneesTechniques.NewReports
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "DateDebTypeTrv", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "DateFinTypeTrv", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "CampagneTypeTrv", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "parcelle", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "parcelle", Type = Telerik.Reporting.ReportParameterType.Integer, AllowNull = true, Visible = true });
             this.ReportParameters["parcelle"].AvailableValues.DisplayMember = "Nom_produit_campagne";
             this.ReportParameters["parcelle"].AvailableValues.ValueMember = "Id_produit_parcelle_campagne";
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "TypeTravaux", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true });

@@ -10,7 +10,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         {
             var source = new Telerik.Reporting.SqlDataSource();
             source.ConnectionString = "AgriManagerDbConnection";
-            source.SelectCommand = "SELECT e.Designation_engin_outil AS designation_engin_outil, e.Engin_outil_type AS engin_outil_type, c.total AS total_charges, h.heures AS nbr_heures, c.total / NULLIF(h.heures, 0) AS cout_heure"
+            source.SelectCommand = "SELECT e.Id_engin_outil AS id_engin_outil, e.Designation_engin_outil AS designation_engin_outil, e.Engin_outil_type AS engin_outil_type, c.total AS total_charges, h.heures AS nbr_heures, c.total / NULLIF(h.heures, 0) AS cout_heure"
                 + " FROM Engin_outil e"
                 + " LEFT JOIN (SELECT Id_engin_outil, SUM(Prix_total_ttc_charge_materiel) AS total FROM Charge_materiel WHERE Date_charge_materiel BETWEEN @dateDeb AND @dateFin GROUP BY Id_engin_outil) c ON c.Id_engin_outil = e.Id_engin_outil"
                 + " LEFT JOIN (SELECT m.Id_engin_outil, SUM(l.NbrHeure_traction_fiche_ordre_traction) AS heures FROM Engin_outil m"
@@ -22,9 +22,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             source.Parameters.Add(new Telerik.Reporting.SqlDataSourceParameter("@dateDeb", System.Data.DbType.DateTime, "= Parameters.fromdate.Value"));
             source.Parameters.Add(new Telerik.Reporting.SqlDataSourceParameter("@dateFin", System.Data.DbType.DateTime, "= Parameters.todate.Value"));
             this.DataSource = source;
+            this.Filters.Add(new Telerik.Reporting.Filter("= Fields.id_engin_outil", Telerik.Reporting.FilterOperator.In, "= Parameters.EnginsParametre.Value"));
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fromdate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "todate", Type = Telerik.Reporting.ReportParameterType.DateTime, AllowNull = true });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "EnginsParametre", Type = Telerik.Reporting.ReportParameterType.Integer, MultiValue = true, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "EnginsParametre", Type = Telerik.Reporting.ReportParameterType.Integer, MultiValue = true, AllowNull = true, Visible = true });
             this.ReportParameters["EnginsParametre"].AvailableValues.DisplayMember = "Designation_engin_outil";
             this.ReportParameters["EnginsParametre"].AvailableValues.ValueMember = "Id_engin_outil";
             this.Name = "RapportCoutsDesEngins";
