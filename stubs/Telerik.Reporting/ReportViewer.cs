@@ -53,8 +53,9 @@ namespace Telerik.ReportViewer.WinForms
             Grid.DataSource = Data;
         }
 
-        /// <summary>A date picker for a DateTime parameter, a drop-down of its AvailableValues, else a text box;
-        /// the preview button gives the parameters the edited values and refreshes.</summary>
+        /// <summary>A date picker for a DateTime parameter, a drop-down of its AvailableValues (led by a blank entry,
+        /// null, when it allows null) or, for a MultiValue one, a checked list whose checked values make an object[]
+        /// (none: null), else a text box; the preview button gives the parameters the edited values and refreshes.</summary>
         void ShowParameters()
         {
             if (IsDisposed) return;
@@ -77,12 +78,24 @@ namespace Telerik.ReportViewer.WinForms
                 }
                 else if (available.DataSource is IEnumerable choices)
                 {
-                    var list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160, DisplayMember = available.DisplayMember ?? available.ValueMember };
-                    Func<object, object> value = item => available.ValueMember == null ? item : TypeDescriptor.GetProperties(item).Find(available.ValueMember, true).GetValue(item);
-                    foreach (var item in choices) list.Items.Add(item);
-                    list.SelectedItem = list.Items.Cast<object>().FirstOrDefault(item => Equals(value(item), p.Value));
-                    values[i] = () => list.SelectedItem == null ? null : value(list.SelectedItem);
-                    editor = list;
+                    Func<object, object> value = item => item is DBNull ? null : available.ValueMember == null ? item : TypeDescriptor.GetProperties(item).Find(available.ValueMember, true).GetValue(item);
+                    if (p.MultiValue)
+                    {
+                        var chosen = (p.Value is IEnumerable several && !(p.Value is string) ? several.Cast<object>() : new[] { p.Value }).ToList();
+                        var checks = new CheckedListBox { CheckOnClick = true, Width = 160, Height = 64, DisplayMember = available.DisplayMember ?? available.ValueMember };
+                        foreach (var item in choices) checks.Items.Add(item, chosen.Contains(value(item)));
+                        values[i] = () => checks.CheckedItems.Count == 0 ? null : checks.CheckedItems.Cast<object>().Select(value).ToArray();
+                        editor = checks;
+                    }
+                    else
+                    {
+                        var list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160, DisplayMember = available.DisplayMember ?? available.ValueMember };
+                        if (p.AllowNull) list.Items.Add(DBNull.Value);
+                        foreach (var item in choices) list.Items.Add(item);
+                        list.SelectedItem = list.Items.Cast<object>().FirstOrDefault(item => Equals(value(item), p.Value));
+                        values[i] = () => list.SelectedItem == null ? null : value(list.SelectedItem);
+                        editor = list;
+                    }
                 }
                 else
                 {

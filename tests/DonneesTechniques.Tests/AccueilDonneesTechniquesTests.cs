@@ -94,7 +94,7 @@ public class AccueilDonneesTechniquesTests
             Session.Field<ComboBox>(form, "dropDownFiltreParcelleSelection").Text = "Groupe de parcelles";
             Session.Field<Telerik.WinControls.UI.RadDropDownList>(form, "dropDownChoixFiltreParcelle").SelectedValue = groupe.Id_groupe_parcelle;
             Assert.Empty(Session.Messages(() => Session.Field<Button>(form, "buttonFiltrerParcellesParametre").PerformClick()));
-            var parcelles = (ComboBox)Parametre(form, "ParcellesParametre");
+            var parcelles = (CheckedListBox)Parametre(form, "ParcellesParametre");
             Assert.Equal(new[] { parcelle.Designation_parcelle }, parcelles.Items.Cast<object>().Select(parcelles.GetItemText));
             Assert.Equal(80.0, Lignes(form).Rows.Cast<DataRow>().Single(r => (string)r["nom_intrant"] == "Engrais " + Tag)["cout_total"]);
         }
@@ -104,11 +104,11 @@ public class AccueilDonneesTechniquesTests
     }
 
     [Fact]
-    public void Inputs_by_plot_list_only_the_rows_of_the_plot_and_input_chosen_in_the_viewer()
+    public void Inputs_by_plot_list_only_the_rows_of_the_plots_and_input_checked_in_the_viewer()
     {
         var groupe = new Groupe_de_parcelle { Nom_groupe_parcelle = "Bloc F " + Tag };
         var tj = new Tache_journaliere { Date_tache_journaliere = jour, Statu_tache_journaliere = "Validée" };
-        foreach (var nom in new[] { "P-Ouest ", "P-Est " })
+        foreach (var nom in new[] { "P-Ouest ", "P-Est ", "P-Nord " })
         {
             var parcelle = new Parcelle { Designation_parcelle = nom + Tag, Tag_suppression_parcelle = 1 };
             parcelle.Parcelle_de_groupes.Add(new Parcelle_de_groupe { Groupe_de_parcelle = groupe });
@@ -136,13 +136,13 @@ public class AccueilDonneesTechniquesTests
             Session.Field<Telerik.WinControls.UI.RadDropDownList>(form, "dropDownChoixFiltreParcelle").SelectedValue = groupe.Id_groupe_parcelle;
             Session.Field<Button>(form, "buttonFiltrerParcellesParametre").PerformClick();
             Session.Field<Button>(form, "buttonTtVoirCategIntrantsParametre").PerformClick();
-            foreach (var choix in new[] { ("ParcellesParametre", "P-Ouest " + Tag), ("IntrantParametre", "Cuivre WP " + Tag) })
+            foreach (var choix in new[] { ("ParcellesParametre", "P-Ouest " + Tag), ("ParcellesParametre", "P-Est " + Tag), ("IntrantParametre", "Cuivre WP " + Tag) })
             {
-                var liste = (ComboBox)Parametre(form, choix.Item1);
-                liste.SelectedItem = liste.Items.Cast<object>().Single(i => liste.GetItemText(i) == choix.Item2);
+                var liste = (CheckedListBox)Parametre(form, choix.Item1);
+                liste.SetItemChecked(liste.FindStringExact(choix.Item2), true);
             }
             ((Button)Parametre(form, "preview")).PerformClick();
-            Assert.Equal(new[] { "P-Ouest " + Tag + " / Cuivre WP " + Tag }, Lignes(form).Rows.Cast<DataRow>().Select(r => r["designation_parcelle"] + " / " + r["nom_intrant"]));
+            Assert.Equal(new[] { "P-Est " + Tag + " / Cuivre WP " + Tag, "P-Ouest " + Tag + " / Cuivre WP " + Tag }, Lignes(form).Rows.Cast<DataRow>().Select(r => r["designation_parcelle"] + " / " + r["nom_intrant"]).OrderBy(l => l));
         }
         // A day with no farm task of its own is none that the farm screens could list.
         U.dbContext.Delete(tj);
