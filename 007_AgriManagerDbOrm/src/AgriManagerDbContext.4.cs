@@ -46,12 +46,13 @@ namespace AgriManagerDbOrm
             return results;
         }
         
-        public IEnumerable<procRapportListeBonsLivraison> ProcRapportListeBonsLivraison(Nullable<System.DateTime> dateDeb, Nullable<System.DateTime> dateFin)
+        public IEnumerable<procRapportListeBonsLivraison> ProcRapportListeBonsLivraison(Nullable<System.DateTime> dateDeb, Nullable<System.DateTime> dateFin, string citerne)
         {
             var parameters = new []
             {
                 new OAParameter() {ParameterName = "dateDeb", DbType = DbType.DateTime, Value = dateDeb == null ? (object)DBNull.Value : (object)dateDeb}, 
-                new OAParameter() {ParameterName = "dateFin", DbType = DbType.DateTime, Value = dateFin == null ? (object)DBNull.Value : (object)dateFin}
+                new OAParameter() {ParameterName = "dateFin", DbType = DbType.DateTime, Value = dateFin == null ? (object)DBNull.Value : (object)dateFin}, 
+                new OAParameter() {ParameterName = "citerne", DbType = DbType.String, Value = citerne == null ? (object)DBNull.Value : (object)citerne}
             };
 
             var results = this.ExecuteQuery<procRapportListeBonsLivraison>("[procRapportListeBonsLivraison]", CommandType.StoredProcedure, parameters);

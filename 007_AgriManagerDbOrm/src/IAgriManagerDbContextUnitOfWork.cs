@@ -853,7 +853,7 @@ namespace AgriManagerDbOrm {
         
         IEnumerable<procRapportFactures> ProcRapportFactures(Nullable<global::System.DateTime> dateDeb, Nullable<global::System.DateTime> dateFin);
         
-        IEnumerable<procRapportListeBonsLivraison> ProcRapportListeBonsLivraison(Nullable<global::System.DateTime> dateDeb, Nullable<global::System.DateTime> dateFin);
+        IEnumerable<procRapportListeBonsLivraison> ProcRapportListeBonsLivraison(Nullable<global::System.DateTime> dateDeb, Nullable<global::System.DateTime> dateFin, string citerne);
         
         IEnumerable<procRapportOperations> ProcRapportOperations(Nullable<global::System.DateTime> dateDeb, Nullable<global::System.DateTime> dateFin);
         

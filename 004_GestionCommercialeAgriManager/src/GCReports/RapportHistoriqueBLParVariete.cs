@@ -13,8 +13,10 @@ namespace GestionCommercialeAgriManager.GCReports
             this.DataSource = source;
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fromdate", Type = Telerik.Reporting.ReportParameterType.DateTime });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "todate", Type = Telerik.Reporting.ReportParameterType.DateTime });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "client", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "client", Visible = true, Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true });
             this.ReportParameters["client"].AvailableValues.ValueMember = "Nom_client";
+            this.ReportParameters["client"].AvailableValues.DisplayMember = "Nom_client";
+            this.Filters.Add(new Telerik.Reporting.Filter("= Fields.nom_client", Telerik.Reporting.FilterOperator.Equal, "= Parameters.client.Value"));
             this.Name = "RapportHistoriqueBLParVariete";
         }
     }

@@ -13,8 +13,10 @@ namespace GestionCommercialeAgriManager.GCReports
             this.DataSource = source;
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "fromdate", Type = Telerik.Reporting.ReportParameterType.DateTime });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "todate", Type = Telerik.Reporting.ReportParameterType.DateTime });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "emballage", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "emballage", Visible = true, Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true });
             this.ReportParameters["emballage"].AvailableValues.ValueMember = "Nom_intrant";
+            this.ReportParameters["emballage"].AvailableValues.DisplayMember = "Nom_intrant";
+            this.Filters.Add(new Telerik.Reporting.Filter("= Fields.nom_intrant", Telerik.Reporting.FilterOperator.Equal, "= Parameters.emballage.Value"));
             this.Name = "RapportHistoriqueEntreesEmballages";
         }
     }

@@ -9,8 +9,10 @@ namespace GestionCommercialeAgriManager.GCReports
             source.ObjectContext = typeof(AgriManagerDbOrm.AgriManagerDbContext);
             source.ObjectContextMember = "ProcStockProduits";
             this.DataSource = source;
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "typProduit", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "typProduit", Visible = true, Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true });
             this.ReportParameters["typProduit"].AvailableValues.ValueMember = "typProd";
+            this.ReportParameters["typProduit"].AvailableValues.DisplayMember = "typProd";
+            this.Filters.Add(new Telerik.Reporting.Filter("= Fields.type_stock_production", Telerik.Reporting.FilterOperator.Equal, "= Parameters.typProduit.Value"));
             this.Name = "RapportStockProduits";
         }
     }
