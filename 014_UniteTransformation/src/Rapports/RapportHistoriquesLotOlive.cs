@@ -14,7 +14,7 @@ namespace UniteTransformation
             this.DataSource = source;
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "datedeb", Type = Telerik.Reporting.ReportParameterType.DateTime, Value = System.DateTime.Today.AddMonths(-1) });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "datefin", Type = Telerik.Reporting.ReportParameterType.DateTime, Value = System.DateTime.Now });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "campagne", Type = Telerik.Reporting.ReportParameterType.String });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "campagne", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true, Visible = true, AvailableValues = { DisplayMember = "Lib_campagne", ValueMember = "Lib_campagne" } });
             this.Name = "RapportHistoriquesLotOlive";
         }
     }

@@ -13,7 +13,8 @@ namespace UniteTransformation
             this.DataSource = source;
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "date", Type = Telerik.Reporting.ReportParameterType.DateTime, Value = System.DateTime.Today.AddMonths(-1) });
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "dateFin", Type = Telerik.Reporting.ReportParameterType.DateTime, Value = System.DateTime.Now });
-            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "typeCharge", Type = Telerik.Reporting.ReportParameterType.String });
+            this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "typeCharge", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true, Visible = true, AvailableValues = { DisplayMember = "typC", ValueMember = "typC" } });
+            this.Filters.Add(new Telerik.Reporting.Filter("= Fields.typeCUE", Telerik.Reporting.FilterOperator.Equal, "= Parameters.typeCharge.Value"));
             this.Name = "RapportJounalierHuilerie_avec_charges";
         }
     }
