@@ -16,7 +16,7 @@ namespace UniteTransformation
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "typEntree", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true, Visible = true, AvailableValues = { DisplayMember = "typ", ValueMember = "typ" } });
             this.Filters.Add(new Telerik.Reporting.Filter("= Fields.type_entree_lot_olive", Telerik.Reporting.FilterOperator.Equal, "= Parameters.typEntree.Value"));
             this.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "typProduit", Type = Telerik.Reporting.ReportParameterType.String, AllowNull = true, Visible = true, AvailableValues = { DisplayMember = "typProd", ValueMember = "typProd" } });
-            this.Filters.Add(new Telerik.Reporting.Filter("= Fields.type_produit", Telerik.Reporting.FilterOperator.Equal, "= Parameters.typProduit.Value"));
+            this.Filters.Add(new Telerik.Reporting.Filter("= Fields.variete_Olive", Telerik.Reporting.FilterOperator.Equal, "= Parameters.typProduit.Value"));
             this.Name = "RapportJounalierHuilerieBRIBELIX";
         }
     }
