@@ -11,7 +11,7 @@ namespace AgriManagerDbOrm {
         /// null and is then passed as SQL NULL. Rows are mapped onto
         /// procChargementsOliveJourneeParEmplacement by the ORM.
         /// </summary>
-        public IEnumerable<procChargementsOliveJourneeParEmplacement> ProcChargementsOliveJourneeParEmplacement(System.Nullable<System.DateTime> date, System.Nullable<System.DateTime> datefin)
+        public IEnumerable<procChargementsOliveJourneeParEmplacement> ProcChargementsOliveJourneeParEmplacement(System.Nullable<System.DateTime> date, System.Nullable<System.DateTime> datefin, string typEntree, string fournisseur, System.Nullable<int> numBon)
         {
             Telerik.OpenAccess.Data.Common.OAParameter oAParameter1 = new Telerik.OpenAccess.Data.Common.OAParameter();
             // The name must match the procedure's parameter exactly ("date", not "dateDeb"), since
@@ -58,7 +58,11 @@ namespace AgriManagerDbOrm {
 			// @date - datetime(23,3,I) [defaultSchema = <Empty>]
 			// @datefin - datetime(23,3,I) [defaultSchema = <Empty>]
 			// </EmbeddedSqlGen>
-            return this.ExecuteQuery<procChargementsOliveJourneeParEmplacement>("[procChargementsOliveJourneeParEmplacement]", System.Data.CommandType.StoredProcedure, oAParameter1, oAParameter2);
+            // The entry type, supplier and voucher number narrow the loads summed; a null one narrows nothing.
+            Telerik.OpenAccess.Data.Common.OAParameter oAParameter3 = new Telerik.OpenAccess.Data.Common.OAParameter { ParameterName = "typEntree", DbType = System.Data.DbType.String, Value = (object)typEntree ?? System.DBNull.Value };
+            Telerik.OpenAccess.Data.Common.OAParameter oAParameter4 = new Telerik.OpenAccess.Data.Common.OAParameter { ParameterName = "fournisseur", DbType = System.Data.DbType.String, Value = (object)fournisseur ?? System.DBNull.Value };
+            Telerik.OpenAccess.Data.Common.OAParameter oAParameter5 = new Telerik.OpenAccess.Data.Common.OAParameter { ParameterName = "numBon", DbType = System.Data.DbType.Int32, Value = (object)numBon ?? System.DBNull.Value };
+            return this.ExecuteQuery<procChargementsOliveJourneeParEmplacement>("[procChargementsOliveJourneeParEmplacement]", System.Data.CommandType.StoredProcedure, oAParameter1, oAParameter2, oAParameter3, oAParameter4, oAParameter5);
         }
 
         /// <summary>

@@ -1066,7 +1066,7 @@ namespace AgriManagerDbOrm {
         /// Unlike ProcChargementsOliveJournee, which takes one date, this variant takes a start
         /// date and an end date.
         /// </summary>
-        IEnumerable<procChargementsOliveJourneeParEmplacement> ProcChargementsOliveJourneeParEmplacement(Nullable<global::System.DateTime> date, Nullable<global::System.DateTime> datefin);
+        IEnumerable<procChargementsOliveJourneeParEmplacement> ProcChargementsOliveJourneeParEmplacement(Nullable<global::System.DateTime> date, Nullable<global::System.DateTime> datefin, string typEntree, string fournisseur, Nullable<int> numBon);
         
         IEnumerable<procProductionHuileJournaliereAvecRepassageEmplacement> ProcProductionHuileJournaliereAvecRepassageEmplacement(Nullable<global::System.DateTime> dateDeb, Nullable<global::System.DateTime> dateFin);
         
