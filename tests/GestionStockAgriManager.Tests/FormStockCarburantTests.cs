@@ -18,7 +18,7 @@ public class FormStockCarburantTests
     public void A_single_fuel_shows_its_quantity_price_and_value()
     {
         var gasoil = new Intrant { Nom_intrant = "Gasoil " + Guid.NewGuid().ToString("N").Substring(0, 8), Unite_intrant = "litres", Categorie_intrant = "CARBURANT", Famille_intrant = "Carburants", Tag_actif = true, Prix_moyen_pondere = 1.25 };
-        gasoil.Ligne_stocks.Add(new Ligne_stock { Qte_intrant = 400, Cellule_stockage = U.dbContext.Cellule_stockages.First() });
+        gasoil.Ligne_stocks.Add(new Ligne_stock { Qte_intrant = 400, Cellule_stockage = new Cellule_stockage { Nom_cellule_stock = "Cuve " + gasoil.Nom_intrant } });
         U.dbContext.Add(gasoil);
         U.dbContext.SaveChanges();
         // The other tests' fuels are set aside while the screen opens.
