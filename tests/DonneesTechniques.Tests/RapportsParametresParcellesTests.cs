@@ -16,7 +16,7 @@ public class RapportsParametresParcellesTests
     {
         var jour = new DateTime(2026, 4, 21);
         string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-        var intrant = new Intrant { Nom_intrant = "Cuivre " + tag };
+        var intrant = new Intrant { Nom_intrant = "Cuivre " + tag, Categorie_intrant = "Fongicide" };
         var cultures = new[] { "P-Nord ", "P-Sud ", "P-Centre " }.Select(nom =>
         {
             var culture = new Produit_parcelle();

@@ -15,7 +15,7 @@ public class RapportsParametresTests
     public void Delivery_notes_list_is_narrowed_to_the_client_and_tank_chosen_in_the_viewer()
     {
         var client = VentesTests.NouveauClient();
-        var citernes = new[] { Gc.Code(), Gc.Code() }.Select(lib => VentesTests.Ajout(new LigneStockProduction { Libele_ligne_stock_prodution = lib, Type_stock_production = "Citerne", Quantit_stocke_produit = 100, Nombre_pieces_stockes_produit = 0, Tag_actif = true })).ToArray();
+        var citernes = new[] { Gc.Code(), Gc.Code() }.Select(lib => VentesTests.Ajout(new LigneStockProduction { Libele_ligne_stock_prodution = lib, Type_stock_production = "Citerne", Unite_produit_stocke = "kg", Quantit_stocke_produit = 100, Nombre_pieces_stockes_produit = 0, Tag_actif = true })).ToArray();
         var notes = new[] { (client, citernes[0]), (client, citernes[1]), (VentesTests.NouveauClient(), citernes[0]) }.Select(n =>
         {
             var note = new BonLivraisonProduction { Numero_BL = "0", Date_BL = DateTime.Today, Id_client_BL = n.Item1.Id_client, Tag_etat_Bl = false };
