@@ -43,6 +43,13 @@ namespace Telerik.ReportViewer.WinForms
             if (report == null) { title.Text = ""; Grid.DataSource = null; return; }
             try
             {
+                foreach (var p in report.ReportParameters.Where(p => p.Visible && p.Type != ReportParameterType.DateTime && p.AvailableValues.DataSource is IEnumerable))
+                {
+                    // What narrows the rows is what the editor shows: a value no longer offered is dropped.
+                    var offered = ((IEnumerable)p.AvailableValues.DataSource).Cast<object>().Select(item => ValueOf(p.AvailableValues, item)).ToList();
+                    var kept = Chosen(p).Where(offered.Contains).ToArray();
+                    p.Value = kept.Length == 0 ? null : p.MultiValue ? kept : kept[0];
+                }
                 Data = ReportData.Evaluate(report);
                 title.Text = report.DocumentName ?? report.Name;
             }
@@ -78,10 +85,10 @@ namespace Telerik.ReportViewer.WinForms
                 }
                 else if (available.DataSource is IEnumerable choices)
                 {
-                    Func<object, object> value = item => item is DBNull ? null : available.ValueMember == null ? item : TypeDescriptor.GetProperties(item).Find(available.ValueMember, true).GetValue(item);
+                    Func<object, object> value = item => ValueOf(available, item);
                     if (p.MultiValue)
                     {
-                        var chosen = (p.Value is IEnumerable several && !(p.Value is string) ? several.Cast<object>() : new[] { p.Value }).ToList();
+                        var chosen = Chosen(p);
                         var checks = new CheckedListBox { CheckOnClick = true, Width = 160, Height = 64, DisplayMember = available.DisplayMember ?? available.ValueMember };
                         foreach (var item in choices) checks.Items.Add(item, chosen.Contains(value(item)));
                         values[i] = () => checks.CheckedItems.Count == 0 ? null : checks.CheckedItems.Cast<object>().Select(value).ToArray();
@@ -115,6 +122,11 @@ namespace Telerik.ReportViewer.WinForms
             };
             parameterArea.Controls.Add(preview);
         }
+
+        static object ValueOf(AvailableValues available, object item) => item is DBNull ? null : available.ValueMember == null ? item : TypeDescriptor.GetProperties(item).Find(available.ValueMember, true).GetValue(item);
+
+        /// <summary>The parameter's values: none for null, each of a list, else the one value.</summary>
+        static object[] Chosen(ReportParameter p) => p.Value == null ? new object[0] : p.Value is IEnumerable several && !(p.Value is string) ? several.Cast<object>().ToArray() : new[] { p.Value };
 
         /// <summary>A report given before the viewer was first shown gets its parameter area then.</summary>
         protected override void OnLoad(EventArgs e) { base.OnLoad(e); BeginInvoke((Action)ShowParameters); }

@@ -67,6 +67,36 @@ public class DonneesTechniquesTests
         }
     }
 
+    /// <summary>A task ticked for one day is no longer offered on another: that day's rows are all listed.</summary>
+    [Fact]
+    public void Daily_activity_report_of_another_day_lists_all_its_tasks_after_a_task_was_ticked()
+    {
+        var jours = new[] { jour.AddDays(30), jour.AddDays(31) };
+        var taches = jours.Select((j, i) => new Tache_agricole { Libele_tache_agricole = "Taille DT", Numero_tache_agricole = 9102 + i, Date_debut_tache_agricole = j, Statut_tache_agricole = "En cours" }).ToArray();
+        for (int i = 0; i < 2; i++)
+        {
+            taches[i].Tache_journalieres.Add(new Tache_journaliere { Numero_tache_agricole = 9102 + i, Date_tache_journaliere = jours[i], Statu_tache_journaliere = "Validée", Cout_main_oeuvre_TJ = 10 });
+            U.dbContext.Add(taches[i]);
+        }
+        U.dbContext.SaveChanges();
+        using (var form = Ouvrir())
+        {
+            Apercu(form, "listBoxTechniques", "buttonApercuTechniques", "Rapport Journalier des Activités");
+            var jourChoisi = Session.Field<DateTimePicker>(form, "dateTimePickerRapportPresenceDeb");
+            jourChoisi.Value = jours[0];
+            Clic(form, "buttonAppliquerFiltreJourneeParametre");
+            Application.DoEvents();
+            var parametres = Session.Field<FlowLayoutPanel>(Session.Field<Telerik.ReportViewer.WinForms.ReportViewer>(form, "reportViewer1"), "parameterArea").Controls;
+            var choix = (CheckedListBox)parametres["listeNumeroTA"];
+            choix.SetItemChecked(choix.FindStringExact("9102"), true);
+            ((Button)parametres["preview"]).PerformClick();
+            Assert.Equal(taches[0].Id_tache_agricole, Lignes(form).Rows.Cast<DataRow>().Single()["Id_tache_agricole"]);
+            jourChoisi.Value = jours[1];
+            Clic(form, "buttonAppliquerFiltreJourneeParametre");
+            Assert.Equal(taches[1].Id_tache_agricole, Lignes(form).Rows.Cast<DataRow>().Single()["Id_tache_agricole"]);
+        }
+    }
+
     [Fact]
     public void Spending_by_resource_sums_the_campaign_charges_of_the_period()
     {

@@ -51,6 +51,9 @@ public class RapportsParametresTests
     {
         var achat = Lot("Achat Sur Base", 640);
         var service = Lot("Service Bascule", 300);
+        var enAttente = Lot("Achat Sur Base", 0);
+        enAttente.Statu_Olive = "En Attente de Poids Sortie"; enAttente.Emplacement_lot_olive = null; enAttente.Poids_net = null;
+        U.dbContext.SaveChanges();
         Func<DataTable, string[]> emplacements = t => t.AsEnumerable().Select(r => r["emplacement_lot_olive"] + " " + r["poids"]).ToArray();
         using (var form = new FormRapports("Rapport Journalier Bascule", 0, DateTime.Now.AddDays(-1), DateTime.Now))
         {
@@ -58,7 +61,9 @@ public class RapportsParametresTests
             Assert.Equal(new[] { achat.Emplacement_lot_olive + " 640" }, emplacements(Apercu(form, ("fournisseur", achat.Fournisseur_client_olive))));
             Assert.Equal(new[] { service.Emplacement_lot_olive + " 300" }, emplacements(Apercu(form, ("fournisseur", ""), ("numBon", service.Num_Chargement.ToString()))));
             Assert.Empty(emplacements(Apercu(form, ("typEntree", "Achat Sur Base"))));
-            Assert.Subset(emplacements(Apercu(form, ("typEntree", ""), ("numBon", ""))).ToHashSet(), new[] { achat.Emplacement_lot_olive + " 640", service.Emplacement_lot_olive + " 300" }.ToHashSet());
+            var tous = Apercu(form, ("typEntree", ""), ("numBon", ""));
+            Assert.Subset(emplacements(tous).ToHashSet(), new[] { achat.Emplacement_lot_olive + " 640", service.Emplacement_lot_olive + " 300" }.ToHashSet());
+            Assert.DoesNotContain(tous.AsEnumerable(), r => r["emplacement_lot_olive"] is DBNull);
         }
         using (var form = new FormRapports("Rapport Journalier Huile", 0, DateTime.Now.AddDays(-1), DateTime.Now))
         {
