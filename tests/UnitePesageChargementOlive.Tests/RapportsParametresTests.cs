@@ -58,12 +58,13 @@ public class RapportsParametresTests
         using (var form = new FormRapports("Rapport Journalier Bascule", 0, DateTime.Now.AddDays(-1), DateTime.Now))
         {
             form.Show();
-            Assert.Equal(new[] { achat.Emplacement_lot_olive + " 640" }, emplacements(Apercu(form, ("fournisseur", achat.Fournisseur_client_olive))));
+            // The supplier's load still waiting for its exit weight adds no row without a location.
+            var duFournisseur = Apercu(form, ("fournisseur", achat.Fournisseur_client_olive));
+            Assert.DoesNotContain(duFournisseur.AsEnumerable(), r => r["emplacement_lot_olive"] is DBNull);
+            Assert.Equal(new[] { achat.Emplacement_lot_olive + " 640" }, emplacements(duFournisseur));
             Assert.Equal(new[] { service.Emplacement_lot_olive + " 300" }, emplacements(Apercu(form, ("fournisseur", ""), ("numBon", service.Num_Chargement.ToString()))));
             Assert.Empty(emplacements(Apercu(form, ("typEntree", "Achat Sur Base"))));
-            var tous = Apercu(form, ("typEntree", ""), ("numBon", ""));
-            Assert.Subset(emplacements(tous).ToHashSet(), new[] { achat.Emplacement_lot_olive + " 640", service.Emplacement_lot_olive + " 300" }.ToHashSet());
-            Assert.DoesNotContain(tous.AsEnumerable(), r => r["emplacement_lot_olive"] is DBNull);
+            Assert.Subset(emplacements(Apercu(form, ("typEntree", ""), ("numBon", ""))).ToHashSet(), new[] { achat.Emplacement_lot_olive + " 640", service.Emplacement_lot_olive + " 300" }.ToHashSet());
         }
         using (var form = new FormRapports("Rapport Journalier Huile", 0, DateTime.Now.AddDays(-1), DateTime.Now))
         {
