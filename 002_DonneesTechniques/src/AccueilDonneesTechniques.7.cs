@@ -18,12 +18,13 @@ namespace DonneesTechniques
         private void buttonApercuTemps_Click(object sender, EventArgs e)
         {
             // Frees the report shown before so switching reports does not pile up instances; the
-            // field keeps pointing at the disposed object until a case below replaces it.
+            // field is cleared until a case below replaces it.
             if (rapportCourant != null)
                 rapportCourant.Dispose();
+            rapportCourant = null;
             string rapportSelectionne = listBoxTemps.SelectedItem as string;
-            // An item with no case leaves rapportCourant on the disposed report from before, which
-            // is then handed to the viewer again; only the six titles below get a fresh instance.
+            // An item with no case leaves rapportCourant null, so the viewer gets no report; only
+            // the six titles below get a fresh instance.
             switch (rapportSelectionne)
             {
                 case "Présence d'un Employé":
@@ -245,10 +246,10 @@ namespace DonneesTechniques
             try
             {
                 // Lists only agricultural tasks with at least one daily task on that date whose
-                // status is "Validée". The date is compared with the picker value including its
-                // time of day. A report with no "listeNumeroTA" parameter ends in the empty catch
+                // status is "Validée". The date is compared with the date part of the picker
+                // value. A report with no "listeNumeroTA" parameter ends in the empty catch
                 // and keeps its current choices.
-                rapportCourant.ReportParameters["listeNumeroTA"].AvailableValues.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Where(ta => ta.Tache_journalieres.Any(tj => tj.Date_tache_journaliere == dateTimePickerRapportPresenceDeb.Value && tj.Statu_tache_journaliere == "Validée")).ToList(); 
+                rapportCourant.ReportParameters["listeNumeroTA"].AvailableValues.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Where(ta => ta.Tache_journalieres.Any(tj => tj.Date_tache_journaliere == dateTimePickerRapportPresenceDeb.Value.Date && tj.Statu_tache_journaliere == "Validée")).ToList(); 
             }
             catch { }
            
