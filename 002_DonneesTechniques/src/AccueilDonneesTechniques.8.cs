@@ -267,7 +267,7 @@ namespace DonneesTechniques
         private void buttonAppliquerFiltreTypRecManuel_Click(object sender, EventArgs e)
         {
             // The value is whatever the radio toggle handler last stored. It stays unset until
-            // some manual-harvest radio button has toggled.
+            // some manual-harvest radio button has been checked.
             rapportCourant.ReportParameters["typeRecManuel"].Value = this.typeRecolteManuelle;
 
             InstanceReportSource instanceReportSource = new InstanceReportSource();
@@ -278,14 +278,15 @@ namespace DonneesTechniques
         }
 
         /// <summary>
-        /// This fires on every toggle, including a button being cleared, and stores the text
-        /// whatever the new state. The value kept is from whichever button fired last.
+        /// This fires on every toggle, including a button being cleared, but stores the text
+        /// only when the button becomes checked. The value kept is from the button checked last.
         /// </summary>
         private void radioButtonRecolteManuelle_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             RadRadioButton radRadioButton = (RadRadioButton)sender;
 
-            this.typeRecolteManuelle = radRadioButton.Text;
+            if (radRadioButton.IsChecked)
+                this.typeRecolteManuelle = radRadioButton.Text;
         }
 
         /// <summary>
