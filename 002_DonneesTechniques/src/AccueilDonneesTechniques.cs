@@ -110,8 +110,8 @@ namespace DonneesTechniques
         }
 		/// <summary>
 		/// Fills the controls from the shared data context and hides the filter tool windows. The
-		/// current season must exist, because its start and end dates are read without a null
-		/// check.
+		/// start and end dates of the current season are applied only when the season exists and
+		/// the dates are set.
 		/// </summary>
 		private void AccueilDonneesTechniques_Load(object sender, EventArgs e)
 		{
@@ -126,7 +126,7 @@ namespace DonneesTechniques
 			{
 				// IndexOf returns -1 when no season has Tag_campagne_courante == 1, and setting
 				// Position to -1 can throw. The catch keeps the binding source on its default
-				// position, but the null season still fails two lines below.
+				// position, and the date pickers below then keep their values.
 				this.campagneBindingSource.Position = this.campagneBindingSource.IndexOf(campagneCourante);
 			}
 			catch
@@ -135,10 +135,12 @@ namespace DonneesTechniques
 			}
 
 			this.dateTimePickerRapportPresenceDeb.Value = DateTime.Today;
-			// Date_debut_campagne and Date_fin_campagne are nullable. Calling .Value throws if the
-			// current season has no dates or if no current season was found.
-			this.radDateTimePickerDebut.Value = campagneCourante.Date_debut_campagne.Value;
-			this.radDateTimePickerFin.Value = campagneCourante.Date_fin_campagne.Value;
+			// Date_debut_campagne and Date_fin_campagne are nullable. The pickers keep their values if
+			// the current season has no dates or if no current season was found.
+			if (campagneCourante != null && campagneCourante.Date_debut_campagne.HasValue)
+				this.radDateTimePickerDebut.Value = campagneCourante.Date_debut_campagne.Value;
+			if (campagneCourante != null && campagneCourante.Date_fin_campagne.HasValue)
+				this.radDateTimePickerFin.Value = campagneCourante.Date_fin_campagne.Value;
 			// Setting this text raises dropDownFiltreParcelleSelection_TextChanged, which reloads
 			// the same group list that the next three lines assign. The list ends up bound to plot
 			// groups either way.
