@@ -344,7 +344,7 @@ namespace DonneesTechniques.NewReports
             this.textBox36.Style.Font.Size = Unit.Point(9.25D);
             this.textBox36.Style.VerticalAlign = VerticalAlign.Middle;
             this.textBox36.StyleName = "Office.TableGroup";
-            this.textBox36.Value = "= Fields.designation_parcelle + \" ( \" + nbrPiedsTotal + \" Pieds )\"";
+            this.textBox36.Value = "= Fields.designation_parcelle + \" ( \" + Fields.nbrPiedsTotal + \" Pieds )\"";
             // 
             // textBox30
             // 
