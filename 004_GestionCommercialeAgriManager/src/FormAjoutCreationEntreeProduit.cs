@@ -57,8 +57,8 @@ namespace GestionCommercialeAgriManager
         }
 
         /// <summary>
-        /// Same as the other constructor, but reajustement stays null, so in waste mode the screen
-        /// is handled as a correction.
+        /// Same as the other constructor, but reajustement is set to "Ecart", so in waste mode the
+        /// screen is handled as a correction.
         /// </summary>
         public FormAjoutCreationEntreeProduit(LigneStockProduction stockProduit, int selectRow, bool dechetEcart)
         {
@@ -66,6 +66,7 @@ namespace GestionCommercialeAgriManager
             stockProduitCourant = stockProduit;
             this.rowToSelect = selectRow;
             this.modeDechetEcart = dechetEcart;
+            this.reajustement = "Ecart";
         }
         /// <summary>
         /// Delegate constructeur du champ Load. 
@@ -192,14 +193,14 @@ namespace GestionCommercialeAgriManager
                 else { if ((qteOlder + qte) > 0) PrixPondere = ((PrixMoyen * qteOlder) + (prix * qte)) / (qteOlder + qte); else PrixPondere = prix; }
 
                 // The average computed above is only stored for a normal entry. A waste or a
-                // correction resets the average price to 0 instead.
+                // correction keeps the current average price instead.
                 if (modeDechetEcart)
                 {
                     if (reajustement == "Dechet")
                     {
                         stockProduitCourant.Quantit_stocke_produit = stockProduitCourant.Quantit_stocke_produit - qte;
                         stockProduitCourant.Nombre_pieces_stockes_produit = stockProduitCourant.Nombre_pieces_stockes_produit - qtepiece;
-                        stockProduitCourant.Prix_unitaire_entree_pmp = 0;
+                        stockProduitCourant.Prix_unitaire_entree_pmp = PrixMoyen;
                         ligne.Tag_dechet = true; ligne.Tag_ecart_produit = false;
                     }
                     if (reajustement == "Ecart")
@@ -208,7 +209,7 @@ namespace GestionCommercialeAgriManager
                         // subtracting it. The line records the difference further down.
                         stockProduitCourant.Quantit_stocke_produit = qte;
                         stockProduitCourant.Nombre_pieces_stockes_produit = qtepiece;
-                        stockProduitCourant.Prix_unitaire_entree_pmp = 0;
+                        stockProduitCourant.Prix_unitaire_entree_pmp = PrixMoyen;
                         ligne.Tag_dechet = false; ligne.Tag_ecart_produit = true;
                     }
                 }
@@ -467,7 +468,7 @@ namespace GestionCommercialeAgriManager
                 currentChargement = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(oliv => oliv.Id_Chargement_Olive == idChar).FirstOrDefault();
                 if (currentChargement != null)
                 {
-                    spinEditorPrisEntree.Value = (decimal)(int)currentChargement.Prix_unitaire_final.Value;
+                    spinEditorPrisEntree.Value = (decimal)currentChargement.Prix_unitaire_final.Value;
                     // The remaining weight is cut to a whole number to pre-fill the quantity.
                     spinEditorQuantiteStock.Value = (decimal)(int)currentChargement.Poids_net_restant.Value;
                     textBoxNumQuitance.Text = currentChargement.Num_Quitance;
