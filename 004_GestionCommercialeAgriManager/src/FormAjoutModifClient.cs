@@ -131,7 +131,7 @@ namespace GestionCommercialeAgriManager
                 return false;
             }
             else if (ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Clients.Where(c => c.Id_client == 0 || c.Code_comptable_client != clientCourant.Code_comptable_client).
-                       Select(c=>c.Code_comptable_client).ToList().Contains(textBoxCodeCompt.Text))
+                       Select(c=>c.Code_comptable_client).ToList().Contains(textBoxCodeCompt.Text.Trim()))
             {
                 MessageBox.Show("Le code comptable existe déja !!!");
                 textBoxCodeCompt.Focus();
