@@ -341,7 +341,7 @@ namespace GestionCommercialeAgriManager
                 return false;
             } else
 
-                if (ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs.Where(f => f.Id_fournisseur == 0 || f.Code_comptable_fournisseur != fournisseurEdition.Code_comptable_fournisseur).Select(c => c.Code_comptable_fournisseur).ToList().Contains(textBoxCodeCompt.Text))
+                if (ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs.Where(f => f.Id_fournisseur == 0 || f.Code_comptable_fournisseur != fournisseurEdition.Code_comptable_fournisseur).Select(c => c.Code_comptable_fournisseur).ToList().Contains(textBoxCodeCompt.Text.Trim()))
                 {
                     MessageBox.Show("Le code comptable existe déja !!!");
                     textBoxCodeCompt.Focus();
