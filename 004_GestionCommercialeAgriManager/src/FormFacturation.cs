@@ -77,7 +77,7 @@ namespace GestionCommercialeAgriManager
 
                 // A child row from the delivery-note or invoice-line template is swapped for its
                 // parent invoice row, so the delete always targets the invoice.
-                GridViewRowInfo currentRow = gridViewFacturesVentes.CurrentRow.HierarchyLevel > 1 ? (GridViewRowInfo)gridViewFacturesVentes.CurrentRow.Parent : gridViewFacturesVentes.CurrentRow;
+                GridViewRowInfo currentRow = gridViewFacturesVentes.CurrentRow.HierarchyLevel > 0 ? (GridViewRowInfo)gridViewFacturesVentes.CurrentRow.Parent : gridViewFacturesVentes.CurrentRow;
                 var factureCourante = (FactureVenteProduction)currentRow.DataBoundItem;
 
                 if (factureCourante != null)
@@ -105,8 +105,8 @@ namespace GestionCommercialeAgriManager
             if (gridViewFacturesVentes.Rows.Count > 0)
             {
                 // Deleting or printing works on the invoice even when a child row is selected: a
-                // row deeper than level 1 is replaced by its parent.
-                GridViewRowInfo currentRow = gridViewFacturesVentes.CurrentRow.HierarchyLevel > 1 ? (GridViewRowInfo)gridViewFacturesVentes.CurrentRow.Parent : gridViewFacturesVentes.CurrentRow;
+                // row deeper than level 0 is replaced by its parent.
+                GridViewRowInfo currentRow = gridViewFacturesVentes.CurrentRow.HierarchyLevel > 0 ? (GridViewRowInfo)gridViewFacturesVentes.CurrentRow.Parent : gridViewFacturesVentes.CurrentRow;
                 var factureCourante = (FactureVenteProduction)currentRow.DataBoundItem;
 
                 if (factureCourante != null)
@@ -124,7 +124,7 @@ namespace GestionCommercialeAgriManager
             if (gridViewFacturesVentes.RowCount != 0)
             {
 
-                GridViewRowInfo currentRow = gridViewFacturesVentes.CurrentRow.HierarchyLevel > 1 ? (GridViewRowInfo)gridViewFacturesVentes.CurrentRow.Parent : gridViewFacturesVentes.CurrentRow;
+                GridViewRowInfo currentRow = gridViewFacturesVentes.CurrentRow.HierarchyLevel > 0 ? (GridViewRowInfo)gridViewFacturesVentes.CurrentRow.Parent : gridViewFacturesVentes.CurrentRow;
                 var factureCourante = (FactureVenteProduction)currentRow.DataBoundItem;
 
                 if (factureCourante != null)
