@@ -77,7 +77,7 @@ namespace GestionCommercialeAgriManager
             {
                 // When a product line row is selected, its parent row is used, so the action
                 // always applies to the delivery note.
-                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 1 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
+                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 0 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
                 curentBL = (BonLivraisonProduction)row.DataBoundItem;
                 if (curentBL != null)
                 {
@@ -101,7 +101,7 @@ namespace GestionCommercialeAgriManager
         {
             if (gridViewListeBL.Rows.Count > 0)
             {
-                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 1 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
+                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 0 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
                 curentBL = (BonLivraisonProduction)row.DataBoundItem;
                 if (curentBL != null)
                 {
@@ -118,7 +118,7 @@ namespace GestionCommercialeAgriManager
         {
             if (gridViewListeBL.Rows.Count > 0)
             {
-                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 1 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
+                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 0 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
                 curentBL = (BonLivraisonProduction)row.DataBoundItem;
                 if (curentBL != null)
                 {
@@ -271,7 +271,7 @@ namespace GestionCommercialeAgriManager
         {
             if (gridViewListeBL.Rows.Count > 0)
             {
-                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 1 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
+                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 0 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
                 curentBL = (BonLivraisonProduction)row.DataBoundItem;
                 if (curentBL != null)
                 {
@@ -289,7 +289,8 @@ namespace GestionCommercialeAgriManager
         public bool verificationBlFacture()
         {
             bool res = true;
-            var row = gridViewListeBL.CurrentRow.HierarchyLevel > 1 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
+            if (gridViewListeBL.CurrentRow == null) return false;
+            var row = gridViewListeBL.CurrentRow.HierarchyLevel > 0 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
             curentBL = (BonLivraisonProduction)row.DataBoundItem;
             if (gridViewListeBL.Rows.Count > 0 && (curentBL.Tag_etat_Bl == null || curentBL.Tag_etat_Bl == true) && curentBL.Id_facture_BL == null)
 
@@ -305,7 +306,8 @@ namespace GestionCommercialeAgriManager
         public bool verificationListeBL()
         {
             bool res = true;
-            var row = gridViewListeBL.CurrentRow.HierarchyLevel > 1 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
+            if (gridViewListeBL.CurrentRow == null) return false;
+            var row = gridViewListeBL.CurrentRow.HierarchyLevel > 0 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
             curentBL = (BonLivraisonProduction)row.DataBoundItem;
             if (gridViewListeBL.Rows.Count > 0 && (curentBL.Tag_etat_Bl == null || curentBL.Tag_etat_Bl == false) && curentBL.Id_facture_BL == null)
 
@@ -319,7 +321,7 @@ namespace GestionCommercialeAgriManager
         {
             if (gridViewListeBL.Rows.Count > 0)
             {
-                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 1 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
+                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 0 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
                 curentBL = (BonLivraisonProduction)row.DataBoundItem;
                 if (curentBL != null)
                 {
@@ -334,7 +336,7 @@ namespace GestionCommercialeAgriManager
         {
             if (gridViewListeBL.Rows.Count > 0)
             {
-                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 1 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
+                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 0 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
                 curentBL = (BonLivraisonProduction)row.DataBoundItem;
                 if (curentBL != null)
                 {
@@ -349,7 +351,7 @@ namespace GestionCommercialeAgriManager
         {
             if (gridViewListeBL.Rows.Count > 0)
             {
-                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 1 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
+                var row = gridViewListeBL.CurrentRow.HierarchyLevel > 0 ? gridViewListeBL.CurrentRow.Parent : gridViewListeBL.CurrentRow;
                 curentBL = (BonLivraisonProduction)row.DataBoundItem;
                 if (curentBL != null)
                 {
