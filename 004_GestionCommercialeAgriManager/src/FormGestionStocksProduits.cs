@@ -213,10 +213,10 @@ namespace GestionCommercialeAgriManager
             int numero = 0;
             try
             {
-                // The next number is the last stored inventory number plus one; when the query or
-                // the null number throws, numbering restarts at 1.
-                Inventaire dernierInventaire = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Inventaires.Last();
-                numero = dernierInventaire.Numero_inventaire.Value;
+                // The next number is the highest stored inventory number plus one; when there is
+                // none or the query throws, numbering restarts at 1.
+                int? dernierNumero = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Inventaires.Max(i => i.Numero_inventaire);
+                numero = dernierNumero ?? 0;
             }
             catch
             {
