@@ -360,7 +360,7 @@ namespace GestionCommercialeAgriManager
 
         /// <summary>
         /// In invoice mode this drops the displayed lines and reloads the available delivery notes.
-        /// listeLigneFV itself is not emptied here.
+        /// listeLigneFV and listBLFacture are emptied as well.
         /// </summary>
         public void reinitialiser()
         {
@@ -368,6 +368,8 @@ namespace GestionCommercialeAgriManager
             {
                 bindingSourceLignesFVente.Clear();
                 gridViewLignesFV.DataSource = null;
+                listeLigneFV.Clear();
+                listBLFacture.Clear();
                 chargerListeBL();
             }
             else
