@@ -36,10 +36,9 @@ namespace GestionCommercialeAgriManager
             echeance.Id_facture_echeance = factureCourante.Id_facture_vp;
             echeance.Date_echeance_facture = radDateTimePickerDate.Value;
             echeance.Montant_echeance_facture = Convert.ToDouble(this.radSpinEditorMontant.Value);
-            // Exact double equality decides full payment, so an amount that differs from
-            // restaAPayer by rounding leaves the invoice "Partiellement réglée"; the payment date
-            // is stored on the invoice only when it is fully paid.
-            if (factureCourante.restaAPayer == echeance.Montant_echeance_facture) { factureCourante.Etat_reglement = "Réglée"; factureCourante.Date_reglement_facture = radDateTimePickerDate.Value; }
+            // The remaining balance, converted to decimal, is compared with the entered amount to
+            // decide full payment; the payment date is stored on the invoice only when it is fully paid.
+            if (Convert.ToDecimal(factureCourante.restaAPayer) == this.radSpinEditorMontant.Value) { factureCourante.Etat_reglement = "Réglée"; factureCourante.Date_reglement_facture = radDateTimePickerDate.Value; }
             else factureCourante.Etat_reglement = "Partiellement réglée";
             // Both the payment and the updated invoice go through the shared context, so a single
             // SaveChanges writes them together.
