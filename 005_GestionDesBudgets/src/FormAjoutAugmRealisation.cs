@@ -56,7 +56,6 @@ namespace GestionDesBudgets
                 ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
                 this.Close();
             }
-            this.Close();
         }
 
         private void buttonAnnulerAjout_Click(object sender, EventArgs e)
