@@ -79,6 +79,17 @@ namespace GestionDesBudgets
                     // every row. Month name and amount keep the values they had when each row was
                     // added.
                     listeBudgetsAjout = bindingSourceBudgetsMois.List.Cast<Budget_previsionnel_mensuel>().ToList();
+                    int anneeBudget = int.Parse(dropDownListAnnee.Text);
+                    string codeRubrique = textBoxCodeRubrique.Text.Trim();
+                    foreach (Budget_previsionnel_mensuel ligne in listeBudgetsAjout)
+                    {
+                        var moisLigne = ligne.Code_mois_budget;
+                        if (ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Budget_previsionnel_mensuels.Any(b => b.Code_mois_budget == moisLigne && b.Code_annee_budget == anneeBudget && b.Code_rubrique_budget == codeRubrique))
+                        {
+                            MessageBox.Show("Vous avez déja défini un budget pour ce mois!");
+                            return;
+                        }
+                    }
                     listeBudgetsAjout.ForEach(b =>
                     {
                         b.Code_annee_budget = int.Parse(dropDownListAnnee.Text);
@@ -127,7 +138,7 @@ namespace GestionDesBudgets
             {
                 // The "already defined" check covers only yearly mode, where any stored row for
                 // this year and code blocks the save. Month mode checks each month in
-                // verifierChampsBudgetMois instead.
+                // verifierChampsBudgetMois and again when the grid rows are saved.
                 if (radRadioButtonAnnee.IsChecked)
                 {
                     if (budgetAnnuelDejaAjouter)
