@@ -89,7 +89,7 @@ namespace GestionProduction
 
         private void buttonSemaineActu_Click(object sender, EventArgs e)
         {
-            int value = calendar.GetWeekOfYear(DateTime.Now, CalendarWeekRule.FirstFullWeek, DayOfWeek.Monday);
+            int value = calendar.GetWeekOfYear(DateTime.Now, CalendarWeekRule.FirstFullWeek, DayOfWeek.Monday) + ((List<Week>)this.bindingSourceSemaines.List).First<Week>().WeekDifference;
             this.dropDownListSemaines.SelectedValue = value;
         }
 
