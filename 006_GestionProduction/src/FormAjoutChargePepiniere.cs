@@ -509,8 +509,8 @@ namespace GestionProduction
         }
 
         /// <summary>
-        /// Mirror of the tractor handler. The actor text also uses tracteurCourant, so with no
-        /// tractor chosen that line throws.
+        /// Mirror of the tractor handler. The actor text names the tractor only when one is
+        /// chosen.
         /// </summary>
         private void bindingSourceListeAttelage_CurrentChanged(object sender, EventArgs e)
         {
@@ -540,14 +540,16 @@ namespace GestionProduction
                     coutTR += coutAttelage * (double)spinEditorNombreHeuresTraction.Value;
                 }
                 labelCoutTotalCharge.Text = coutTR.ToString();
-                textBoxActeur.Text = "Tracteur_" + tracteurCourant.Designation_engin_outil.Trim() + "\r\n Attelage_" + attelageCourant.Designation_engin_outil.Trim();
+                if (tracteurCourant != null)
+                    textBoxActeur.Text = "Tracteur_" + tracteurCourant.Designation_engin_outil.Trim() + "\r\n Attelage_" + attelageCourant.Designation_engin_outil.Trim();
+                else
+                    textBoxActeur.Text = "Attelage_" + attelageCourant.Designation_engin_outil.Trim();
 
             }
         }
 
         /// <summary>
-        /// The cost preview treats a missing default cost as 0, but copying it to the unit cost
-        /// spinner casts the nullable directly and throws when it is null.
+        /// The cost preview and the unit cost spinner both treat a missing default cost as 0.
         /// </summary>
         private void bindingSourceListEngin_CurrentChanged(object sender, EventArgs e)
         {
@@ -564,7 +566,7 @@ namespace GestionProduction
                 coutTotalEngin = (double)(coutEngin * (double)spinEditorNombreHeuresEngin.Value);
                 labelCoutTotalCharge.Text = coutTotalEngin.ToString();
                 textBoxActeur.Text = "Engin_Autonome_" + enginCourant.Designation_engin_outil.Trim();
-                spinEditorCoutUnitaireCharge.Value = (decimal)enginCourant.Cout_par_defaut;
+                spinEditorCoutUnitaireCharge.Value = (decimal)coutEngin;
             }
         }
 
@@ -603,9 +605,8 @@ namespace GestionProduction
                 catch { }
                 labelCoutTotalCharge.Text = coutTotalMO.ToString();
                 textBoxActeur.Text = "Type_MO_" + typeMOCourant.Libele_type_ressource.Trim();
-                // Unlike irrigation, this copy of the unit cost has no catch, so a labour type
-                // with no unit cost throws here.
-                spinEditorCoutUnitaireCharge.Value = (decimal)typeMOCourant.Cout_unitaire_type_ressource;
+                // A labour type with no unit cost copies 0 here.
+                spinEditorCoutUnitaireCharge.Value = (decimal)typeMOCourant.Cout_unitaire_type_ressource.GetValueOrDefault();
             }
         }
 
@@ -698,14 +699,16 @@ namespace GestionProduction
         /// <summary>
         /// Converts a worker's pay to an hourly rate. A daily rate is divided by the day's working
         /// hours; example: 80 a day over 8 hours is 10 an hour. A worker with neither rate set is
-        /// refused. With no worker selected, employeCourrant is null and the check throws; with no
-        /// labour type chosen, typeRessourceCourant is null further down.
+        /// refused. With no worker selected nothing is added; with no labour type chosen, the
+        /// worker's own type is used.
         /// </summary>
         private void buttonMenuValiderAjoutOuvrierFOMO_Click(object sender, EventArgs e)
         {
             double nbrHeures = 0;
             dropDownListTypeMOFiltre.Focus();
             Employe employeCourrant = (Employe)employeBindingSource.Current;
+            if (employeCourrant == null)
+                return;
             if ((employeCourrant.Cout_horaire==null || employeCourrant.Cout_horaire == 0) && (employeCourrant.Cout_journalier==null || employeCourrant.Cout_journalier==0))
             {
                 MessageBox.Show("L'ouvrier ne possede pas de cout horaire/ journalier, configurer ce dernier et refaire l'operation !");
@@ -722,8 +725,12 @@ namespace GestionProduction
                 ligneFomo.Id_employe = employeCourrant.Id_employe;
                 ligneFomo.Nom_employe_fo_main_oeuvre_TJA = employeCourrant.Nom_employe;
                 ligneFomo.Rdt_employe_fo_main_oeuvre_TJA = (double)1;
-                ligneFomo.Type_mo_fo_main_oeuvre_TJA = typeRessourceCourant.Type_type_ressource;
-                ligneFomo.Id_type_ressource_LFMO = typeRessourceCourant.Id_type_ressorce;
+                Type_ressource typeLigne = typeRessourceCourant ?? ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources.Where(t => t.Id_type_ressorce == employeCourrant.Id_type_ressorce).FirstOrDefault();
+                if (typeLigne != null)
+                {
+                    ligneFomo.Type_mo_fo_main_oeuvre_TJA = typeLigne.Type_type_ressource;
+                    ligneFomo.Id_type_ressource_LFMO = typeLigne.Id_type_ressorce;
+                }
                 // Hours are cut to a whole number, so 7.5 becomes 7 and the total uses 7.
                 ligneFomo.Nbr_h_normal_employe_fo_main_oeuvre_TJA = (double)((int)spinEditorNbrHeureNormal.Value);
                 nbrHeures = (double)ligneFomo.Nbr_h_normal_employe_fo_main_oeuvre_TJA;
@@ -770,6 +777,7 @@ namespace GestionProduction
             {
                 //Calculer le prix total pour chaque lot choisi, inserer une ligne de sortie de stock pour chaque lot
 
+                int decalageBonSortie = 0;
                 foreach (Lot_semi_plantation lotP in lstLotsP)
                 {
                     double coefPourcentage = 0;
@@ -835,14 +843,16 @@ namespace GestionProduction
                         Charge_pepiniere charge = new Charge_pepiniere();
                         charge.DateCP = dateTimePickerDateCharge.Value;
                         // The selected driver is read from listeConducteurBindingSource.Current;
-                        // with no driver selected the cast gives null and the name access throws.
-                        charge.ActeurCP = tracteurCourant.Designation_engin_outil.Trim() + " Mat: [" + tracteurCourant.Immatriculation_engin_outil.Trim() + "], Conduit par: " + ((Employe)listeConducteurBindingSource.Current).Nom_employe + " Mat: [" + ((Employe)listeConducteurBindingSource.Current).Matricule_employe + "]";
-                        charge.IdConducteurCP = ((Employe)listeConducteurBindingSource.Current).Id_employe;
+                        // with no driver selected the actor text omits the driver.
+                        Employe conducteur = (Employe)listeConducteurBindingSource.Current;
+                        charge.ActeurCP = tracteurCourant.Designation_engin_outil.Trim() + " Mat: [" + tracteurCourant.Immatriculation_engin_outil.Trim() + "]" + (conducteur != null ? ", Conduit par: " + conducteur.Nom_employe + " Mat: [" + conducteur.Matricule_employe + "]" : "");
+                        if (conducteur != null)
+                            charge.IdConducteurCP = conducteur.Id_employe;
                         charge.IdActeurCP = tracteurCourant.Id_engin_outil;
                         charge.FamilleCP = "Charge Interne";
                         charge.QuantiteCP = (double)spinEditorNombreHeuresTraction.Value * coefPourcentage;
                         charge.CoutUnitaireCP = tracteurCourant.Cout_par_defaut;
-                        charge.CoutTotalCP = Math.Round((double)(charge.QuantiteCP * tracteurCourant.Cout_par_defaut), 3, MidpointRounding.AwayFromZero);
+                        charge.CoutTotalCP = Math.Round((double)(charge.QuantiteCP * tracteurCourant.Cout_par_defaut.GetValueOrDefault()), 3, MidpointRounding.AwayFromZero);
                         charge.TypeCP = "Traction";
                         charge.LibeleCP = textBoxLibeleCharge.Text + " " + charge.ActeurCP;
                         charge.Id_lot_semi_plantation = lotP.Id_lot_semi_plantation;
@@ -860,7 +870,7 @@ namespace GestionProduction
                         charge.FamilleCP = "Charge Interne";
                         charge.QuantiteCP = (double)spinEditorNombreHeuresTraction.Value * coefPourcentage;
                         charge.CoutUnitaireCP = attelageCourant.Cout_par_defaut;
-                        charge.CoutTotalCP = Math.Round((double)(charge.QuantiteCP * attelageCourant.Cout_par_defaut), 3, MidpointRounding.AwayFromZero);
+                        charge.CoutTotalCP = Math.Round((double)(charge.QuantiteCP * attelageCourant.Cout_par_defaut.GetValueOrDefault()), 3, MidpointRounding.AwayFromZero);
                         charge.TypeCP = "Attelage";
                         charge.LibeleCP = textBoxLibeleCharge.Text + " " + charge.ActeurCP;
                         charge.Id_lot_semi_plantation = lotP.Id_lot_semi_plantation;
@@ -874,7 +884,7 @@ namespace GestionProduction
                         charge.FamilleCP = "Charge Interne";
                         charge.QuantiteCP = (double)spinEditorNombreHeuresEngin.Value * coefPourcentage;
                         charge.CoutUnitaireCP = enginCourant.Cout_par_defaut;
-                        charge.CoutTotalCP = Math.Round((double)(charge.QuantiteCP * enginCourant.Cout_par_defaut), 3, MidpointRounding.AwayFromZero);
+                        charge.CoutTotalCP = Math.Round((double)(charge.QuantiteCP * enginCourant.Cout_par_defaut.GetValueOrDefault()), 3, MidpointRounding.AwayFromZero);
                         charge.ActeurCP = enginCourant.Designation_engin_outil.Trim() + " Mat: [" + enginCourant.Immatriculation_engin_outil.Trim() + "]";
                         charge.IdActeurCP = enginCourant.Id_engin_outil;
                         charge.LibeleCP = textBoxLibeleCharge.Text + " " + charge.ActeurCP;
@@ -888,9 +898,9 @@ namespace GestionProduction
                     {
                         Sortie_de_stock bonSortie = new Sortie_de_stock();
                         // The slip number is computed before anything is saved, and nothing in
-                        // this loop saves, so every lot in this run gets the same number from
-                        // retournerNumeroBonSortie.
-                        bonSortie.Numero_bon_sortie_stok = retournerNumeroBonSortie();
+                        // this loop saves, so each lot in this run adds its own offset to the
+                        // number from retournerNumeroBonSortie.
+                        bonSortie.Numero_bon_sortie_stok = (int.Parse(retournerNumeroBonSortie()) + decalageBonSortie++).ToString();
                         bonSortie.Date_sortie_stok = dateTimePickerDateCharge.Value;
                         bonSortie.Observation_sortie_stok = "Charge pépinière";
                         bonSortie.Nature_sortie_stok = "SC-PEPINIERE";
@@ -1107,12 +1117,12 @@ namespace GestionProduction
         private void spinEditorNombreHeuresTraction_ValueChanged(object sender, EventArgs e)
         {
 
-            // With no hitch only the tractor rate is used; a tractor without a default cost throws
-            // on .Value here since this branch has no catch.
+            // With no hitch only the tractor rate is used; a tractor without a default cost counts
+            // as 0 here.
             if (attelageCourant == null)
             {
                 if (tracteurCourant != null)
-                    labelCoutTotalCharge.Text = string.Format("{0:0.000}", (decimal)tracteurCourant.Cout_par_defaut.Value * spinEditorNombreHeuresTraction.Value);
+                    labelCoutTotalCharge.Text = string.Format("{0:0.000}", (decimal)tracteurCourant.Cout_par_defaut.GetValueOrDefault() * spinEditorNombreHeuresTraction.Value);
             }
             else
             {
@@ -1215,7 +1225,10 @@ namespace GestionProduction
         {
             dropDownListCategIntrant.Focus();
             Intrant intrantCourant = (Intrant)bindingSourceIntrants.Current;
-            double? stockIntrant = intrantCourant.Ligne_stocks.First().Qte_intrant;
+            if (intrantCourant == null)
+                return;
+            Ligne_stock ligneStockIntrant = intrantCourant.Ligne_stocks.FirstOrDefault();
+            double? stockIntrant = ligneStockIntrant != null ? ligneStockIntrant.Qte_intrant : (double?)null;
             double qteDiff = (double)spinEditorQteIntrant.Value;
             if (stockIntrant >= qteDiff)
             {
