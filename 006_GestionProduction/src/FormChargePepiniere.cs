@@ -108,7 +108,7 @@ namespace GestionProduction
         public void rafraichirListeCharges(bool filtre)
         {
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.AfterChanges);
-            chargePepiniereBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Charge_pepinieres.Where(ch => (filtre == false || (ch.DateCP.Value.Date >= dateTimePickerDateDebut.Value.Date) && ch.DateCP <= dateTimePickerDateFin.Value.Date)).ToList();
+            chargePepiniereBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Charge_pepinieres.Where(ch => (filtre == false || (ch.DateCP.Value.Date >= dateTimePickerDateDebut.Value.Date) && ch.DateCP.Value.Date <= dateTimePickerDateFin.Value.Date)).ToList();
             // Selecting the last row makes it Current, which is the row a delete acts on.
             chargePepiniereBindingSource.MoveLast();
         }
