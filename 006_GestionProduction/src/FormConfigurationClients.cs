@@ -285,7 +285,7 @@ namespace GestionProduction
                                       Select(c => c.Code_comptable_client).ToList();
                 // The comparison is exact and case-sensitive. For example, "411A" and "411a" count
                 // as different codes.
-                if (liste.Contains(textBoxCodeCompt.Text))
+                if (liste.Contains(textBoxCodeCompt.Text.Trim()))
                 {
                     MessageBox.Show("Le code comptable existe déja !!!");
                     textBoxCodeCompt.Focus();
