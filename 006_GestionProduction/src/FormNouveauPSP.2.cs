@@ -28,8 +28,8 @@ namespace GestionProduction
                             // The end date defaults to the day after the actual sowing, and the
                             // picker cannot go before the sowing date, so the computed cycle is
                             // never negative.
-                            dateTimePickerFinCyclePep.Value = (DateTime)(lotCourant.Date_reelle_semi_lot_sp.Value.AddDays(1));
                             dateTimePickerFinCyclePep.MinDate = (DateTime)lotCourant.Date_reelle_semi_lot_sp;
+                            dateTimePickerFinCyclePep.Value = (DateTime)(lotCourant.Date_reelle_semi_lot_sp.Value.AddDays(1));
                             activerModeEditionLot("FinCyclePepiniere");
 
                             //On s'assure que le bindingsource ne dépasse pas sa position
@@ -439,8 +439,7 @@ namespace GestionProduction
             {
                 // Any failure, such as an empty table or a lot number that is not numeric, makes
                 // the method return 0.
-                Lot_semi_plantation lot = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Lot_semi_plantations.Last();
-                numero = int.Parse(lot.Numero_lot_semi_plantation);
+                numero = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Lot_semi_plantations.AsEnumerable().Max(l => int.Parse(l.Numero_lot_semi_plantation));
             }
             catch
             {
