@@ -185,6 +185,8 @@ namespace GestionProduction
 
             dropDownListVariete.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Varietes.ToList();
             dropDownListMarche.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Plan_semi_plantations.Select(psp => psp.Marche_plan_semi_plantation).Distinct();
+            if (pspCourant.Id_plan_semi_plantation != 0)
+                dropDownListMarche.Text = pspCourant.Marche_plan_semi_plantation;
 
             // This is the base used to number the lots added in this form.
             lastNumLot = retournerNumeroLot();
@@ -229,7 +231,7 @@ namespace GestionProduction
 
                     Ecartement_prevu_lot_sp=spinEditorEcartementEntrePlants.Value.ToString()+"X"+spinEditorEcartementEntreLignes.Value.ToString(),
                     Nombre_lignes_planche_prevu_lot_sp = (int)spinEditorNbrLignePlanche.Value,
-                    Surface_prevue_plantation_lot_sp = (double)Math.Round(spinEditorNbrGraines.Value * spinEditorEcartementEntrePlants.Value * spinEditorEcartementEntreLignes.Value / 10000, 2),
+                    Surface_prevue_plantation_lot_sp = (double)Math.Round(spinEditorNbrPlants.Value * spinEditorEcartementEntrePlants.Value * spinEditorEcartementEntreLignes.Value / 10000, 2),
                 };
 
                 // Any provenance other than "Interne", empty included, counts as external and then
@@ -401,7 +403,7 @@ namespace GestionProduction
 
             //mettre à jour le libellé du lot
             int position = lotCourant.Libelle_lot_semi_plantation.LastIndexOf('-');
-            string nvLibelleLot = lotCourant.Libelle_lot_semi_plantation.Substring(0, position);
+            string nvLibelleLot = position >= 0 ? lotCourant.Libelle_lot_semi_plantation.Substring(0, position) : lotCourant.Libelle_lot_semi_plantation;
             nvLibelleLot = nvLibelleLot + "-" + lotCourant.Date_reelle_semi_lot_sp.Value.ToShortDateString().Replace("/", "");
             lotCourant.Libelle_lot_semi_plantation = nvLibelleLot;
 
