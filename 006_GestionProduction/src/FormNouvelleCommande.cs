@@ -164,12 +164,11 @@ namespace GestionProduction
             int num = 0;
             try
             {
-                // Last() takes the final row in the order the store returns it, and its number is
-                // parsed as an int. An empty table or a non-numeric number lands in the catch and
-                // yields 0, so the next order becomes "1". For example, a last number of "41"
-                // gives "42".
-                Commande_client commande = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Commande_clients.Last();
-                num = int.Parse(commande.Numero_commande_client);
+                // Every stored number is parsed as an int and the highest one is taken. An empty
+                // table or a non-numeric number lands in the catch and yields 0, so the next order
+                // becomes "1". For example, a highest number of "41" gives "42".
+                List<string> numeros = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Commande_clients.Select(c => c.Numero_commande_client).ToList();
+                num = numeros.Max(n => int.Parse(n));
             }
             catch
             {
