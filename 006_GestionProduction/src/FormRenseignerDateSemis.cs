@@ -189,7 +189,7 @@ namespace GestionProduction
         {
             // The column is matched by header text, so this only runs while the header reads "Date
             // Semis", that is in the sowing mode.
-            if(e.Column.HeaderText == "Date Semis")
+            if(e.Column.HeaderText == "Date Semis" && e.Row.Cells["dateSemis"].Value != null)
             {
                 DateTime d = new DateTime();
                 d = (DateTime)e.Row.Cells["dateSemis"].Value;
