@@ -180,7 +180,7 @@ namespace AgriManagerDbOrm
                     // FirstOrDefault gives the first account whose Id_compte matches the order's
                     // account id; the name is then taken from that account's Employe.
                     Compte cm = odc.Comptes.Where(cn => cn.Id_compte == this.Id_compte_bon_commande_service).FirstOrDefault();
-                    return (cm.Employe.Nom_employe);
+                    return (cm != null && cm.Employe != null) ? cm.Employe.Nom_employe : null;
                 }
             }
         }
