@@ -250,9 +250,9 @@ namespace AgriManagerDbOrm
 				// Writing the same value back goes through the state manager when one is attached,
 				// which can mark the id slot as changed.
 				OpenAccessEnhancedSetid_lot_semi_plantation(this, this.id_lot_semi_plantation);
-				// Only the id is tested: if the id is set but the related lot resolves to null,
-				// reading Libelle_lot_semi_plantation throws a NullReferenceException.
-				return (hasLot ? OpenAccessEnhancedGetlot_semi_plantation(this).Libelle_lot_semi_plantation : "");
+				// If the id is set but the related lot resolves to null, an empty string is returned.
+				Lot_semi_plantation lot = (hasLot ? OpenAccessEnhancedGetlot_semi_plantation(this) : null);
+				return (lot != null ? lot.Libelle_lot_semi_plantation : "");
 			}
 		}
 
