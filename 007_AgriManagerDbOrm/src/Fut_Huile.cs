@@ -30,11 +30,10 @@ namespace AgriManagerDbOrm
         /// </summary>
         public double volume_restant
         {
-            // Subtracting two nullable doubles gives null when either is null, and the cast then
-            // throws InvalidOperationException, so both Capacite_Fut and Poids_Cumule must be set
-            // before reading this. The result goes negative when the accumulated weight exceeds
+            // An unset Capacite_Fut or Poids_Cumule counts as zero, so a new empty barrel reports
+            // its full capacity. The result goes negative when the accumulated weight exceeds
             // capacity, e.g. 1000 - 1200 = -200.
-            get { return (double)(this.capacite_Fut - this.poids_Cumule); }
+            get { return (this.capacite_Fut ?? 0) - (this.poids_Cumule ?? 0); }
         }
 
         public virtual int Id_Fut_Olive
