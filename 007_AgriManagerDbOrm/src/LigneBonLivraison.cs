@@ -34,9 +34,8 @@ namespace AgriManagerDbOrm
 			{
 				var val="";
 				
-				// Reads LigneStockProduction without a null check, so a line with no stock link
-				// throws here; a null culture yields the product label instead.
-				if(LigneStockProduction.Culture_produit_stocke !=null)
+				// A line with no stock link or a null culture yields the product label instead.
+				if(LigneStockProduction !=null && LigneStockProduction.Culture_produit_stocke !=null)
 					val=this.LigneStockProduction.Culture_produit_stocke+"_"+this.LigneStockProduction.Variete_produit_stocke;
 				else
 					val=this.Libele_produit_lbl;
