@@ -47,9 +47,8 @@ namespace AgriManagerDbOrm {
                             qteEcartSortieFOINT = (double)(this.Quantite_totale_intrant_fo_intrant_TJA - lstLigneSortieStockMEME.Sum(q => q.Qte_intrant_ligne_sortie_stock));
                         }
                     } else {
-                        // The cast throws InvalidOperationException when the ordered quantity is
-                        // null.
-                        qteEcartSortieFOINT = (double)this.Quantite_totale_intrant_fo_intrant_TJA;
+                        // A null ordered quantity yields 0.
+                        qteEcartSortieFOINT = this.Quantite_totale_intrant_fo_intrant_TJA ?? 0;
                     }
                         
                 }
