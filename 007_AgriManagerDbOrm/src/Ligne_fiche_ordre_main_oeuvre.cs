@@ -69,10 +69,10 @@ namespace AgriManagerDbOrm
             {
                 using (var ctx = new AgriManagerDbContext())
                 {
-                    // Value is read without a null check, so a matching employee whose hourly cost
-                    // is null throws; no employee id gives 0.0. A fresh context is opened and
+                    // No employee id, no matching employee, or a null hourly cost all give 0.0.
+                    // A fresh context is opened and
                     // disposed on every read, so each access is a separate database query.
-                    return idEmploye == null ? 0.0 : ctx.Employes.Where(emp => emp.Id_employe == idEmploye).Select(emp => emp.Cout_horaire).FirstOrDefault().Value;
+                    return idEmploye == null ? 0.0 : ctx.Employes.Where(emp => emp.Id_employe == idEmploye).Select(emp => emp.Cout_horaire).FirstOrDefault() ?? 0.0;
                 }
             }
         }
