@@ -389,9 +389,9 @@ namespace AgriManagerDbOrm
 					}
 					else
 					{
-						// This expects exactly one employee row for the id with a cost filled in.
-						// The value is unwrapped directly from the first match.
-						cout = dbContext.Employes.Where(emp => emp.Id_employe == idConducteurTracteur).Select(emp => emp.Cout_horaire).FirstOrDefault().Value;
+						// The cost is taken from the first matching employee row.
+						// A missing employee or an empty cost gives 0.
+						cout = dbContext.Employes.Where(emp => emp.Id_employe == idConducteurTracteur).Select(emp => emp.Cout_horaire).FirstOrDefault().GetValueOrDefault();
 					}
 				}
 			return cout;
