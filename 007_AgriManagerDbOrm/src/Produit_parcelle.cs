@@ -131,18 +131,18 @@ namespace AgriManagerDbOrm
 
                 // Only tags 3 and 4 get special treatment. Any other tag, including null, counts
                 // days up to today, and tag 4 falls through and yields 0.
-                if ((Tag_produit_parcelle_courant != 3) && (Tag_produit_parcelle_courant != 4))
+                if ((Tag_produit_parcelle_courant != 3) && (Tag_produit_parcelle_courant != 4) && Date_plantation.HasValue)
                 {
-                    // The cast throws InvalidOperationException when Date_plantation is null. A
+                    // A null Date_plantation leaves the age at 0. A
                     // future planting date gives a negative span, which the final clamp turns into
                     // 0.
                     TimeSpan Duree = DateTime.Today - (DateTime)Date_plantation;
                     resultat = Duree.Days;
                 }
-                else if (Tag_produit_parcelle_courant == 3)
+                else if ((Tag_produit_parcelle_courant == 3) && Date_plantation.HasValue && Date_fin_plantation_produit_parcelle.HasValue)
                 {
-                    // With tag 3 the age is frozen at the end date. Both dates must be set or the
-                    // casts throw.
+                    // With tag 3 the age is frozen at the end date. If either date is missing the
+                    // age is 0.
                     TimeSpan Duree = (DateTime)Date_fin_plantation_produit_parcelle - (DateTime)Date_plantation;
                     resultat = Duree.Days;
                 }
