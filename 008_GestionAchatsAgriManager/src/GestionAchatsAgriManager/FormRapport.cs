@@ -74,8 +74,9 @@ namespace GestionAchatsAgriManager
                         // A goods order in both states would match neither or the second test;
                         // this line runs after the first, so any state containing "BC" overrides
                         // the validated-request choice. If neither matches, rapportCourant stays
-                        // null (or keeps an earlier report) and the next line fails.
+                        // null and the viewer is left without a report source.
                         if (bdc.Etat_bon_commande.Contains("BC")) rapportCourant = new RapportBCB(false);
+                        if (rapportCourant == null) break;
                         rapportCourant.ReportParameters["idBC"].Value = id;
                     }
                     var instanceReportSource1 = new InstanceReportSource();
@@ -105,9 +106,10 @@ namespace GestionAchatsAgriManager
                     {
                         var bdc = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Bon_de_commande_services.Where(bc => bc.Id_bon_commande_service == id).FirstOrDefault();
                         // The two states are tested by exact equality; any other state leaves
-                        // rapportCourant unset, so setting idBC below throws on null.
+                        // rapportCourant unset, and the viewer is left without a report source.
                         if (bdc.Etat_bon_commande_service == "Demande Achat de Service Validée") rapportCourant = new RapportBCS(true);
                         if (bdc.Etat_bon_commande_service == "Bon de commande service Validé") rapportCourant = new RapportBCS(false);
+                        if (rapportCourant == null) break;
                         rapportCourant.ReportParameters["idBC"].Value = id;
                     }
                     var instanceReportSource3 = new InstanceReportSource();
