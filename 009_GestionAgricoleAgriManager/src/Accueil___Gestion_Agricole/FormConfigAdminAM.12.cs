@@ -98,6 +98,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             progressBar1.Maximum = maxValue;
             progressBar1.Step = 1;
             int i = 0;
+            bool erreur = false;
             foreach(Tache_agricole ta in ltas)
             {
                 //Parcours des Tjs
@@ -124,15 +125,15 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
                     // Costs are split across the shares by prorata. Nothing here removes rows
                     // written by an earlier run, so running the button again adds another set of
-                    // cost rows.
+                    // labour, traction and input rows; irrigation goes only to shares that have none.
                     if (tj.Tache_journaliere_PPCs.Count > 0)
                     {
                         //Parcours des parts de TJs
                         foreach (Tache_journaliere_PPC tjppc in tj.Tache_journaliere_PPCs)
                         {
                             // A failure on one share is reported and the loop goes on with the
-                            // next share. Rows for that share that were already added stay in the
-                            // context and are tried again at the next SaveChanges.
+                            // next share. Rows for that share that were already added are
+                            // discarded from the context.
                             try
                             {
                                 //Affectation Des HSupp et des HN pour une tache journaliere de MO par rapport a la ligne de MO
@@ -165,9 +166,8 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                                                 // example, 4 normal hours plus 1.5 × 2 overtime
                                                 // hours gives 7 hours, which is then multiplied by
                                                 // the unit cost. If the coefficient or the overtime
-                                                // hours are null, the sum is null and the cast to
-                                                // double throws.
-                                                Cout = (double)(mo.Nbr_heure_normale_main_oeuvre_TJPPC + (mo.Coeficient_heure_supp * mo.Nbr_heure_supp));
+                                                // hours are null, the overtime part counts as zero.
+                                                Cout = (double)(mo.Nbr_heure_normale_main_oeuvre_TJPPC + ((mo.Coeficient_heure_supp * mo.Nbr_heure_supp) ?? 0));
                                                 // The cast throws when the line has no unit cost.
                                                 mo.Cout_unitaire_heure_normale = Math.Round((double)lfomo.Cout_unitaire, 3, MidpointRounding.AwayFromZero);
                                                 // The unit cost is rounded to 3 decimals before it
@@ -227,7 +227,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                                     }
                                 }
                                 //Affectation de L'irrigation a une tache journaliere MO par rapport a la ligne irrigation
-                                if (foirr != null && tjppc.Irrigation_TJPPCs.Count > 0)
+                                if (foirr != null && tjppc.Irrigation_TJPPCs.Count == 0)
                                 {
                                     if (foirr.Statu == "Validée")
                                     {
@@ -263,6 +263,8 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                             }
                             catch(Exception ex)
                             {
+                                ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
+                                erreur = true;
                                 MessageBox.Show("idTA : " + ta.Id_tache_agricole.ToString()
                                             + ", idTJ : " + tj.Id_tache_journaliere.ToString()
                                             + ", idTJPPC :" + tjppc.Id_tache_journaliere_PPC);
@@ -278,7 +280,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                     MessageBox.Show(i.ToString());
                 progressBar1.PerformStep();
             }
-            MessageBox.Show("Opération terminée avec succés !");
+            MessageBox.Show(erreur ? "Opération terminée avec des erreurs !" : "Opération terminée avec succés !");
         }
         #endregion
     }
