@@ -28,16 +28,16 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                 }
                 if (tj.Main_oeuvre_TJPPCs.Count > 0)
                 {
-                    ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(tj.Main_oeuvre_TJPPCs);
+                    ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(tj.Main_oeuvre_TJPPCs.ToList());
                 }
                 if (tj.Intrant_TJPPCs.Count > 0)
                 {
                     
-                    ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(tj.Intrant_TJPPCs);
+                    ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(tj.Intrant_TJPPCs.ToList());
                 }
                 if (tj.Irrigation_TJPPCs.Count > 0)
                 {
-                    ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(tj.Irrigation_TJPPCs);
+                    ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(tj.Irrigation_TJPPCs.ToList());
                 }
             });
             // The deletes stay pending until this single save, which commits every task's removals
