@@ -39,9 +39,8 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             List<Tache_agricole> operationTraiterTot = produitParcelleReseved.Distinct().ToList();
 
             List<int> operationTraiterIdTot = operationTraiterTot.Select(ta => ta.Id_tache_agricole).Distinct().ToList();
-            // The Value call throws if any selected task has no number. In that case the handler
-            // stops before anything is saved.
-            List<int> NumeroTraiterIdTot = operationTraiterTot.Select(ta => ta.Numero_tache_agricole.Value).Distinct().ToList();
+            // Tasks with no number are left out of this list.
+            List<int> NumeroTraiterIdTot = operationTraiterTot.Where(ta => ta.Numero_tache_agricole.HasValue).Select(ta => ta.Numero_tache_agricole.Value).Distinct().ToList();
 
             // This counts distinct ids, which matches the number of outer loop passes. The
             // progress bar therefore ends full only when every task completes.
@@ -757,10 +756,10 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                                         }
                                         ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(chPPCTemp);
 
-                                        // The source must still be active. If it was deactivated
-                                        // or removed, src is null and the report line below
+                                        // The source is looked up whether active or not. If it
+                                        // was removed, src is null and the report line below
                                         // throws, ending the run with nothing saved.
-                                        var src = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations.Where(s => s.Tag_active == 1 && s.Id_source_irrigation == foIrr.Ligne_fiche_ordre_irrigations[0].Id_source_irrigation).FirstOrDefault();
+                                        var src = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations.Where(s => s.Id_source_irrigation == foIrr.Ligne_fiche_ordre_irrigations[0].Id_source_irrigation).FirstOrDefault();
                                         // The report type comes from the resource type linked to
                                         // the water source.
                                         var qTR = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources.Where(t => t.Id_type_ressorce == src.Id_type_ressource_irrigation).FirstOrDefault();
