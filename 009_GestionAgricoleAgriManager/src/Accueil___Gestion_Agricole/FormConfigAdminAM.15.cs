@@ -81,13 +81,14 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
         private void RadButton13_Click(object sender, System.EventArgs e)
         {
 
-            // Shares with more than one traction lose all of their tractions here. The save at 82
+            // Shares with more than one traction, whose first sheet is validated and has lines,
+            // lose all of their tractions here. The save at 82
             // happens before any new rows are added, so the replacements created below are never
             // caught by this delete.
             List<Tache_journaliere_PPC> liste = System.Linq.Enumerable.ToList(ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_journaliere_PPCs.Where(tr => tr.Traction_TJPPCs.Count() > 1).Distinct());
             liste.ForEach(tj =>
             {
-                if (tj.Traction_TJPPCs.Count > 0)
+                if (tj.Traction_TJPPCs.Count > 0 && tj.Tache_journaliere.Fiche_ordre_traction_TJAs.Take(1).Any(f => f.Statu == "Validée" && f.Ligne_fiche_ordre_tractions.Any()))
                 {
                     ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(tj.Traction_TJPPCs);
                 }
@@ -98,11 +99,11 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             {
                 Fiche_ordre_traction_TJA ft = tj.Tache_journaliere.Fiche_ordre_traction_TJAs.FirstOrDefault();
                 // Each share gets one new traction, taken from the first sheet of its daily task.
-                // Shares whose task has no sheet, or whose sheet is not "Validée", are left with
-                // no traction at all.
+                // Shares whose task has no sheet, or whose sheet is not "Validée" or has no lines,
+                // keep their existing tractions.
                 if (ft != null)
                 {
-                    if (ft.Statu == "Validée")
+                    if (ft.Statu == "Validée" && ft.Ligne_fiche_ordre_tractions.Any())
                     {
                         // All values come from the first line of the sheet and are split by the
                         // share's Prorata. For example, 8 hours at a cost of 120 with Prorata 0.25
