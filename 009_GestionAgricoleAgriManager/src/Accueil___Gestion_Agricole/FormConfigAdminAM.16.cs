@@ -53,14 +53,13 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                                 {
                                     listeTrITJppcs.ForEach(trtjppc =>
                                     {
-                                        // First() throws when the order sheet has no lines. That
-                                        // stops the whole run before SaveChanges, so nothing is
-                                        // saved.
-                                        trtjppc.Cout_unitaire_tractionTJPP = ficheOrdreTractionCourant.Ligne_fiche_ordre_tractions.First().Cout_unitaire_accessoire_fo_traction;
-                                        // Only the first order line is used here, while the daily
-                                        // cost above sums every line. Example: a first line total
-                                        // of 40 with a prorata of 0.25 gives 10.
-                                        trtjppc.Cout_tractionTJPPC = ficheOrdreTractionCourant.Ligne_fiche_ordre_tractions.First().Cout_total_accessoire_fo_traction * tjppc.Prorata;
+                                        // The unit cost is left null when the order sheet has no
+                                        // lines.
+                                        trtjppc.Cout_unitaire_tractionTJPP = ficheOrdreTractionCourant.Ligne_fiche_ordre_tractions.Select(l => l.Cout_unitaire_accessoire_fo_traction).FirstOrDefault();
+                                        // Every order line is summed here, like the daily cost
+                                        // above. Example: a lines total of 40 with a prorata of
+                                        // 0.25 gives 10.
+                                        trtjppc.Cout_tractionTJPPC = ficheOrdreTractionCourant.Ligne_fiche_ordre_tractions.Sum(l => l.Cout_total_accessoire_fo_traction) * tjppc.Prorata;
                                         ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(trtjppc);
 
                                     });
@@ -112,7 +111,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                                     {
                                         // These real charges are stored unrounded, unlike the
                                         // temporary charges above.
-                                        charge.Prix_unitaire_charge_PPC = ficheOrdreTractionCourant.Ligne_fiche_ordre_tractions.First().Cout_unitaire_accessoire_fo_traction;
+                                        charge.Prix_unitaire_charge_PPC = ficheOrdreTractionCourant.Ligne_fiche_ordre_tractions.Select(l => l.Cout_unitaire_accessoire_fo_traction).FirstOrDefault();
                                         charge.Cout_charge_PPC = tjppc.Traction_TJPPCs.First().Cout_tractionTJPPC;
                                         ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(charge);
                                     });
