@@ -15,7 +15,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             // summed against 100 stored gives 20, and a negative value means the task holds more
             // than its lines.
             this.radGridView1.DataSource = (from t in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_journalieres
-                                            where t.Fiche_ordre_intrants != null
+                                            where t.Fiche_ordre_intrants.Any()
                                             select new
                                             {
                                                 // Only the first order sheet of the task ([0]) is
@@ -33,7 +33,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             // Same layout as the input grid, for labour: the column names are reused as they
             // stand, so coutTotalIntTJ here holds the labour cost of the task.
             this.radGridView2.DataSource = (from t in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_journalieres
-                                            where t.Fiche_ordre_main_oeuvre_TJAs != null
+                                            where t.Fiche_ordre_main_oeuvre_TJAs.Any()
                                             select new
                                             {
                                                 numTacheAgricole = t.Numero_tache_agricole,
@@ -48,7 +48,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             // Traction is compared on the accessory total of each line, not on another cost column
             // of the traction line.
             this.radGridView3.DataSource = (from t in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_journalieres
-                                            where t.Fiche_ordre_traction_TJAs != null
+                                            where t.Fiche_ordre_traction_TJAs.Any()
                                             select new
                                             {
                                                 numTacheAgricole = t.Numero_tache_agricole,
@@ -62,7 +62,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             // Irrigation follows the same rule: first sheet only, validated lines only, summed
             // total minus the cost stored on the task.
             this.radGridView4.DataSource = (from t in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_journalieres
-                                            where t.Fiche_ordre_irrigation_TJAs != null
+                                            where t.Fiche_ordre_irrigation_TJAs.Any()
                                             select new
                                             {
                                                 numTacheAgricole = t.Numero_tache_agricole,
