@@ -55,16 +55,15 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                     double nbHeurTravail = 0;
                     // Overtime hours are weighted by their coefficient, e.g. 6 normal plus 2
                     // overtime at 1.5 gives 9 paid hours.
-                    nbHeurTravail = (lfomo.Nbr_h_normal_employe_fo_main_oeuvre_TJA + (lfomo.Nbr_h_supp_employe_fo_main_oeuvre_TJA * lfomo.Coeficient_heure_supp)).Value;
+                    nbHeurTravail = (lfomo.Nbr_h_normal_employe_fo_main_oeuvre_TJA + ((lfomo.Nbr_h_supp_employe_fo_main_oeuvre_TJA * lfomo.Coeficient_heure_supp) ?? 0)).Value;
 
                     lfomo.Cout_total = nbHeurTravail * lfomo.Cout_unitaire;
 
                     foreach (var cc in lfomo.Fiche_ordre_main_oeuvre_TJA.Tache_journaliere.Tache_journaliere_PPCs)
                     {
-                        // Removes every existing labour row of this plot share, not only this
-                        // employee's, before one row per line is rebuilt, so repeated runs don't
-                        // stack rows.
-                        ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(cc.Main_oeuvre_TJPPCs);
+                        // Removes this employee's existing labour rows of this plot share before
+                        // one row per line is rebuilt, so repeated runs don't stack rows.
+                        ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(cc.Main_oeuvre_TJPPCs.Where(m => m.Id_employe == lfomo.Id_employe).ToList());
 
                         double tmp = 0;
 
@@ -86,7 +85,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                         if (lfomo_ppc.Nbr_heure_supp != null)
                             lfomo_ppc.Nbr_heure_supp = Math.Round((double)lfomo_ppc.Nbr_heure_supp, 2, MidpointRounding.AwayFromZero);
                         lfomo_ppc.Nbr_heure_normale_main_oeuvre_TJPPC = Math.Round(lfomo_ppc.Nbr_heure_normale_main_oeuvre_TJPPC.Value, 2, MidpointRounding.AwayFromZero);
-                        nbHeurTravail = (lfomo_ppc.Nbr_heure_normale_main_oeuvre_TJPPC + (lfomo_ppc.Coeficient_heure_supp * lfomo_ppc.Nbr_heure_supp)).Value;
+                        nbHeurTravail = (lfomo_ppc.Nbr_heure_normale_main_oeuvre_TJPPC + ((lfomo_ppc.Coeficient_heure_supp * lfomo_ppc.Nbr_heure_supp) ?? 0)).Value;
                         tmp = nbHeurTravail;
 
                         lfomo_ppc.Cout_unitaire_heure_normale = Math.Round(lfomo.Cout_unitaire.Value, 3, MidpointRounding.AwayFromZero);
