@@ -35,6 +35,8 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             // running the tool twice does not double the costs. Lines of other charge types are
             // left as they were. The delete goes through the shared context and only reaches the
             // database with the single SaveChanges at the end, together with the new lines.
+            try
+            {
             ClassUtilitairesAgriManager.dbContext.Delete(from ch in ClassUtilitairesAgriManager.dbContext.Charge_PPC_Temps
                                                          where ch.Type_ch_PPC == "TRAVAIL AGRICOLE"
                                                          select ch);
@@ -621,8 +623,14 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
             // The delete and all the new lines are committed in this one call. Any exception
             // thrown earlier in the loops leaves the old lines in place, because nothing has been
-            // saved yet.
+            // saved yet and the pending changes are cleared from the shared context.
             ClassUtilitairesAgriManager.dbContext.SaveChanges();
+            }
+            catch
+            {
+                ClassUtilitairesAgriManager.dbContext.ClearChanges();
+                throw;
+            }
 
             MessageBox.Show("Opération terminée avec succés !");
         }
