@@ -38,7 +38,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             List<Tache_agricole_deleguee> listeTacheDeleguee = dbContext.Tache_agricole_deleguees.ToList();
             foreach (Tache_agricole_deleguee tad in listeTacheDeleguee)
             {
-                // This stays "0" for any campaign id other than 15 or 14.
+                // This stays "0" when the task's campaign is not found.
                 string libCampagne = "0";
 
 
@@ -49,6 +49,12 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                 else if (tad.Id_campagne == 14)// campagne 2016
                 {
                     libCampagne = "2016";
+                }
+                else
+                {
+                    Campagne campagneTad = dbContext.Campagnes.Where(c => c.Id_campagne == tad.Id_campagne).FirstOrDefault();
+                    if (campagneTad != null && campagneTad.Lib_campagne != null)
+                        libCampagne = campagneTad.Lib_campagne;
                 }
 
                 // Ids_parcelles holds plot ids separated by ';', and empty entries are skipped, so
@@ -277,10 +283,12 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
         /// <summary>
         /// Adds one CH-GLOBALE row for each charge whose due date falls in the current campaign,
         /// times each plot share. It relies on listePercentPPc, which the calculate button fills.
-        /// Earlier CH-GLOBALE rows are kept, so each run adds a full new set.
+        /// Earlier CH-GLOBALE rows of the campaign are deleted first, so each run replaces them.
         /// </summary>
         private void buttonRepartirChargesGlobalesSurPPC_Click(object sender, EventArgs e)
         {
+            string libCampagneCourante = campagneCouranteCH_Glob.Lib_campagne;
+            dbContext.Delete(dbContext.Charge_PPC_Temps.Where(ch => ch.Famille_ch_PPC == "CH-GLOBALE" && ch.Campagne_ch_PPC == libCampagneCourante));
             // on recupère toutes les charges de la campagne courante
             List<Charge> charges = dbContext.Charges.Where(c => c.Date_echeance_charge >= campagneCouranteCH_Glob.Date_debut_campagne && c.Date_echeance_charge <= campagneCouranteCH_Glob.Date_fin_campagne).ToList();
             // Turns the spinner percentage into a factor, so 80 gives 0.8.
@@ -304,7 +312,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                     genCh.Document_activite_ch_PPC = gc.Num_piece_charge;
 
                     genCh.Cle_repartition_ch_PPC = "Coûts charges exploitation";
-                    genCh.Quantite_ch_PPC = Math.Round((double)perc_ppc.percentCoutChargesExpPPC / 100, MidpointRounding.AwayFromZero);
+                    genCh.Quantite_ch_PPC = Math.Round((double)perc_ppc.percentCoutChargesExpPPC / 100, 3, MidpointRounding.AwayFromZero);
 
                     try
                     {
