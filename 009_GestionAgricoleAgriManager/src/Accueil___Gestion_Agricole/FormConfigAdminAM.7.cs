@@ -27,9 +27,9 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             // dbContext.
             var listetacheAgricole = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Where(ta => ta.Id_campagne_TA == 17).ToList();
             List<int> idTache1 = listetacheAgricole.Select(ta => ta.Id_tache_agricole).Distinct().ToList();
-            // Only read when Numero_tache_agricole has a value for every task of the season; a
-            // task with a null number makes .Value throw here, before any line is built.
-            List<int> nbrTache = listetacheAgricole.Select(ta => ta.Numero_tache_agricole.Value).ToList();
+            // Only tasks that have a Numero_tache_agricole are listed here; a task with a null
+            // number is left out of this list.
+            List<int> nbrTache = listetacheAgricole.Where(ta => ta.Numero_tache_agricole.HasValue).Select(ta => ta.Numero_tache_agricole.Value).ToList();
             int nombreTache = idTache1.Count;
             // The bar counts distinct task ids while PerformStep runs once per loaded task, so if
             // the list ever held one task twice the bar would reach its maximum early and stay
@@ -489,9 +489,9 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                                         ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(ch_ppc_temp);
                                         // These lookups run a query for each irrigation line, but
                                         // their results are not used. If src is null, the next
-                                        // line throws before SaveChanges.
+                                        // lookup is skipped.
                                         var src = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations.Where(s => s.Tag_active == 1 && s.Id_source_irrigation == FOIRR.Ligne_fiche_ordre_irrigations[0].Id_source_irrigation).FirstOrDefault();
-                                        var TypeRessrc = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources.Where(t => t.Id_type_ressorce == src.Id_type_ressource_irrigation).FirstOrDefault();
+                                        var TypeRessrc = src == null ? null : ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources.Where(t => t.Id_type_ressorce == src.Id_type_ressource_irrigation).FirstOrDefault();
                                     }
                                 }
                             }
