@@ -116,8 +116,8 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                         foreach (Tache_journaliere_PPC tjppc in tj.Tache_journaliere_PPCs)
                         {
                             // A failure is reported for this parcel record only and the loop goes
-                            // on. Rows added before the failing save remain pending in the context
-                            // and are sent with the next successful SaveChanges.
+                            // on. Rows added for the failing record are discarded from the context
+                            // and are not sent with the next SaveChanges.
                             try
                             {
                                 if (_FMO != null)
@@ -160,7 +160,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                                             // 1.5 × 2 h = 7 h, and at a rate of 12.5 that gives a
                                             // cost of 87.5.
                                             nbreHeuresTotal = ((double)_mo.Nbr_heure_normale_main_oeuvre_TJPPC +
-                                                               ((double)_mo.Coeficient_heure_supp * (double)_mo.Nbr_heure_supp));
+                                                               ((_mo.Coeficient_heure_supp * _mo.Nbr_heure_supp) ?? 0));
 
                                             // The unit rate is rounded to 3 decimals before it is
                                             // multiplied.
@@ -278,6 +278,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
                             catch (Exception ex)
                             {
+                                ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
                                 // The ids shown are the ones to look up when this record needs to
                                 // be checked.
                                 MessageBox.Show("idTA : " + ta.Id_tache_agricole.ToString() + ", idTJ : " + tj.Id_tache_journaliere.ToString()+ ", idTJPPC :" + tjppc.Id_tache_journaliere_PPC);
