@@ -183,9 +183,9 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                             if (FOIRR.Statu == "Validée")
                             {
                                 // The water source is the one named on the first irrigation line,
-                                // and it must be active (Tag_active == 1). The type and unit price
-                                // below depend on that source being found.
-                                Source_irrigation src = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations.Where(s => s.Tag_active == 1 && s.Id_source_irrigation == FOIRR.Ligne_fiche_ordre_irrigations[0].Id_source_irrigation).FirstOrDefault();
+                                // whether active or not. The type and unit price below depend on
+                                // that source being found.
+                                Source_irrigation src = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations.Where(s => s.Id_source_irrigation == FOIRR.Ligne_fiche_ordre_irrigations[0].Id_source_irrigation).FirstOrDefault();
                                 Type_ressource TR = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources.Where(t => t.Id_type_ressorce == src.Id_type_ressource_irrigation).FirstOrDefault();
                                 // The price per cubic metre is nullable, so .Value requires a
                                 // price to be set on the source.
