@@ -228,10 +228,9 @@ namespace GestionAgricoleAgriManager
                                if (fiche_ordre_irrigation_TJAs.Statu == "Validée") // si la fiche d'ordre irrigation est validée
                                {
                                    var FICHEIRGA = fiche_ordre_irrigation_TJAs.Ligne_fiche_ordre_irrigations;
-                                   // Only active sources are matched, and only the first
-                                   // irrigation line's source is looked up.
+                                   // Only the first irrigation line's source is looked up.
                                    var src = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations
-                                          .Where(s => s.Tag_active == 1 && s.Id_source_irrigation == FICHEIRGA[0].Id_source_irrigation)
+                                          .Where(s => s.Id_source_irrigation == FICHEIRGA[0].Id_source_irrigation)
                                           .FirstOrDefault();
                                    var idTypeRess = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources
                                          .Where(
@@ -355,10 +354,9 @@ namespace GestionAgricoleAgriManager
                    {
                        if (FOTR.Statu == ("Validée"))
                        {
-                           // The implement is looked up from the first traction line, among active
-                           // equipment only.
+                           // The implement is looked up from the first traction line.
                            Engin_outil attelage = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Engin_outils
-                               .Where(ea => ea.Tag_actif == 1 && ea.Id_engin_outil == FOTR.Ligne_fiche_ordre_tractions[0].Id_engin_outil).FirstOrDefault();
+                               .Where(ea => ea.Id_engin_outil == FOTR.Ligne_fiche_ordre_tractions[0].Id_engin_outil).FirstOrDefault();
 
                            var idTypeRess = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources
                                 .Where(
@@ -449,7 +447,7 @@ namespace GestionAgricoleAgriManager
                                                ficheIntFT.Quantite_totale_intrant_fo_intrant_TJA*
                                                ficheIntFT.Cout_unitaire_fo_intrant_TJA,
                                            Cout_unit_ressource_TJA = ficheIntFT.Cout_unitaire_fo_intrant_TJA,
-                                           Date_ressource_TJA = DateTime.Today,
+                                           Date_ressource_TJA = tachej.Date_tache_journaliere,
                                            Lib_ressource_TJA =
                                                ficheIntFT.Nom_intrant_fo_intrant_TJA.Trim() + " à " +
                                                ficheIntFT.Dose_usage_intrant_fo_intrant_TJA + ficheIntFT.Unite_doseUsage_Intrant_fo_intrant_TJA,
@@ -685,7 +683,7 @@ namespace GestionAgricoleAgriManager
                                {
                                    var FICHEIRGA = fiche_ordre_irrigation_TJAs.Ligne_fiche_ordre_irrigations;
                                    var src = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations
-                                          .Where(s => s.Tag_active == 1 && s.Id_source_irrigation == FICHEIRGA[0].Id_source_irrigation)
+                                          .Where(s => s.Id_source_irrigation == FICHEIRGA[0].Id_source_irrigation)
                                           .FirstOrDefault();
                                    var idTypeRess = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources
                                          .Where(
@@ -742,6 +740,9 @@ namespace GestionAgricoleAgriManager
            var chPPtaDelegues = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Charge_PPCs
             .Where(c => c.Type_charge_PPC == "SOUS-TRAITANCE").Where(c => c.Id_tache_agricole_charge_PPC==null).ToList();
            ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(chPPtaDelegues);
+           var chInvTaDelegues = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Charge_investissement_produit_parcelles
+            .Where(c => c.Type_charge_invest_PP == "SOUS-TRAITANCE").Where(c => c.Id_tache_agricole_charge_Inv == null).ToList();
+           ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(chInvTaDelegues);
 
            List<Tache_agricole_deleguee> TADs = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricole_deleguees.ToList();
            foreach (Tache_agricole_deleguee tad in TADs)
