@@ -1535,6 +1535,9 @@ namespace GestionAgricoleAgriManager
 
             if (formStadesPhenoVariete == null)
             {
+                if (formVarietes.varieteCourante == null)
+                    return;
+
                 formStadesPhenoVariete = new FormStadesPhenologiques(formVarietes.varieteCourante.Id_variete);
                 formStadesPhenoVariete.MdiParent = this;
                 formStadesPhenoVariete.Show();
