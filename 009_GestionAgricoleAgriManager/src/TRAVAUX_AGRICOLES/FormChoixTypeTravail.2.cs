@@ -30,7 +30,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             }
             // No culture applies in preparation mode, so it is cleared. Otherwise the first chosen
             // plot sets the culture only when none is set yet.
-            if(cultureCourante == null && !checkBoxPreparationParcelle.Checked)
+            if(cultureCourante == null && !checkBoxPreparationParcelle.Checked && listeDeParcellesChoisieBindingSource.Count > 0)
                 chargerCultureCourante(true);
             if (checkBoxPreparationParcelle.Checked)
                 chargerCultureCourante(false);
@@ -244,7 +244,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         if(nombreJoursMinAvantRecolte > (ppc.Date_recolte_prevu_PPC.Value - tachePlanifieeCourante.Date_debut_tache_planifiee.Value).Days )
                             nombreJoursMinAvantRecolte = (ppc.Date_recolte_prevu_PPC.Value - tachePlanifieeCourante.Date_debut_tache_planifiee.Value).Days;
                         else
-                            nombreJoursMinAvantRecolte = 999;
+                            nombreJoursMinAvantRecolte = Math.Min(nombreJoursMinAvantRecolte, 999);
 
 
                 // Every chosen plot must have a planted surface, because .Value throws on null.
