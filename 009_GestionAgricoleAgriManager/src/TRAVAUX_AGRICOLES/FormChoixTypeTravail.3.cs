@@ -82,7 +82,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
               case "surface_plantee":
                     foreach (Produit_parcelle pp in listeDeParcellesChoisieBindingSource)
                     {
+                        try{
                         target=target+pp.Surface_plantee_produit_parcelle.Value;
+                        }catch{ }
                     }
                 break;
               case "nbr_pieds": 
