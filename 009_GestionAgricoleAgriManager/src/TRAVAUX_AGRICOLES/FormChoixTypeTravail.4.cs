@@ -180,7 +180,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     if (categorie != "")
                           {
                               intrantBindingSource.DataSource =  ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ExecuteStoredProcedure<Intrant>("procListeIntrantCible", procparam, new object[] { idCible })
-                                  .Where(i => i.Categorie_intrant.Trim().Equals(categorie))
+                                  .Where(i => i.Categorie_intrant.Trim().Equals(categorie) && i.Ligne_stocks.Count > 0 &&
+                                      (i.Tag_actif.HasValue ? i.Tag_actif.Value : true) &&
+                                      (i.Ligne_stocks.Sum(ls => ls.Qte_intrant) > 0))
                               .OrderBy(t => t.Nom_intrant)
                                .ToList();
                         } 
