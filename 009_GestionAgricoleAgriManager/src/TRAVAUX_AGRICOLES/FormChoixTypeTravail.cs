@@ -300,15 +300,14 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             if (this.sourceIrrigationCourante != null)
             {
                 // Flow times hours gives the water volume. For example, 8 h at 12 m3/h gives 96
-                // m3. Debit_source_irrigation must have a value here, because .Value on an empty
-                // nullable throws.
-                this.quantiteTravail = ((double)this.spinEditorNbrHeureIrrigation.Value) * this.sourceIrrigationCourante.Debit_source_irrigation.Value;
+                // m3. A source without a recorded flow counts as zero flow here.
+                this.quantiteTravail = ((double)this.spinEditorNbrHeureIrrigation.Value) * this.sourceIrrigationCourante.Debit_source_irrigation.GetValueOrDefault();
                 this.textBoxQteEauIrrigation.Text = ((double)this.spinEditorNbrHeureIrrigation.Value * this.sourceIrrigationCourante.Debit_source_irrigation).ToString();
                 // The target is mirrored from the water volume only when the task's target unit is
                 // m3. Other units keep whatever target was already entered.
                 if (this.typeTacheChoisie.Unite_cible_type_travail == "m3")
                 {
-                    this.quantiteCibleTravail = ((double)this.spinEditorNbrHeureIrrigation.Value) * this.sourceIrrigationCourante.Debit_source_irrigation.Value;
+                    this.quantiteCibleTravail = ((double)this.spinEditorNbrHeureIrrigation.Value) * this.sourceIrrigationCourante.Debit_source_irrigation.GetValueOrDefault();
                     this.spinEditorQteCible.Value = (decimal)this.quantiteCibleTravail;
                 }
             }
@@ -408,9 +407,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     {
                         // The target may not exceed the water the chosen source delivers in the
                         // entered hours. For example, a target of 100 against 96 computed is
-                        // refused, and 96 passes. Double.Parse needs the text box to hold a number
-                        // in the current culture.
-                        if ((double)this.spinEditorQteCible.Value > Double.Parse(this.textBoxQteEauIrrigation.Text))
+                        // refused, and 96 passes. A text box that does not hold a number in the
+                        // current culture fails the check.
+                        double qteEauIrrigation;
+                        if (!Double.TryParse(this.textBoxQteEauIrrigation.Text, out qteEauIrrigation) || (double)this.spinEditorQteCible.Value > qteEauIrrigation)
                         {
                             res = false;
                         }
