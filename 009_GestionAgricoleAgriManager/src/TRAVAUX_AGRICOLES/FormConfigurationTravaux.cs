@@ -50,6 +50,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             // The list is bound to a materialized copy, so it has to be rebound after any save or
             // delete to show them.
             bindingSourceListeTypesTravaux.DataSource = ClassUtilitairesAgriManager.dbContext.Type_travails.ToList();
+            if (bindingSourceListeTypesTravaux.Count == 0)
+                menuItemSupprimerTravail.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
             // Only active crops (Tag_active == 1) can be chosen for a yield.
             cultureBindingSource.DataSource = ClassUtilitairesAgriManager.dbContext.Cultures.Where(c => c.Tag_active == 1).ToList();
             // Only resource types whose type starts with "MO" are offered as labour types for a
@@ -95,7 +97,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
         private void buttonEnregistrer_Click(object sender, EventArgs e)
         {
-            enregistrerLesDonnees();
+            if (verificationChampsConfigTravaux())
+            {
+                enregistrerLesDonnees();
+            }
         }
 
         private void buttonAnnuler_Click(object sender, EventArgs e)
@@ -265,8 +270,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private void checkBoxMecanique_Validated(object sender, EventArgs e)
         {
             // si check à true "tag_rdt_acc_type_travail" check à true
-            if (travailCourant.Tag_mecanique_type_travail == 1)
-                travailCourant.Tag_rdt_acc_type_travail = 1;
+            if (checkBoxMecanique.Checked)
+                checkBoxAccessoire.Checked = true;
         }
 
         /// <summary>
@@ -289,8 +294,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private void checkBoxQuantite_Validated(object sender, EventArgs e)
         {
             // si check à true "tag_intrant_type_travail" check à true
-            if (travailCourant.Tag_qte_travail_is_qte_intrant == 1)
-                travailCourant.Tag_intrant_type_travail = 1;
+            if (checkBoxQuantite.Checked)
+                checkBoxTravailIntrant.Checked = true;
         }
         /// <summary>
         /// Fills the target unit from the chosen target. "nombre" reuses the work unit, "indefinie"
@@ -788,6 +793,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 {
                     travailCourant.Unite_cible_type_travail = "kg";
                     travailCourant.Cible_type_travail = "production_estimee";
+                    dropDownListCibles.Text = "production_estimee";
+                    textBoxUniteCible.Text = "kg";
                 }
             }
 
