@@ -18,6 +18,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         public FormCoutEmploye(char type, Employe employe)
         {
             this.empEdition = employe;
+            this.listeEmployees.Add(employe);
             this.typeCout = type;
             InitializeComponent();
         }
@@ -54,10 +55,11 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         {
             //Récupération du mois
             int numMonth = dateTimePickerDateEffet.Value.Month;
+            int numYear = dateTimePickerDateEffet.Value.Year;
             //Récupération de la liste des IDS des employés
             List<int> listeIDS = listeEmployees.Select(em => em.Id_employe).ToList();
             //Récupération de la liste des TJs concernés
-            listeTJs = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_journalieres.Where(tj => tj.Date_tache_journaliere.Value.Month == numMonth && //les tache du mois des employés sélectionnés
+            listeTJs = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_journalieres.Where(tj => tj.Date_tache_journaliere.Value.Month == numMonth && tj.Date_tache_journaliere.Value.Year == numYear && //les tache du mois des employés sélectionnés
                                                     tj.Fiche_ordre_main_oeuvre_TJAs != null &&
                                                     tj.Fiche_ordre_main_oeuvre_TJAs.Any(f=>f.Ligne_fiche_ordre_main_oeuvres.Any(l=>listeIDS.Contains(l.Id_employe.Value)))).ToList();
 
@@ -67,7 +69,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
                 // The old record ends on the same date the new one starts, so the two periods
                 // adjoin.
-                if (dernierCout != null) dernierCout.Date_fin_effet_cout_emp = dateTimePickerDateEffet.Value;
+                Historique_cout_employe dernierCoutEmp = employee.Historique_cout_employes.LastOrDefault();
+                if (dernierCoutEmp != null) dernierCoutEmp.Date_fin_effet_cout_emp = dateTimePickerDateEffet.Value;
 
                 hce.Date_effet_cout_emp = dateTimePickerDateEffet.Value;
                 hce.Cout_emp = (double)radSpinEditorCout.Value;
@@ -83,7 +86,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         /// <param name="emp"></param>
         private void recalculerCoutFOMO(Employe emp)
         {
-            foreach (Ligne_fiche_ordre_main_oeuvre ligne in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_fiche_ordre_main_oeuvres.Where(l => listeTJs.Contains(l.Fiche_ordre_main_oeuvre_TJA.Tache_journaliere)).ToList())
+            foreach (Ligne_fiche_ordre_main_oeuvre ligne in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_fiche_ordre_main_oeuvres.Where(l => l.Id_employe == emp.Id_employe && listeTJs.Contains(l.Fiche_ordre_main_oeuvre_TJA.Tache_journaliere)).ToList())
             {
                 ligne.Cout_unitaire = emp.Cout_horaire;
                 // Overtime hours are weighted: 8 normal plus 2 extra at 1.5 make 11 hours, which
@@ -94,6 +97,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 foreach (Tache_journaliere_PPC ppc in ligne.Fiche_ordre_main_oeuvre_TJA.Tache_journaliere.Tache_journaliere_PPCs)
                 {
                     Main_oeuvre_TJPPC mo_ppc = ppc.Main_oeuvre_TJPPCs.FirstOrDefault();
+                    if (mo_ppc == null) continue;
                     double totalHeurePPC = (double)(mo_ppc.Nbr_heure_normale_main_oeuvre_TJPPC + (mo_ppc.Coeficient_heure_supp * mo_ppc.Nbr_heure_supp));
                     // Rounded to three decimals, as the cost field allows, with halves going away
                     // from zero instead of to even.
