@@ -206,7 +206,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     // before it is overwritten below. The new weight is added back afterwards, so
                     // each total moves only by the difference. For example, going from 40 to 55 kg
                     // subtracts 40 and adds 55, a net change of +15.
-                    ligneStock.Quantit_stocke_produit = ligneStock.Quantit_stocke_produit - ligneRecolteCourante.Poids_total_lot_recolte;
+                    ligneStock.Quantit_stocke_produit = ligneStock.Quantit_stocke_produit - (ligneRecolteCourante.Poids_total_lot_recolte ?? 0);
 
                     try
                     {
@@ -225,7 +225,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         // addition work on a number.
                         if (lotSemiProduction.Poids_total_recolte_reel_lot_sp == null) lotSemiProduction.Poids_total_recolte_reel_lot_sp = 0;
 
-                        lotSemiProduction.Poids_total_recolte_reel_lot_sp = lotSemiProduction.Poids_total_recolte_reel_lot_sp - ligneRecolteCourante.Poids_total_lot_recolte;
+                        lotSemiProduction.Poids_total_recolte_reel_lot_sp = lotSemiProduction.Poids_total_recolte_reel_lot_sp - (ligneRecolteCourante.Poids_total_lot_recolte ?? 0);
                     }
 
                     // The old weight must already have been subtracted above, because this line
@@ -300,7 +300,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         {
             // This shows the weight divided by the piece count, formatted to three decimals. For
             // example, 55 over 20 shows 2.750. The handler also runs when the value is reset to 0.
-            labelPoidsMoyen.Text = String.Format("Soit un poids moyen de {0:N3} Kg / pièce", spinEditorPoids.Value / ligneRecolteCourante.Nbr_pieces_lot_recolte.Value);
+            labelPoidsMoyen.Text = String.Format("Soit un poids moyen de {0:N3} Kg / pièce", (ligneRecolteCourante.Nbr_pieces_lot_recolte ?? 0) == 0 ? 0 : spinEditorPoids.Value / ligneRecolteCourante.Nbr_pieces_lot_recolte.Value);
         }
     }
 }
