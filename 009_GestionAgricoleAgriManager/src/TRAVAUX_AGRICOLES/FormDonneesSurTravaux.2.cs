@@ -24,7 +24,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 && tjppc.Tache_journaliere.Tache_agricole.Type_tache_agricole == dropDownListTypesTravaux.Text.Trim()
                 && tjppc.Quantite_travail_TJPPC > 0
                 && tjppc.Quantite_travail_TJPPC != null
-                && tjppc.Tache_journaliere.Date_tache_journaliere >= dateTimePickerDebut.Value
+                && tjppc.Tache_journaliere.Date_tache_journaliere >= dateTimePickerDebut.Value.Date
                 && tjppc.Tache_journaliere.Date_tache_journaliere <= dateTimePickerFin.Value)
 
                 .GroupBy(tjppc => tjppc.Tache_journaliere.Numero_tache_agricole)
