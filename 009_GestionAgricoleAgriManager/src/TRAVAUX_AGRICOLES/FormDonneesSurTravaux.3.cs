@@ -23,7 +23,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 .Where(tjppc => tjppc.Id_PPC == (int)dropDownListParcellesRecolte.SelectedValue
                 && tjppc.Tache_journaliere.Tache_agricole.Type_tache_agricole.Trim() == "Récolte"
                 && tjppc.Tache_journaliere.Tache_agricole.Type_travail_tache_agricole == 4
-                && tjppc.Tache_journaliere.Date_tache_journaliere >= dateTimePickerRecapRecMecaniqueDDeb.Value
+                && tjppc.Tache_journaliere.Date_tache_journaliere >= dateTimePickerRecapRecMecaniqueDDeb.Value.Date
                 && tjppc.Tache_journaliere.Date_tache_journaliere <= dateTimePickerRecapRecMecaniqueDFin.Value)
                 .Select(tjppc => new
                 {
@@ -33,8 +33,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     qteHa = tjppc.Tache_journaliere.Quantite_travail_realisee_TJ * tjppc.Prorata,
                     qteRecolte = tjppc.Quantite_travail_TJPPC,
                     qteParHa = tjppc.Quantite_travail_TJPPC / (tjppc.Tache_journaliere.Quantite_travail_realisee_TJ * tjppc.Prorata),
-                    recolteuseTjppc = returnEnginDesignation((int)tjppc.Traction_TJPPCs.FirstOrDefault().Id_engin),
-                    conducteurTjppc = returnEnginConducteur((int)tjppc.Traction_TJPPCs.FirstOrDefault().Id_engin, (int)tjppc.Tache_journaliere.Id_tache_journaliere)
+                    recolteuseTjppc = tjppc.Traction_TJPPCs.Any() ? returnEnginDesignation((int)tjppc.Traction_TJPPCs.FirstOrDefault().Id_engin) : null,
+                    conducteurTjppc = tjppc.Traction_TJPPCs.Any() ? returnEnginConducteur((int)tjppc.Traction_TJPPCs.FirstOrDefault().Id_engin, (int)tjppc.Tache_journaliere.Id_tache_journaliere) : null
                 }).ToList();
         }
 
@@ -84,7 +84,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 && tjppc.Tache_journaliere.Tache_agricole.Type_tache_agricole.Trim() == "Récolte"
                 && tjppc.Tache_journaliere.Tache_agricole.Libele_tache_agricole.StartsWith(typeRecolteManuelle)
                 && tjppc.Tache_journaliere.Tache_agricole.Type_travail_tache_agricole ==1
-                && tjppc.Tache_journaliere.Date_tache_journaliere >= dateTimePickerRecapRecManuelleDDeb.Value
+                && tjppc.Tache_journaliere.Date_tache_journaliere >= dateTimePickerRecapRecManuelleDDeb.Value.Date
                 && tjppc.Tache_journaliere.Date_tache_journaliere <= dateTimePickerRecapRecManuelleDFin.Value)
                 .Select(tjppc => new
                 {
