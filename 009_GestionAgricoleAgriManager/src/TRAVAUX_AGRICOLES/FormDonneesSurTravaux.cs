@@ -162,6 +162,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             campagneCourante = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Campagnes
                                .Where(c => c.Tag_campagne_courante == 1).FirstOrDefault();
             
+            if (campagneCourante != null)
+            {
             //Début et date de fin:
             dateTimePickerDebut.Value = dateTimePickerRecapRecMecaniqueDDeb.Value = dateTimePickerTravauxMemCiblMemParcelDdb.Value = dateTimePickerRecapRecManuelleDDeb.Value =campagneCourante.Date_debut_campagne.Value;
             // This sets the matching end of the same four ranges, so each range runs from the
@@ -174,6 +176,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             // the four ranges above.
             dateTimePickerDdDepEng.Value =campagneCourante.Date_debut_campagne.Value;
             dateTimePickerDfDepEng.Value =campagneCourante.Date_fin_campagne.Value;
+            }
 
             // This is called last, once every date picker already holds the current campaign's
             // dates.
