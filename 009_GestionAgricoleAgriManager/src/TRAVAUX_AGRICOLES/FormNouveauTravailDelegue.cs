@@ -79,10 +79,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         public void enregistrerTravailDelegue()
         {
             // The task must exist first, because ajouterChargePPC reads its number, campaign, type
-            // and totals for every charge row. The task and its log line are committed by their
-            // own SaveChanges before any charge is added.
+            // and totals for every charge row. The task and its charges are committed by one
+            // SaveChanges, before the log line is written.
             ajouterNouvelletacheAgricoleDeleguee();
-            ajouterChargePPC();
         }
 
         private int obtenirNumeroNouvelleTacheDelegue()
@@ -117,7 +116,6 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                                                           }
                                                           catch
                                                           {
-                                                              quantiteTravail = 0;
                                                           }
                                                     
                                                     labelUnite.Text = "pieds";
@@ -483,8 +481,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
             }
 
-            // One SaveChanges commits every charge row added in the loop. The task row was
-            // committed earlier.
+            // One SaveChanges commits every charge row added in the loop, together with the task
+            // row added before it.
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
         }
 
@@ -562,7 +560,15 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
             // The task is saved before the log line is written, which passes its
             // Id_tache_deleguee.
-            ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
+            try
+            {
+                ajouterChargePPC();
+            }
+            catch
+            {
+                ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
+                throw;
+            }
 
 
 
