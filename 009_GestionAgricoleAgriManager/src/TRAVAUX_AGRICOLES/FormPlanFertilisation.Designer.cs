@@ -1059,7 +1059,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             gridViewTextBoxColumn67.HeaderText = "NO3";
             gridViewTextBoxColumn67.Name = "column9";
             gridViewTextBoxColumn67.Width = 85;
-            gridViewTextBoxColumn68.FormatString = "Kg";
+            gridViewTextBoxColumn68.FormatString = "{0}";
             gridViewTextBoxColumn68.HeaderText = "h.irrigation";
             gridViewTextBoxColumn68.Name = "column10";
             gridViewTextBoxColumn68.Width = 80;
@@ -1327,7 +1327,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             gridViewTextBoxColumn83.HeaderText = "NO3";
             gridViewTextBoxColumn83.Name = "column9";
             gridViewTextBoxColumn83.Width = 78;
-            gridViewTextBoxColumn84.FormatString = "Kg";
+            gridViewTextBoxColumn84.FormatString = "{0}";
             gridViewTextBoxColumn84.HeaderText = "h.irrigation";
             gridViewTextBoxColumn84.Name = "column10";
             gridViewTextBoxColumn84.Width = 85;
