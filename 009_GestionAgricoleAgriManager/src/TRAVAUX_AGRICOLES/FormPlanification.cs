@@ -286,9 +286,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private void chargerChampsTachePlanifiee()
         {
 
-            // Date_debut_tache_planifiee is nullable and .Value throws when it is null, so a task
-            // with no start date cannot be displayed.
-            this.textBoxDateTache.Text = tacheCourante.Date_debut_tache_planifiee.Value.ToLongDateString();
+            // Date_debut_tache_planifiee is nullable, so a task with no start date shows an empty
+            // date box.
+            this.textBoxDateTache.Text = tacheCourante.Date_debut_tache_planifiee.HasValue ? tacheCourante.Date_debut_tache_planifiee.Value.ToLongDateString() : "";
             this.panelLibeleTache.Text = "           Tache : " + tacheCourante.Lib_tache_planifiee;
             this.textBoxNbrJourTache.Text = "" + tacheCourante.Nombre_jours_tache_planifiee;
             this.textBoxRendementTache.Text = "" + tacheCourante.Rendement_tache_planifiee;
@@ -301,9 +301,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             // own figure.
             this.labelQuantiteTravail.Text = tacheCourante.Unite_cible_tache_planifiee;
             this.labelQuantiteCible.Text = tacheCourante.Unite_travail_tache_planifiee;
-            // ToString() on a null Unite_travail_tache_planifiee throws here, unlike the plain
-            // assignments above.
-            this.labelRendement.Text = tacheCourante.Unite_travail_tache_planifiee.ToString().Trim() + "/ Hj";
+            // A null Unite_travail_tache_planifiee is treated as an empty unit here.
+            this.labelRendement.Text = (tacheCourante.Unite_travail_tache_planifiee ?? "").ToString().Trim() + "/ Hj";
 
         }
 
