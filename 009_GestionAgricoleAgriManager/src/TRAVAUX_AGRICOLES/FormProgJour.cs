@@ -253,6 +253,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             int indiceCourante = 0;
             // The grid is read-only and bound to the anonymous rows, so the entity is looked up
             // again by its id. tacheJourCourante is the target of open, cancel and postpone.
+            if (gridViewProgJour.CurrentRow == null)
+                return tacheJourCourante;
             indiceCourante = (int)gridViewProgJour.CurrentRow.Cells["id_tache_journaliere"].Value;
             tacheJourCourante = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_journalieres.Where(e => e.Id_tache_journaliere == indiceCourante).FirstOrDefault();
             return tacheJourCourante;
@@ -332,12 +334,12 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private bool verifierValidationTacheAgricole()
         {
             bool retour = true;
-            // The result is true only if every daily task of the agricultural task is "Validée",
+            // The result is true only if every other daily task of the agricultural task is "Validée",
             // and true when there are none. annulerTache has already set the current task to
             // "Annulée" before calling this method.
             foreach (var tj in tacheJourCourante.Tache_agricole.Tache_journalieres)
             {
-                retour = retour && tj.Statu_tache_journaliere == "Validée";
+                retour = retour && (tj == tacheJourCourante || tj.Statu_tache_journaliere == "Validée");
             }
             return retour;
         }
