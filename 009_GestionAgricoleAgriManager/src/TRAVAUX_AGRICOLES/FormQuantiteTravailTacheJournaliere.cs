@@ -45,7 +45,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         .Where(p => p.Tag_ppc_courant == 1).FirstOrDefault())
                     .FirstOrDefault();
 
-                List<LigneStockProduction> ligneStocks = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.LigneStockProductions.Where(pp => pp.Id_ppc == ppc.Id_produit_parcelle_campagne).ToList();
+                List<LigneStockProduction> ligneStocks = ppc == null ? new List<LigneStockProduction>() : ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.LigneStockProductions.Where(pp => pp.Id_ppc == ppc.Id_produit_parcelle_campagne).ToList();
 
                 // The main or secondary product choice is offered only when an active by-product
                 // stock line exists.
@@ -150,6 +150,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private bool verifierProratas()
         {
             double prorata = 0;
+            decimal qteSomme = 0;
             foreach (Tache_journaliere_PPTA tjPPTA in bindingSourceTjPPTA)
             {
                 try
@@ -157,6 +158,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     // Shares are worked out again from quantity divided by the total, so the check
                     // holds in either entry mode. For example, 30 and 70 out of 100 give 0.3 + 0.7
                     // = 1.
+                    qteSomme += (decimal)tjPPTA.Quantite_trv_TJPPTA;
                     prorata += (double)tjPPTA.Quantite_trv_TJPPTA / (double)spinEditorQteTravailRealiseeTJ.Value;
 
                     // With a single link and no share entered, the share is filled from its
@@ -173,9 +175,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 }
             }
 
-            // Only a total under 100% is refused here. The value is rounded only for the message,
-            // not for the test.
-            if (prorata < 1)
+            // Only a total under 100% is refused here. The test compares the summed quantities with
+            // the total; the share is rounded only for the message.
+            if (qteSomme < spinEditorQteTravailRealiseeTJ.Value)
             {
                 prorata = Math.Round(prorata,2,MidpointRounding.AwayFromZero);
                 
