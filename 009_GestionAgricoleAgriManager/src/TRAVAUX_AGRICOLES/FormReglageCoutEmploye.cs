@@ -204,7 +204,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 List<Historique_cout_employe> histCestChoisis = histCoutEmpls.Where(p => p.estChoisie).ToList();
                 histCestChoisis.ForEach(reg => reg.Cout_emp = cout);
                 // rechargemen de l'affichage
-                gridViewListeEmpReglCout.DataSource = histCestChoisis.OrderBy(p => p.nomEmploye).ToList();
+                gridViewListeEmpReglCout.DataSource = histCoutEmpls.OrderBy(p => p.nomEmploye).ToList();
             }
         }
         private void resetApresEnregistrer()
