@@ -3,6 +3,7 @@ using ClassUtilitairesAgriManager;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.OpenAccess;
 using Telerik.WinControls.UI;
 
 namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
@@ -79,11 +80,11 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 // Nullable Sum skips null quantities and gives 0 for an input with no plot rows,
                 // so .Value does not throw; such an order line then passes only if its ordered
                 // quantity is 0.
-                double quantiteITJPPTA = listeITJPPTaTemp.Sum(l => l.Qte_intrant__TJPPTA).Value;
+                decimal quantiteITJPPTA = listeITJPPTaTemp.Sum(l => (decimal?)l.Qte_intrant__TJPPTA).Value;
 
                 // Exact equality; a null ordered quantity never matches the sum, so that line
                 // fails.
-                if (quantiteFOINT == quantiteITJPPTA)
+                if ((decimal?)quantiteFOINT == quantiteITJPPTA)
                 {
                     r = true;
                 }
@@ -101,6 +102,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             DialogResult dr = MessageBox.Show("Etes vous sure ?", "Fermer", MessageBoxButtons.YesNo);
             if (dr == DialogResult.Yes)
             {
+                ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Refresh(RefreshMode.OverwriteChangesFromStore, listeITJPPTa);
                 tacheJournaliereCourante = null;
                 listeITJPPTa = null;
                 Close();
