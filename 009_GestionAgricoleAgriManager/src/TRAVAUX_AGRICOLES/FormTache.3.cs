@@ -42,9 +42,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 }
                 catch { }
 
-                // Unlike the plant count, a plot with no planted area is not caught here and stops
-                // the whole method.
-                surfaceTotale = surfaceTotale + (double)tt.Surface_plantee_produit_parcelle.Value;
+                // Like the plant count, a plot with no planted area adds 0 to the total.
+                surfaceTotale = surfaceTotale + (double)tt.Surface_plantee_produit_parcelle.GetValueOrDefault();
                 NbrPieds = NbrPieds + nbrPiedPara;
 
             }
@@ -71,7 +70,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         // When the total area is 0 this yields NaN or infinity rather than an
                         // exception, and that value flows into every figure derived from the
                         // share.
-                        pptA.Prorata = (double?)(td.Surface_plantee_produit_parcelle / surfaceTotale);
+                        pptA.Prorata = (double?)(td.Surface_plantee_produit_parcelle.GetValueOrDefault() / surfaceTotale);
                         tacheAgricoleCourante.Quantite_cible_tache_agricole = (double?)surfaceTotale;
                         break;
 
@@ -97,7 +96,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         }
                         else
                         {
-                            pptA.Prorata = (double?)(td.Surface_plantee_produit_parcelle / surfaceTotale);
+                            pptA.Prorata = (double?)(td.Surface_plantee_produit_parcelle.GetValueOrDefault() / surfaceTotale);
                         }
                         break;
 
@@ -221,9 +220,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     double? nHn = mo.Nbr_heure_normale_main_oeuvre_TJPPC;
                     double? coHs = mo.Coeficient_heure_supp;
                     double? nHs = mo.Nbr_heure_supp;
-                    double? nBre_Heurres_supp = coHs * nHs;
-                    // Because these are nullable, a null coefficient or overtime makes the total
-                    // null, and the cast to double below then throws.
+                    double? nBre_Heurres_supp = (coHs * nHs) ?? 0;
+                    // A null coefficient or overtime counts as no overtime hours in the total.
                     double? nBreHeuresTotalPersonel = nHn + nBre_Heurres_supp ;
                     mo.Cout_unitaire_heure_normale = mor.Cout_unitaire;
 
