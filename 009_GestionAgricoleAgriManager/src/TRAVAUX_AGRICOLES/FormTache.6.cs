@@ -198,7 +198,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             catch { this.textBoxMatriculeEngin.ResetText(); }
             // When the selected machine is not a tractor, the implement selection is cleared and
             // its group is hidden. This means no implement can stay attached to a non-tractor.
-            if (tracteurCourant.Engin_outil_type != "Tracteur")
+            if (tracteurCourant == null || tracteurCourant.Engin_outil_type != "Tracteur")
             {
                 this.attelageCourant = null;
                 this.radGroupBox2.Visible = false;
