@@ -218,9 +218,12 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             chargerListeCampagnes();
             this.campagneBindingSource.DataSource = listeCampagnes;
             // Exactly one campaign is expected to carry the current tag; if none does,
-            // FirstOrDefault returns null and the next line throws.
+            // FirstOrDefault returns null and the campaign the list shows first is kept.
             this.campagneCourant = dbContext.Campagnes.Where(c => c.Tag_campagne_courante == 1).FirstOrDefault();
-            this.dropDownListCampagneChoisie.SelectedValue = this.campagneCourant.Id_campagne;
+            if (this.campagneCourant != null)
+                this.dropDownListCampagneChoisie.SelectedValue = this.campagneCourant.Id_campagne;
+            else
+                this.campagneCourant = (Campagne)this.campagneBindingSource.Current;
             radDateTimeDateTAD.Select();
 
 
@@ -362,10 +365,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             surfaceTotal = 0;
             foreach (GridViewRowInfo ligne in this.gridViewListeParcellesChoisies.Rows)
             {
-                // Nullable .Value throws InvalidOperationException when a chosen plot has no
-                // planted surface, and nothing catches it here, so one such plot aborts the whole
-                // total. The field is reset to 0 first so repeated calls never accumulate.
-                surfaceTotal = surfaceTotal + (double)((Produit_parcelle)ligne.DataBoundItem).Surface_plantee_produit_parcelle.Value;
+                // A chosen plot with no planted surface counts as 0, so the total still
+                // completes. The field is reset to 0 first so repeated calls never accumulate.
+                surfaceTotal = surfaceTotal + (double)((Produit_parcelle)ligne.DataBoundItem).Surface_plantee_produit_parcelle.GetValueOrDefault();
             }
             return surfaceTotal;
         }
@@ -427,7 +429,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             // Both lists are emptied on every reload, so changing group or mode discards the plots
             // already chosen.
             listeParcellesBindingSource.Clear();
+            this.surfaceTotal = 0;
+            this.nbrPiedsTacheAgricole = 0;
             listeDeParcellesChoisieBindingSource.Clear();
+            this.labelQteTravail.Text = "0";
             if (checkBoxPreparationParcelle.Checked)
             {
                 this.panelChoisirTteLaFerme.Visible = false;
