@@ -399,9 +399,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     enginTachePlanifieeCourant = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Engin_outils
                         .Where(eng => eng.Tag_actif == 1 && eng.Id_engin_outil == tachePlanifieeOrigine.Accessoire_tache_planifiees[0].Id_engin_outil).FirstOrDefault();
 
-                    // Any accessory type other than "Outil" gets a traction order with one line,
-                    // plus a machine resource row.
-                    if (accessoireTPCourant.Type_accessoire_tache_planifiee.Trim() != "Outil")
+                    // Any accessory type other than "Outil" whose machine is found gets a traction
+                    // order with one line, plus a machine resource row.
+                    if (accessoireTPCourant.Type_accessoire_tache_planifiee.Trim() != "Outil" && enginTachePlanifieeCourant != null)
                     {
                         tacheAgricoleCourante.Tag_mecanique_tache_agricole = 1;
 
@@ -654,13 +654,13 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                             fractionDecimale = (qte_rtja * (double)anc_coef) / tj.Coeficient_journee_tache_journaliere.Value;
                             rtja.Quantite_ressource_TJA = (double?)Math.Round(fractionDecimale / nombre_tracteur, 1, MidpointRounding.AwayFromZero);
                         }
-                        // Reset only after the order and resource lines, which still need the old
-                        // coefficient. Each tractor day then counts as a full day.
-                        tj.Coeficient_journee_tache_journaliere = 1;
-                        // The coefficient is already 1 here, so the work quantity is scaled from
-                        // its stored value and then rounded up.
+                        // The work quantity is brought back to a full-day rate, scaled and then
+                        // rounded up.
                         fractionDecimale = (tj.Quantite_travail_prevue_TJ.Value / tj.Coeficient_journee_tache_journaliere.Value);
                         tj.Quantite_travail_prevue_TJ = Math.Ceiling(fractionDecimale * tacheAgricoleCourante.Nombre_jour_planifiee.Value / nombre_tracteur);
+                        // Reset only after the order, resource and work lines, which still need the
+                        // old coefficient. Each tractor day then counts as a full day.
+                        tj.Coeficient_journee_tache_journaliere = 1;
 
                     }
 
