@@ -75,7 +75,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 }
 
                 buttonMenuAjouterIntrant.Visibility = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.verifPermission("buttonMenuAjouterIntrant") ? ElementVisibility.Visible : ElementVisibility.Hidden;
-                buttonRenseignerQteIntrantParParcelle.Visible = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.verifPermission("renseignerQteIntrantParParcelle");
+                buttonRenseignerQteIntrantParParcelle.Visible = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.verifPermission("renseignerQteIntrantParParcelle") && tacheJournaliereCourante.Statu_tache_journaliere != "Arrétée" && tacheJournaliereCourante.Statu_tache_journaliere != "Annulée";
                 buttonMenuSupprimerIntrant.Visibility = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.verifPermission("buttonMenuSupprimerIntrant") ? ElementVisibility.Visible : ElementVisibility.Hidden;
             }
             else
