@@ -238,9 +238,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                             }
                         }
                     }
-                    // This block runs after the earlier-neighbour block and may set continuer
-                    // again, so its result is the one returned.
-                    if (tempsFin < new TimeSpan(2, 0, 0, 0))
+                    // This block runs only when the earlier-neighbour block left continuer true,
+                    // and it asks about the rest day only when that block did not.
+                    if (continuer && tempsFin < new TimeSpan(2, 0, 0, 0))
                     {
                         if (tacheAgricoleCourante.Tache_journalieres.Where(tj => tj.Date_tache_journaliere > tacheJournaliereCourante.Date_tache_journaliere
                                                                                 && tj.Date_tache_journaliere == dateChangement).Count() > 0)
@@ -255,7 +255,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                             if (!famillesCalculer.Contains(tacheAgricoleCourante.Famille_tache_agricole))
                             {
 
-                                if (dateChangement.DayOfWeek == repodDay && jourRepos != null)
+                                if (dateChangement.DayOfWeek == repodDay && jourRepos != null && tempsDebut >= new TimeSpan(2, 0, 0, 0))
                                 {
                                     DialogResult rep = MessageBox.Show("Il s'agit d'une journée de repos !, continuer ?", "Changement de date", MessageBoxButtons.YesNo);
                                     if (rep == DialogResult.Yes)
@@ -319,15 +319,15 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         }
 
         /// <summary>
-        /// An agricultural task with no daily tasks counts as validated. Status is compared without
-        /// trimming, unlike the other checks.
+        /// An agricultural task with no daily tasks counts as validated. Status is compared after
+        /// trimming, like the other checks.
         /// </summary>
         private bool verifierValidationTacheAgricole()
         {
             bool check = true;
             foreach (var tj in tacheAgricoleCourante.Tache_journalieres)
             {
-                check = check && (tj.Statu_tache_journaliere == "Validée");
+                check = check && (tj.Statu_tache_journaliere.Trim() == "Validée");
             }
             return check;
         }
