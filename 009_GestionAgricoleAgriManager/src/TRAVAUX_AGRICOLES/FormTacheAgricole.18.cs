@@ -139,6 +139,11 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         // interval (DAR).
                         labelVerificationDAR.Text = "DAR - OK, Reste : " + joursavantRecolte() + "j, DAR : " + uic.Intrant_culture.DAR_intrant + "j";
                         labelVerificationDAR.ForeColor = Color.Blue;
+                        if (joursavantRecolte() < uic.Intrant_culture.DAR_intrant)
+                        {
+                            labelVerificationDAR.Text = "DAR non respecté, Reste : " + joursavantRecolte() + "j, DAR : " + uic.Intrant_culture.DAR_intrant + "j";
+                            labelVerificationDAR.ForeColor = Color.Red;
+                        }
                     }
                 }
             }
@@ -297,6 +302,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         // decimals away from zero. Example: prorata 0.25 and total 10 give 2.5,
                         // and at a unit cost of 3.2 that is 8.0. The cost is also copied into
                         // Cout_instantane_intrant__TJPPTA when the row is created.
+                        if (!verifierChampsFOIntrant())
+                            return;
                         foreach (Tache_journaliere_PPTA TJPPTA in tacheJournaliereCourante.Tache_journaliere_PPTa)
                         {
                             Intrant_TJPPTA itjppta = new Intrant_TJPPTA
@@ -371,6 +378,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         ligne_FO_Intrant.DAR_intrant_TJA = this.retournerDAR();
                     }
 
+                    if (!verifierChampsFOIntrant())
+                        return;
                     foreach (Tache_journaliere_PPTA TJPPTA in tacheJournaliereCourante.Tache_journaliere_PPTa)
                     {
                         Intrant_TJPPTA itjppta = new Intrant_TJPPTA
