@@ -312,9 +312,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                             apinsppc.Numero_tache_agricole_apport_int = tacheAgricoleCourante.Numero_tache_agricole;
                             apinsppc.Dose_intrant_apport_intrant_sp_ppc = lfoi.Dose_usage_intrant_fo_intrant_TJA;
                             apinsppc.Unite_dose_apport_intrant_sp_ppc = lfoi.Unite_doseUsage_Intrant_fo_intrant_TJA;
-                            // Records the order line's full quantity, not this plot's share. With
-                            // several plot rows, each apport carries the same total.
-                            apinsppc.Qte_intrant_apport_intrant_sp_ppc = lfoi.Quantite_totale_intrant_fo_intrant_TJA;
+                            // Records this plot's share of the order line's quantity, as computed
+                            // for the Intrant_TJPPC above.
+                            apinsppc.Qte_intrant_apport_intrant_sp_ppc = intrTjppc.Qte_intrant_utilise;
                             apinsppc.Unite_intrant_apport_intrant_sp_ppc = lfoi.Unite_intrant_fo_intrant_TJA;
                             apinsppc.Statut_apport_int = "Réalisé";
                             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(apinsppc);
