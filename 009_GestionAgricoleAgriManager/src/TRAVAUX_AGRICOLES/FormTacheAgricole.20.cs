@@ -242,9 +242,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             double num = 0;
             try
             {
-                // The next number is the last entry's number plus one, so "41" gives "42". Any
+                // The next number is the highest entry number plus one, so "41" gives "42". Any
                 // failure, such as no entry or a non-numeric number, restarts at 1.
-                Entree_en_stock dernierBR = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Entree_en_stocks.Last();
+                Entree_en_stock dernierBR = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Entree_en_stocks.ToList().OrderBy(b => double.Parse(b.Numero_bon_entree)).Last();
                 string sdernierBR = dernierBR.Numero_bon_entree;
                 num = double.Parse(sdernierBR) + 1;
             }
