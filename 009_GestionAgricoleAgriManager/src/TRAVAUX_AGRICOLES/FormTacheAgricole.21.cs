@@ -107,7 +107,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 menuLigneFicheOrdreIntrants.Visible = false;
                 panelAjoutIntrantLigneFo.Visible = false;
                 buttonValiderFoIntrant.Visible = false;
-                this.buttonRenseignerQteIntrantParParcelle.Visible =false;
+                if (ficheOrdreIntrantCourante.Statu != "Pré-Validée") this.buttonRenseignerQteIntrantParParcelle.Visible =false;
                 // After validation, only accounts holding "modifierFOApresValidation" see the
                 // modify button.
                 this.buttonModifierFoIntrants.Visible = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.compteConnecte.Profil_utilisation.Permission_utilisations.Any(p => p.Nom_entite == "modifierFOApresValidation");
@@ -267,9 +267,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
 
                 nbrHeure = this.spinEditorNbrHeureIrrigation.Value;
-                // decimal.Parse uses the current culture and throws if the text box is empty or
-                // not a number. This handler does not catch it.
-                debitSourceEau = decimal.Round( decimal.Parse(textBoxDebitSourceEau.Text),2,MidpointRounding.AwayFromZero);
+                // decimal.TryParse uses the current culture. If the text box is empty or not a
+                // number, the handler stops here and nothing is recomputed.
+                if (!decimal.TryParse(textBoxDebitSourceEau.Text, out debitSourceEau)) return;
+                debitSourceEau = decimal.Round(debitSourceEau,2,MidpointRounding.AwayFromZero);
                 qte = this.spinEditorQteEau.Value;
 
                 qte = debitSourceEau * nbrHeure;
