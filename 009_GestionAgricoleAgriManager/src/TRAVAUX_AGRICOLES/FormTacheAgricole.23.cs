@@ -210,6 +210,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             {
                 // Only the first line of the current order is changed.
                 Ligne_fiche_ordre_traction lfoTraction = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_fiche_ordre_tractions.Where(lfoTraction1 => lfoTraction1.Id_fiche_ordre_traction_TJA == ficheOrdreTractionCourante.Id_fiche_ordre_traction_TJA).FirstOrDefault();
+                if (lfoTraction != null)
+                {
                 lfoTraction.Id_engin_outil = attelageCourant.Id_engin_outil;
                 lfoTraction.Rendement_accessoire_fo_traction = (double)spinEditorRendementAttelage.Value;
                 lfoTraction.Contenance_accessoire_fo_traction = (int)spinEditorContenanceAttelage.Value;
@@ -229,6 +231,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 }
 
                 lfoTraction.Matricule_attelage = attelageCourant.Immatriculation_engin_outil;
+                }
             }
 
             // A single SaveChanges commits every modified line together.
