@@ -125,7 +125,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     {
                         if (modeQteRecolteStockProduit == null || (modeQteRecolteStockProduit != null && modeQteRecolteStockProduit.Valeur_configuration.Trim() == "oui"))
                             //on libére le stock meme s'il y a eu de EG
-                            ligne.Quantit_stocke_produit -= Convert.ToInt32(tjppc.Quantite_travail_TJPPC);
+                            ligne.Quantit_stocke_produit -= Convert.ToDouble(tjppc.Quantite_travail_TJPPC);
 
                     }
 
