@@ -233,7 +233,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                                         // The campaign is looked up by the task's campaign id to
                                         // store its label. This runs once for each labour type.
                                         Campagne c = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Campagnes.Where(cc => cc.Id_campagne == tacheAgricoleCourante.Id_campagne_TA).FirstOrDefault();
-                                        nvPreparationPp.Campagne_ch_preparation_pp = c.Lib_campagne;
+                                        nvPreparationPp.Campagne_ch_preparation_pp = c != null ? c.Lib_campagne : null;
 
                                         try
                                         { 
