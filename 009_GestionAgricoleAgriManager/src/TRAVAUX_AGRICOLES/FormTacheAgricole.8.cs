@@ -478,10 +478,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                                                 // harvest date minus the plantation date in whole
                                                 // days, with part days dropped, so 74 days 20 hours
                                                 // gives 74. A harvest date before the plantation
-                                                // gives a negative count. Both dates must be set
-                                                // while the count is still empty, because casting a
-                                                // null date throws, and this line has no catch.
-                                                if (lsp.Nbr_j_plantation_reel_lot_sp == null)
+                                                // gives a negative count. The count stays empty
+                                                // while either date is missing.
+                                                if (lsp.Nbr_j_plantation_reel_lot_sp == null && lsp.Date_reel_recolte_lot_sp != null && lsp.Date_reel_plantation_lot_sp != null)
                                                     lsp.Nbr_j_plantation_reel_lot_sp = ((DateTime)lsp.Date_reel_recolte_lot_sp - (DateTime)lsp.Date_reel_plantation_lot_sp).Days;
                                                 ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(lsp);
                                             }
@@ -958,8 +957,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                                                 catch { }
                                             }
                                             // Whole days from plantation to harvest, part days
-                                            // dropped. A null date throws here.
-                                            if (lsp.Nbr_j_plantation_reel_lot_sp == null)
+                                            // dropped. A missing date leaves the count empty.
+                                            if (lsp.Nbr_j_plantation_reel_lot_sp == null && lsp.Date_reel_recolte_lot_sp != null && lsp.Date_reel_plantation_lot_sp != null)
                                                 lsp.Nbr_j_plantation_reel_lot_sp = ((DateTime)lsp.Date_reel_recolte_lot_sp - (DateTime)lsp.Date_reel_plantation_lot_sp).Days;
                                             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(lsp);
                                         }
@@ -1422,8 +1421,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                                                 catch { }
                                             }
                                             // Whole days from plantation to harvest. Both dates
-                                            // must be set, because a null date throws.
-                                            if (lsp.Nbr_j_plantation_reel_lot_sp == null)
+                                            // must be set, or the count stays empty.
+                                            if (lsp.Nbr_j_plantation_reel_lot_sp == null && lsp.Date_reel_recolte_lot_sp != null && lsp.Date_reel_plantation_lot_sp != null)
                                                 lsp.Nbr_j_plantation_reel_lot_sp = ((DateTime)lsp.Date_reel_recolte_lot_sp - (DateTime)lsp.Date_reel_plantation_lot_sp).Days;
                                             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(lsp);
                                         }
@@ -1865,9 +1864,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                                             }
                                             catch { }
                                         }
-                                        // Whole days from plantation to harvest. A null date
-                                        // throws here.
-                                        if (lsp.Nbr_j_plantation_reel_lot_sp == null)
+                                        // Whole days from plantation to harvest. A missing date
+                                        // leaves the count empty.
+                                        if (lsp.Nbr_j_plantation_reel_lot_sp == null && lsp.Date_reel_recolte_lot_sp != null && lsp.Date_reel_plantation_lot_sp != null)
                                             lsp.Nbr_j_plantation_reel_lot_sp = ((DateTime)lsp.Date_reel_recolte_lot_sp - (DateTime)lsp.Date_reel_plantation_lot_sp).Days;
                                         ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(lsp);
                                     }
