@@ -36,7 +36,18 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         if (ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Sortie_de_stocks.Any(ss => ss.Id_fiche_ordre_sortie_stock == this.ficheOrdreIntrantCourante.Id_fiche_ordre_intrant_TJA))
                         {
                             bool valid = true;
-                            foreach (var lfoi in this.ficheOrdreIntrantCourante.Ligne_fiche_ordre_intrants)
+                            // Every line is checked first, so that no return is created or saved
+                            // when a later line is ordered above its issued quantity.
+                            foreach (var lfoiVerif in this.ficheOrdreIntrantCourante.Ligne_fiche_ordre_intrants)
+                            {
+                                if (lfoiVerif.Quantite_totale_intrant_fo_intrant_TJA > ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_sortie_stocks.Where(s => s.Sortie_de_stock.Id_fiche_ordre_sortie_stock == this.ficheOrdreIntrantCourante.Id_fiche_ordre_intrant_TJA && s.Id_intrant == lfoiVerif.Id_intrant).ToList().Sum(q => q.Qte_intrant_ligne_sortie_stock) && ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Entree_en_stocks.Where(entr => entr.Id_tache_agricole == this.tacheAgricoleCourante.Id_tache_agricole && entr.Date_livraison == this.tacheJournaliereCourante.Date_tache_journaliere && entr.Ligne_entree_stocks.Any(s => s.Id_intrant == lfoiVerif.Id_intrant)).FirstOrDefault() == null)
+                                {
+                                    MessageBox.Show("Quantité Intrant que vous voulez valider est supérieure à celle sortie du stock ! ,une sortie stock sera afficher au niveau du programme de jour du magasinier");
+                                    valid = false;
+                                    break;
+                                }
+                            }
+                            foreach (var lfoi in this.ficheOrdreIntrantCourante.Ligne_fiche_ordre_intrants.Where(l => valid))
                             {
                                 // Holds every issue line of this sheet's stock issues for the same
                                 // input, and their sum is the issued quantity. An empty list sums
@@ -55,9 +66,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                                 Entree_en_stock esexist = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Entree_en_stocks.Where(entr => entr.Id_tache_agricole == this.tacheAgricoleCourante.Id_tache_agricole && entr.Date_livraison == this.tacheJournaliereCourante.Date_tache_journaliere && entr.Ligne_entree_stocks.Any(s => s.Id_intrant == lfoi.Id_intrant)).FirstOrDefault();
                                 // If more was ordered than was issued for this input, validation
                                 // stops at the first such line. The status change and the final
-                                // SaveChanges below are skipped. Return headers already saved for
-                                // earlier lines stay saved. Lines, stock changes and alerts that
-                                // were only added stay in the context unsaved.
+                                // SaveChanges below are skipped. The check above the loop catches
+                                // this before any return is created.
                                 if (lfoi.Quantite_totale_intrant_fo_intrant_TJA > lsSIS.Sum(q => q.Qte_intrant_ligne_sortie_stock) && esexist == null)
                                 {
                                     MessageBox.Show("Quantité Intrant que vous voulez valider est supérieure à celle sortie du stock ! ,une sortie stock sera afficher au niveau du programme de jour du magasinier");
@@ -113,8 +123,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                                             // exists, so that newEntreeStock.Id_entree_stock holds
                                             // its key when the line, the stock movement and the
                                             // Intrant_entree_non_affecte record copy it. This save
-                                            // commits at once, even if a later line in the loop
-                                            // then sets valid to false.
+                                            // commits at once; over-ordered lines are caught before
+                                            // the loop starts.
                                             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
                                             Ligne_entree_stock ligneEntree = new Ligne_entree_stock();
                                             ligneEntree.Id_entree_enStock = newEntreeStock.Id_entree_stock;
@@ -329,7 +339,18 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     if (ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Sortie_de_stocks.Any(ss => ss.Id_fiche_ordre_sortie_stock == this.ficheOrdreIntrantCourante.Id_fiche_ordre_intrant_TJA))
                     {
                         bool valid = true;
-                        foreach (var lfoi in this.ficheOrdreIntrantCourante.Ligne_fiche_ordre_intrants)
+                        // Every line is checked first, so that no return is created or saved
+                        // when a later line is ordered above its issued quantity.
+                        foreach (var lfoiVerif in this.ficheOrdreIntrantCourante.Ligne_fiche_ordre_intrants)
+                        {
+                            if (lfoiVerif.Quantite_totale_intrant_fo_intrant_TJA > ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_sortie_stocks.Where(s => s.Sortie_de_stock.Id_fiche_ordre_sortie_stock == this.ficheOrdreIntrantCourante.Id_fiche_ordre_intrant_TJA && s.Id_intrant == lfoiVerif.Id_intrant).ToList().Sum(q => q.Qte_intrant_ligne_sortie_stock) && ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Entree_en_stocks.Where(entr => entr.Id_tache_agricole == this.tacheAgricoleCourante.Id_tache_agricole && entr.Date_livraison == this.tacheJournaliereCourante.Date_tache_journaliere && entr.Ligne_entree_stocks.Any(s => s.Id_intrant == lfoiVerif.Id_intrant)).FirstOrDefault() == null)
+                            {
+                                MessageBox.Show("Quantité Intrant que vous voulez valider est supérieure à celle sortie du stock!, une sortie stock sera afficher au niveau du programme de jour du magasinier");
+                                valid = false;
+                                break;
+                            }
+                        }
+                        foreach (var lfoi in this.ficheOrdreIntrantCourante.Ligne_fiche_ordre_intrants.Where(l => valid))
                         {
                             List<Ligne_sortie_stock> lsSIS = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_sortie_stocks.Where(s => s.Sortie_de_stock.Id_fiche_ordre_sortie_stock == this.ficheOrdreIntrantCourante.Id_fiche_ordre_intrant_TJA && s.Id_intrant == lfoi.Id_intrant).ToList();
 
