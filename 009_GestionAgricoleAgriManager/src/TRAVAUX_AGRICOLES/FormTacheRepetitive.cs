@@ -78,11 +78,14 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.campagneCourant = (from cmg in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Campagnes
                                    where cmg.Tag_campagne_courante == 1
                                    select cmg).FirstOrDefault();
-            // Expects a campaign flagged Tag_campagne_courante == 1; if several are flagged, the
-            // first returned is taken. Selecting it moves campagneBindingSource, whose
-            // CurrentChanged handler sets campagneCourant again and reloads the plots for that
-            // campaign.
-            this.dropDownListCampagneChoisie.SelectedValue = this.campagneCourant.Id_campagne;
+            // If several campaigns are flagged Tag_campagne_courante == 1, the first returned is
+            // taken; with none, the campaign shown in the list stays current. Selecting it moves
+            // campagneBindingSource, whose CurrentChanged handler sets campagneCourant again and
+            // reloads the plots for that campaign.
+            if (this.campagneCourant != null)
+                this.dropDownListCampagneChoisie.SelectedValue = this.campagneCourant.Id_campagne;
+            else
+                this.campagneCourant = (Campagne)this.campagneBindingSource.Current;
             this.dropDownListTypeTRV.Select();
         }
 
@@ -172,7 +175,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
             // Set only while still null, so a group added later with another culture does not
             // change it.
-            if (cultureCourante ==null) chargerCultureCourante(true);
+            if (cultureCourante ==null && listeDeParcellesChoisieBindingSource.Count > 0) chargerCultureCourante(true);
 
         }
 
