@@ -43,12 +43,16 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
 
             idsTaches = (from t in listeTravauxBindingSource.Cast<Tache_agricole>() select t.Id_tache_agricole).ToList();
-            // Above 2099 tasks, the shown start is moved to four months before the shown end and
-            // the load is run again on the form's pickers, not on d1 and d2.
+            // Above 2099 tasks, when it narrows the period, the shown start is moved to four months
+            // before the shown end and the load is run again on the form's pickers, not on d1 and d2.
             if (idsTaches.Count > 2099)
             {
-                dateTimePickerDebutPeriode.Value = dateTimePickerFinPeriode.Value.AddMonths(-4);
-                chargerListeTravauxAgricoles(dateTimePickerDebutPeriode, dateTimePickerFinPeriode);
+                DateTime debutReduit = dateTimePickerFinPeriode.Value.AddMonths(-4);
+                if (d1.Value < debutReduit)
+                {
+                    dateTimePickerDebutPeriode.Value = debutReduit;
+                    chargerListeTravauxAgricoles(dateTimePickerDebutPeriode, dateTimePickerFinPeriode);
+                }
             }
             else
             {
