@@ -29,8 +29,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private int ID = 0;
         /// <summary>
         /// This flag stops CurrentChanged from loading details while the list is first bound. It is
-        /// only set to true on the period path, so when the form is opened with an id, moving in
-        /// the list reloads nothing.
+        /// set to true once the first task is loaded, on both the period path and the id path.
         /// </summary>
         private bool listeTravauxChargee = false;
 
@@ -133,9 +132,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             //------ Liste des campagnes agricoles.
             campagneBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Campagnes.ToList();
             campagneCourant = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Campagnes.Where(c => c.Tag_campagne_courante == 1).FirstOrDefault();
-            // Requires at least one campaign with Tag_campagne_courante equal to 1. If there is
-            // none, campagneCourant is null and this line throws before the form finishes loading.
-            this.dropDownListCampagneChoisie.SelectedValue = campagneCourant.Id_campagne;
+            // When no campaign has Tag_campagne_courante equal to 1, campagneCourant is null and
+            // no campaign is preselected.
+            if (campagneCourant != null)
+                this.dropDownListCampagneChoisie.SelectedValue = campagneCourant.Id_campagne;
             // This reloads the shared static context from the store and overwrites any pending
             // in-memory changes on it. Other screens using the same context lose their unsaved
             // edits too.
@@ -180,6 +180,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 this.tacheAgricoleCourant = tacheAgriculturale;
                 chargerListeParcellesTaravaux();
                 chargerProprietesTacheAgricole();
+                listeTravauxChargee = true;
                 // idsTaches must be filled before chargerListeTacheJournaliere, whose query reads
                 // it.
                 this.idsTaches = this.listeTravauxBindingSource.Cast<Tache_agricole>().Select(t => t.Id_tache_agricole).ToList();
@@ -332,11 +333,13 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 case "Groupe de parcelles":
                     // If the cast above failed, SelectedValue is taken to be the entity itself and
                     // its id is read from it.
+                    if (dropDownChoixFiltreParcelle.SelectedValue == null) break;
                     idValeurFiltre = idValeurFiltre ?? ((Groupe_de_parcelle)dropDownChoixFiltreParcelle.SelectedValue).Id_groupe_parcelle;
                     radListParcelles.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Parcelle_de_groupes.Where(g => g.Groupe_de_parcelle.Id_groupe_parcelle == idValeurFiltre).Select(g => g.Parcelle).ToList();
                     break;
                 case "Culture":
 
+                    if (dropDownChoixFiltreParcelle.SelectedValue == null) break;
                     idValeurFiltre = idValeurFiltre ?? ((Culture)dropDownChoixFiltreParcelle.SelectedValue).Id_culture;
                     // A parcel can carry several varieties of the same crop, so Distinct keeps it
                     // to one entry.
@@ -344,6 +347,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     break;
                 case "Variété":
 
+                    if (dropDownChoixFiltreParcelle.SelectedValue == null) break;
                     idValeurFiltre = idValeurFiltre ?? ((Variete)dropDownChoixFiltreParcelle.SelectedValue).Id_variete;
                     radListParcelles.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Produit_parcelles.Where(pp => pp.Variete.Id_variete == idValeurFiltre).Select(pp=>pp.Parcelle).Distinct().ToList();
                     break;
