@@ -322,7 +322,7 @@ namespace GestionImmobilisationsAgriManager.Accueil_Gestion_Immobilisations
             }
             // An empty code shows a message box and returns at once. The name, type and phone
             // markers set above stay visible, but the uniqueness query never runs.
-            if (string.IsNullOrEmpty(textBoxCodeCompt.Text))
+            if (string.IsNullOrEmpty(textBoxCodeCompt.Text.Trim()))
             {
                 MessageBox.Show("Code comptable vide !!!");
                 textBoxCodeCompt.Focus();
@@ -331,7 +331,7 @@ namespace GestionImmobilisationsAgriManager.Accueil_Gestion_Immobilisations
             else if ((from c in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs
                       where c.Id_fournisseur == 0 ||
                       c.Code_comptable_fournisseur != fournisseurEdition.Code_comptable_fournisseur
-                      select c.Code_comptable_fournisseur).ToList().Contains(textBoxCodeCompt.Text))
+                      select c.Code_comptable_fournisseur).ToList().Contains(textBoxCodeCompt.Text.Trim()))
             {
                 MessageBox.Show("Le code comptable existe déja !!!");
                 textBoxCodeCompt.Focus();
