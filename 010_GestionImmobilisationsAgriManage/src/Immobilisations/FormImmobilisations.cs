@@ -103,8 +103,8 @@ namespace GestionImmobilisationsAgriManager.Immobilisations
             this.immobilisationEdition.Categorie_immobilisation = this.textBoxCategorieImmo.Text;
             this.immobilisationEdition.Tag_actif = true;
 
-            // The parent id is set only when "component" is chosen. The cast throws if no parent
-            // is selected, for example when no active top-level asset exists.
+            // The parent id is set only when "component" is chosen. The cast relies on
+            // verifChampsImmobilisation having checked that a parent is selected.
             if (this.radioButtonComposantOui.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
                 this.immobilisationEdition.Id_parent = (int)this.dropDownListImmoParent.SelectedValue;
 
@@ -122,6 +122,12 @@ namespace GestionImmobilisationsAgriManager.Immobilisations
             {
                 etat = false;
                 this.errorProviderImmobilisation.SetError(this.textBoxImmo, "Champs vide !");
+            }
+
+            if (this.radioButtonComposantOui.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On && this.dropDownListImmoParent.SelectedValue == null)
+            {
+                etat = false;
+                this.errorProviderImmobilisation.SetError(this.dropDownListImmoParent, "Champs vide !");
             }
 
             return etat;
