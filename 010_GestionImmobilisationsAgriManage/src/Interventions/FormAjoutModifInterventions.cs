@@ -244,8 +244,8 @@ namespace GestionImmobilisationsAgriManager.Interventions
                     // The number comes back from the label, so the label must always hold an
                     // integer, whether proposed at load or copied from the intervention.
                     interventionCourant.Numero_intervention = int.Parse(labelNumInterv.Text);
-                    if (checkBoxSourceEau.Checked) interventionCourant.Id_source_irrigation = (int)radDropDownListEngin.SelectedValue;
-                    else interventionCourant.Id_engin_outil = (int)radDropDownListEngin.SelectedValue;
+                    if (checkBoxSourceEau.Checked) { interventionCourant.Id_source_irrigation = (int)radDropDownListEngin.SelectedValue; interventionCourant.Id_engin_outil = null; }
+                    else { interventionCourant.Id_engin_outil = (int)radDropDownListEngin.SelectedValue; interventionCourant.Id_source_irrigation = null; }
 
                     interventionCourant.Type_intervention = radDropDownListTypeInterv.Text;
                     interventionCourant.Libelle_intervention = radTextBoxIntitule.Text;
@@ -270,6 +270,7 @@ namespace GestionImmobilisationsAgriManager.Interventions
                         eie.InterventionEngin = interventionCourant;
                     });
                     // Calcul du cout de l'intervention
+                    string statutPrecedent = interventionCourant.Statu_intervention;
                     if (interventionCourant.Id_intervention_Engin == 0)
                     {
                         interventionCourant.Statu_intervention = "Préparée";
@@ -293,7 +294,7 @@ namespace GestionImmobilisationsAgriManager.Interventions
                     ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
 
                     // Creeation des charges
-                    if (interventionCourant.Statu_intervention == "Validée")
+                    if (interventionCourant.Statu_intervention == "Validée" && statutPrecedent != "Validée")
                     {
                         // cas d'une ouverture : charges de la main d oeuvre
                         foreach (EmployeInterventionEngin emplo in interventionCourant.EmployeInterventionEngins)
@@ -471,6 +472,7 @@ namespace GestionImmobilisationsAgriManager.Interventions
         private void buttonCreer_Click(object sender, EventArgs e)
         {
             Employe emp = (Employe)bindingSourceEmployee.Current; 
+            if (emp == null) return;
            
             // salaire en cas de facture
             Type_ressource typeRe = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources.Where(t => t.Id_type_ressorce == emp.Id_type_ressorce).FirstOrDefault();
@@ -478,8 +480,10 @@ namespace GestionImmobilisationsAgriManager.Interventions
             try
             {
                 // First throws when the employee is not in the list yet, and the catch then builds
-                // a new entry. When the employee is already listed, only the hours are replaced.
-                listeEmpIntervEngin.Where(eie => eie.Id_employe_intervention == emp.Id_employe).First().Nombre_heures_intervention = (double)radSpinEditorNbrHeures.Value;
+                // a new entry. When the employee is already listed, only the hours and the cost are replaced.
+                EmployeInterventionEngin empExistant = listeEmpIntervEngin.Where(eie => eie.Id_employe_intervention == emp.Id_employe).First();
+                empExistant.Nombre_heures_intervention = (double)radSpinEditorNbrHeures.Value;
+                empExistant.Cout_employe_intervention_engin = Math.Round(coutHoraireEmploye(emp, typeRe) * (double)radSpinEditorNbrHeures.Value, 3, MidpointRounding.AwayFromZero);
 
             }
             catch
@@ -518,6 +522,15 @@ namespace GestionImmobilisationsAgriManager.Interventions
             bindingSourceEmpIntervEngins.DataSource = listeEmpIntervEngin;
             bindingSourceEmpIntervEngins.ResetBindings(false);
 
+        }
+
+        private double coutHoraireEmploye(Employe emp, Type_ressource typeRe)
+        {
+            if ((emp.Cout_horaire == null || emp.Cout_horaire == 0) && (emp.Cout_journalier == null || emp.Cout_journalier == 0))
+                return (double)typeRe.Cout_unitaire_type_ressource.Value;
+            if (emp.Cout_horaire == null || emp.Cout_horaire == 0)
+                return (double)emp.Cout_journalier.Value / ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.nombreHeuresTravail(radDateTimePickerDateInterv.Value);
+            return (double)emp.Cout_horaire.Value;
         }
 
         private void buttonSupprimer_Click(object sender, EventArgs e)
