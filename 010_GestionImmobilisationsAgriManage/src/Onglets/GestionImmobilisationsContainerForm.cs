@@ -139,7 +139,7 @@ namespace GestionImmobilisationsAgriManager.Onglets
         }
 
         /// <summary>
-        /// Shows the window of the tab now on top of the stack. For irrigation and equipment, if
+        /// Shows the window of the tab now on top of the stack. For irrigation, equipment and interventions, if
         /// Activate throws (for example because the form was closed and its field set to null),
         /// that entry is dropped and the next one down is tried, so stale entries unwind until a
         /// live window is found. The home case has no catch, so home at the bottom ends the
@@ -152,6 +152,7 @@ namespace GestionImmobilisationsAgriManager.Onglets
                 case "ongletAccueil": formAccueil.Activate(); pileDesOnglets.Peek().IsSelected = true; break;
                 case "ongletIrrigation": try { formIrrigation.Activate(); pileDesOnglets.Peek().IsSelected = true; } catch { pileDesOnglets.Pop(); afficherPrev(); } break;
                 case "ongletMaterielOutils": try { formMaterielOutils.Activate(); pileDesOnglets.Peek().IsSelected = true; } catch { pileDesOnglets.Pop(); afficherPrev(); } break;
+                case "ongletInterventions": try { formInterventions.Activate(); pileDesOnglets.Peek().IsSelected = true; } catch { pileDesOnglets.Pop(); afficherPrev(); } break;
             }
         }
         private void buttonQuitterGestionImmobilisation_Click(object sender, EventArgs e)
