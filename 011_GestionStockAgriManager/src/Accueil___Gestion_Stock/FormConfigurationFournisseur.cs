@@ -162,6 +162,7 @@ namespace GestionStockAgriManager.Accueil___Gestion_Stock
             textBoxCodeCompt.Clear();
             textBoxTelephone.Clear();
             textBoxGsm.Clear();
+            textBoxFax.Clear();
             textBoxEmail.Clear();
             textBoxAdresse.Clear();
             errorProvider1.Clear();
@@ -314,6 +315,7 @@ namespace GestionStockAgriManager.Accueil___Gestion_Stock
                 textBoxCodeCompt.Text = fournisseurCourant.Code_comptable_fournisseur;
                 textBoxTelephone.Text = fournisseurCourant.Tel_fournisseur;
                 textBoxGsm.Text = fournisseurCourant.Gsm_fournisseur;
+                textBoxFax.Text = fournisseurCourant.Fax_fournisseur;
                 textBoxEmail.Text = fournisseurCourant.Mail_fournisseur;
                 textBoxAdresse.Text = fournisseurCourant.Adresse_fournisseur;
             }
@@ -360,6 +362,7 @@ namespace GestionStockAgriManager.Accueil___Gestion_Stock
             fournisseurEdition.Tag_fournisseur = 1;
             fournisseurEdition.Tel_fournisseur = textBoxTelephone.Text;
             fournisseurEdition.Gsm_fournisseur = textBoxGsm.Text;
+            fournisseurEdition.Fax_fournisseur = textBoxFax.Text;
             fournisseurEdition.Mail_fournisseur = textBoxEmail.Text;
             fournisseurEdition.Adresse_fournisseur = textBoxAdresse.Text;
             fournisseurEdition.Code_comptable_fournisseur = textBoxCodeCompt.Text.Trim();
