@@ -188,7 +188,7 @@ namespace GestionStockAgriManager.Accueil___Gestion_Stock
         {
             // A double-click chooses only outside edit mode, matching the hint shown in the
             // tooltip.
-            if (phraseEdition == null)
+            if (phraseEdition == null && bindingSourceListePhrasesDeRisque.Count != 0 && phraseCourante != null)
             {
                 idSelected = phraseCourante.Id_phase_risque;
                 this.Close();
@@ -336,7 +336,7 @@ namespace GestionStockAgriManager.Accueil___Gestion_Stock
         private bool verifierLesChamps()
         {
             if (UtilitaireAgriManager.VerificationDesFormats.verifierTypePhrase(textBoxCodePhrase.Text) == "") { errorProvider.SetError(textBoxCodePhrase, "format code incorrect !"); return false; }
-            if (!verifierExistenceCodePhrase(textBoxCodePhrase.Text))
+            if (textBoxCodePhrase.Text.Trim() != (phraseEdition.Code_phase_risque ?? "").Trim() && !verifierExistenceCodePhrase(textBoxCodePhrase.Text))
             {
                 errorProvider.SetError(textBoxCodePhrase, "ce code phrase existe déja !");
                 return false;
