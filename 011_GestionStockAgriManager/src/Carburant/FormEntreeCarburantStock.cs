@@ -457,9 +457,10 @@ namespace GestionStockAgriManager.Carburant
                 Ligne_bon_commande lbc = BcCourant.Ligne_bon_commandes.Where(l => l.Id_intrant_lbdc == ligneEntree.Id_intrant).FirstOrDefault();
 
                 lbc.Qte_livree_lbc += ligneEntree.Qte_intrant_entree;
-                // Only an exact match between delivered and ordered quantity marks the line
-                // Complete.
-                if (lbc.Qte_livree_lbc == lbc.Qte_intrant_lbdc)
+                // The line is Complete once the delivered quantity, rounded to 3 decimals, reaches
+                // the ordered quantity.
+                double? resteLbc = lbc.Qte_intrant_lbdc - lbc.Qte_livree_lbc;
+                if (resteLbc.HasValue ? Math.Round(resteLbc.Value, 3, MidpointRounding.AwayFromZero) <= 0 : lbc.Qte_livree_lbc == lbc.Qte_intrant_lbdc)
                 {
                     lbc.Etat_livraison_lbc = "Complete";
                 }
