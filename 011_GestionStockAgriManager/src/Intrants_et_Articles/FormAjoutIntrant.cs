@@ -138,7 +138,8 @@ namespace GestionStockAgriManager.Intrants_et_Articles
         {
             // Shows the quantity already entered for this cell, or 0 if none. Since there is at
             // most one line per cell, the first match is the only one.
-            if (listesLignesStock.Any(ls => ls.Id_cellule_stock == (int)dropDownListeCellulesMagasin.SelectedValue))
+            if (dropDownListeCellulesMagasin.SelectedValue != null &&
+                listesLignesStock.Any(ls => ls.Id_cellule_stock == (int)dropDownListeCellulesMagasin.SelectedValue))
             {
 
                 Ligne_stock ligne = listesLignesStock
@@ -162,7 +163,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
 
             // A stock line can be added only once the whole form validates. That includes the
             // article-code uniqueness check and the prompt for a zero weighted price.
-            if (verifierDonneesAvantAjout())
+            if (dropDownListeCellulesMagasin.SelectedValue != null && verifierDonneesAvantAjout())
             {
                 Ligne_stock ligne = listesLignesStock
                     .Where(ls => ls.Id_cellule_stock == (int)dropDownListeCellulesMagasin.SelectedValue)
