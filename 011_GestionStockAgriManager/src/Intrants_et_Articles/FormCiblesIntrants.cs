@@ -115,12 +115,11 @@ namespace GestionStockAgriManager.Intrants_et_Articles
 
         private void buttonSupprimer_Click(object sender, EventArgs e)
         {
-            if (CibleCourant != null)
+            if (CibleCourant != null && this.bindingSourceListeCible.Count != 0)
             {
                 
 
-                // Deletes CibleCourant. When the list is empty, that is the default instance
-                // created with the form.
+                // Deletes CibleCourant, only while the list holds at least one target.
                 DialogResult retour = MessageBox.Show("êtes vous sure ?", "Suppression", MessageBoxButtons.OKCancel);
                 if (retour == DialogResult.OK)
                 {
