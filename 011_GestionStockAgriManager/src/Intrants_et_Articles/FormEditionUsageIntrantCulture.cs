@@ -335,11 +335,11 @@ namespace GestionStockAgriManager.Intrants_et_Articles
         {
             activerModeEditionDose(true);
 
-            // The fields are reset before the new usage is created. The grid's current usage is
-            // still assigned while the reset runs.
-            razChampsUsageIntrantCultureEdition();
-
+            // The new usage is created before the fields are reset, so the reset does not touch
+            // the grid's current usage.
             usageIntrantCultureCourant = new Usage_intrant_de_culture();
+
+            razChampsUsageIntrantCultureEdition();
         }
 
         /// <summary>
@@ -452,6 +452,16 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 usageIntrantCultureCourant.Nom_culture_intrant = dropDownListCultures.Text;
 
             
+
+            // A header not yet saved gets its intrant and crop before it is written with the dose.
+            if (intrantCultureCourant.Id_intrant_culture == 0)
+            {
+                intrantCultureCourant.Id_intrant = intrantCourant.Id_intrant;
+                if (checkBoxToutesCultures.Checked)
+                    intrantCultureCourant.Id_culture = null;
+                else
+                    intrantCultureCourant.Id_culture = (int)dropDownListCultures.SelectedValue;
+            }
 
             // Linking to the header is what places this usage in Usage_intrant_de_cultures.
             usageIntrantCultureCourant.Intrant_culture = intrantCultureCourant;
