@@ -362,7 +362,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             sortDescriptor1});
             gridViewSummaryItem1.Aggregate = Telerik.WinControls.UI.GridAggregateFunction.Sum;
             gridViewSummaryItem1.FormatString = "Total: {0:0.000} DT";
-            gridViewSummaryItem1.Name = "Prix_total_ligne_entree";
+            gridViewSummaryItem1.Name = "Total_livraison";
             this.gridViewEntreesStock.MasterTemplate.SummaryRowsBottom.Add(new Telerik.WinControls.UI.GridViewSummaryRowItem(new Telerik.WinControls.UI.GridViewSummaryItem[] {
                 gridViewSummaryItem1}));
             // 
