@@ -78,11 +78,12 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 // in stock plus 15 received gives 55.
                 ligneTransfert.Qte_intrant = ligneTransfert.Qte_intrant + intrantTransfert.Qte_intrant_entree;
             }
-            // Both a new line and an updated existing line go through Add. This first save commits
-            // the cell quantity on its own; the movement and the removal of the pending entry
-            // follow in a second save.
+            // Both a new line and an updated existing line go through Add. The cell quantity is
+            // saved together with the movement and the removal of the pending entry, in the one
+            // save below; a failed save leaves none of them in the context.
+            try
+            {
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(ligneTransfert);
-            ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
             
        
                  //Traitement en vue d'insérer un nouveau mouvement 
@@ -108,6 +109,12 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(mvtStockTransfert);
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(intrantTransfert);
            ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
+            }
+            catch
+            {
+                ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
+                throw;
+            }
           
         }
 
