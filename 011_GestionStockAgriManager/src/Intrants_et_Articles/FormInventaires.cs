@@ -429,7 +429,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
         private void chargerCoutMoyenPondereCodeFamille(string codeFamille)
         {
             List<AgriManagerDbOrm.Intrant> listeIntrants = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Intrants
-                .Where(i => i.Categorie_intrant.Contains(codeFamille) && (i.Tag_actif.HasValue ? i.Tag_actif.Value : true)).ToList();
+                .Where(i => i.Categorie_intrant.Trim() == codeFamille && (i.Tag_actif.HasValue ? i.Tag_actif.Value : true)).ToList();
 
             gridViewCoutMoyenPondere.Rows.Clear();
 
@@ -622,7 +622,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 // The next number is the last stored inventory's number plus one. With no
                 // inventory yet, or if the read fails, numbering starts at 1.
                 AgriManagerDbOrm.Inventaire inv = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Inventaires
-                    .Last(); 
+                    .OrderByDescending(i => i.Numero_inventaire).FirstOrDefault(); 
                 num = inv.Numero_inventaire.Value;
 
             }
