@@ -60,10 +60,10 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 {
                     if (premiereLEList.Count > 0)
                     {
-                        // Takes the latest delivery inside the period. Opening quantity is that
+                        // Takes the earliest delivery inside the period. Opening quantity is that
                         // line's initial quantity plus the listed issues dated before that
                         // delivery. E.g. 40 + 15 = 55, priced at that line's initial price.
-                        var dateMaxEntree = premiereLEList.Max(ll => ll.Entree_en_stock.Date_livraison.Value);
+                        var dateMaxEntree = premiereLEList.Min(ll => ll.Entree_en_stock.Date_livraison.Value);
                         Ligne_entree_stock premiereLES = Enumerable.FirstOrDefault(i.Ligne_entree_stocks, 
                             les => les.Entree_en_stock.Date_livraison == dateMaxEntree);
 
