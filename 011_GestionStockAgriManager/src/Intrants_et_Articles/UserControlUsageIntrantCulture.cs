@@ -57,7 +57,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             }
 
             // The header carries the input's unit, e.g. a unit of "kg" gives "Dose kg/".
-            this.gridViewUsages.Columns["columnDose"].HeaderText = "Dose " + intrantParent.Unite_intrant.Trim() + "/";
+            this.gridViewUsages.Columns["columnDose"].HeaderText = "Dose " + (intrantParent?.Unite_intrant?.Trim() ?? "") + "/";
 
 
 
