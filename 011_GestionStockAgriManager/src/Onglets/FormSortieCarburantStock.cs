@@ -398,9 +398,17 @@ namespace GestionStockAgriManager.Onglets
             nouvelleSortie.Ligne_sortie_stocks.Add(nouvelleLigneSortie);
 
             //-------------mise à jour stock-------//
+            double qteRestante = qteLivreeCarburant;
+            foreach (AgriManagerDbOrm.Ligne_stock ligneStock in carburantCourant.Ligne_stocks)
+            {
+                qteStock = (double)ligneStock.Qte_intrant;
+                double qteRetiree = Math.Min(Math.Max(qteStock, 0), qteRestante);
+                ligneStock.Qte_intrant = qteStock - qteRetiree;
+                qteRestante -= qteRetiree;
+            }
             AgriManagerDbOrm.Ligne_stock monStock = carburantCourant.Ligne_stocks.FirstOrDefault();
             qteStock = (double)monStock.Qte_intrant;
-            monStock.Qte_intrant = qteStock - qteLivreeCarburant;
+            monStock.Qte_intrant = qteStock - qteRestante;
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(monStock);
             //--------------------------------//
            
@@ -452,6 +460,7 @@ namespace GestionStockAgriManager.Onglets
                 // The cast truncates the meter reading, so 1234.7 is stored as 1234.
                 nouveauRavitaillement.Index_compteur_engin_outil = (int)spinEditorIndexCompteur.Value;
                 ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(nouveauRavitaillement);
+                ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
                 // --------------------------
                 //  ajout de la charge engin
 
@@ -539,8 +548,8 @@ namespace GestionStockAgriManager.Onglets
             if (pieceInterventionCourant != null)
                 pieceInterventionCourant.Id_ligne_sortie_stock = nouvelleLigneSortie.Id_ligne_sortie_stock;
 
-            // The second save writes the movement, the refuelling, the charge and the piece link
-            // together. The slip and the lower stock were already written by the first save.
+            // The last save writes whatever remains of the movement, the refuelling, the charge
+            // and the piece link. The slip and the lower stock were already written by the first save.
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
 
         }
@@ -574,7 +583,9 @@ namespace GestionStockAgriManager.Onglets
             if (numIntervention != 0)
                pieceInterventionCourant = interventionCourant.PieceInterventionEngins.Where(i => i.Id_ligne_sortie_stock == null && i.InterventionEngin.Statu_intervention != "Validée" && i.Intrant.Famille_intrant.StartsWith("Carburants") &&  i.Id_piece_intervention == idIntrant   ).FirstOrDefault();
             else
-                pieceInterventionCourant = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.PieceInterventionEngins.Where(p => p.Id_piece_intervention_engin == (int)dropDownListIntervention.SelectedValue).FirstOrDefault();
+                pieceInterventionCourant = dropDownListIntervention.SelectedValue == null ? null : ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.PieceInterventionEngins.Where(p => p.Id_piece_intervention_engin == (int)dropDownListIntervention.SelectedValue).FirstOrDefault();
+            if (pieceInterventionCourant == null)
+                return;
             // Quantity, fuel and machine are filled from the piece. The fuel list is locked while
             // a piece is in use.
             dropDownListCarburant.SelectedValue = pieceInterventionCourant.Id_piece_intervention;
