@@ -25,8 +25,8 @@ namespace GestionStockAgriManager.Onglets
         /// </summary>
         public static AgriManagerDbContext dbContext = new AgriManagerDbContext();
         /// <summary>
-        /// Navigation history of the ribbon tabs. Show methods push onto it, and closing a tab pops
-        /// it so the previous tab can be reactivated.
+        /// Navigation history of the ribbon tabs. Show methods push onto it, and closing a tab
+        /// removes it so the previous tab can be reactivated.
         /// </summary>
         private Stack<RibbonTab> pileDesOnglets = new Stack<RibbonTab>();
 
@@ -184,10 +184,12 @@ namespace GestionStockAgriManager.Onglets
                           "Fermer", MessageBoxButtons.YesNo);
                             if (resultRemplacer == DialogResult.Yes)
                             {
-                                // Only activates the fuel exit that is already open.
-                                // FormSortieCarburantStock gets its parameters in the constructor,
-                                // which runs only when the field is null, so the new numFO and
-                                // idIntr are not applied to it.
+                                // Closes the fuel exit that is already open, so that
+                                // FormSortieCarburantStock is created again with the new numFO and
+                                // idIntr.
+                                formNouvelleSortieCarburant.Close();
+                                formNouvelleSortieCarburant = null;
+                                afficherStockCarburant(numFO, idIntr);
                                 afficherNouvelleSortieStock(numFO, idIntr);
                             }
                         }
@@ -226,10 +228,9 @@ namespace GestionStockAgriManager.Onglets
         private void fermerOnglet(RibbonTab onglet)
         {
             onglet.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
-            // Pops only the top entry, on the assumption that the tab being closed is the one that
-            // was pushed last. If that entry holds another tab, that tab is removed instead and
-            // the closed tab may still sit lower in the stack.
-            pileDesOnglets.Pop();
+            // Removes every entry of the closed tab, wherever it sits in the stack, so the other
+            // tabs and the home tab at the bottom stay in place.
+            pileDesOnglets = new Stack<RibbonTab>(pileDesOnglets.Where(t => t != onglet).Reverse());
             afficherPrev();
         }
 
@@ -536,9 +537,11 @@ namespace GestionStockAgriManager.Onglets
 
         private void buttonElementExportBC_Click(object sender, EventArgs e)
         {
-            // Reads BcCourant with no empty-list check, unlike the modify, delete and validate
-            // buttons.
-            formListeBC.exporterDonneeBC(formListeBC.BcCourant.Id_bon_commande);
+            // Exports only when a current order exists.
+            if (formListeBC.BcCourant != null)
+                formListeBC.exporterDonneeBC(formListeBC.BcCourant.Id_bon_commande);
+            else
+                MessageBox.Show("Liste Demande d'Achat Vide !");
         }
 
         public void afficherOngletBonsDeCommandes(int id)
@@ -706,9 +709,10 @@ namespace GestionStockAgriManager.Onglets
 
         private void radButtonFermerOngletStockCarburant_Click(object sender, EventArgs e)
         {
-            // Pending changes are dropped before the close, including when the user then cancels
-            // the confirmation in fermerStockCarburant.
-            ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
+            // Pending changes are dropped here only when no entry or exit is open. Otherwise
+            // fermerStockCarburant drops them once the user confirms.
+            if (formNouvelleEntreeCarburant == null && formNouvelleSortieCarburant == null)
+                ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
             fermerStockCarburant();
         }
 
@@ -765,6 +769,7 @@ namespace GestionStockAgriManager.Onglets
                 DialogResult result = MessageBox.Show("Des données ne sont pas enregistrer, quitter ?", "Sauvegarder", MessageBoxButtons.OKCancel);
                 if (result == DialogResult.OK)
                 {
+                    ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
                     if (formNouvelleEntreeCarburant != null)
                     {
                         formNouvelleEntreeCarburant.Close();
@@ -1280,8 +1285,11 @@ namespace GestionStockAgriManager.Onglets
 
         private void radButtonModifierOngletEntreesStock_Click(object sender, EventArgs e)
         {
-            modifEntree = true;
-            afficherInterfaceNouvelleEntreeStock(formEntreesStock.entreeSelected.Id_entree_stock);
+            if (formEntreesStock.entreeSelected != null)
+            {
+                modifEntree = true;
+                afficherInterfaceNouvelleEntreeStock(formEntreesStock.entreeSelected.Id_entree_stock);
+            }
         }
 
         private void radButtonValidationEntreeRetour_Click(object sender, EventArgs e)
@@ -1353,7 +1361,8 @@ namespace GestionStockAgriManager.Onglets
 
         private void radButtonFermerOngletEntreesStock_Click(object sender, EventArgs e)
         {
-            ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
+            if (formNouvelleEntree == null)
+                ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
             fermerOngletEntreesStock();
         }
 
@@ -1463,6 +1472,7 @@ namespace GestionStockAgriManager.Onglets
                 DialogResult result = MessageBox.Show("Des données ne sont pas enregistrer, quitter ?", "Fermer", MessageBoxButtons.OKCancel);
                 if (result == DialogResult.OK)
                 {
+                    ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
                     // The flags are cleared before the forms close, so the list mode applies if
                     // the tab is shown again.
                     nouvelleEntree = false;
