@@ -303,6 +303,11 @@ namespace UnitePesageChargementOlive
 
 		private void buttonElementRapportHistEntrees_Click(object sender, EventArgs e)
 		{
+			if (lotOliveCourant == null)
+			{
+				MessageBox.Show("Liste Vide !");
+				return;
+			}
 			FormRapports formRapports = new FormRapports("HistEntrees", lotOliveCourant.Id_Chargement_Olive, dateTimePickerDateDebut.Value, dateTimePickerDateFin.Value);
 			formRapports.Show();
 		}
@@ -427,6 +432,7 @@ namespace UnitePesageChargementOlive
 		{
 			if (lotOliveCourant != null)
 			{
+				bool dejaAnnule = lotOliveCourant.Statu_Olive?.Trim() == "Annulé";
 				lotOliveCourant.Statu_Olive = "Annulé";
 				// The parent lot is the one flagged Tag_lot_parent that shares this lot's
 				// Emplacement. Its Poids_net holds the running total of its children, so a
@@ -434,7 +440,7 @@ namespace UnitePesageChargementOlive
 				// and a child at 300 kg, the parent becomes 900 kg. If the parent's Poids_net is
 				// null, the result stays null.
 				Chargement_Olive chargement_Olive = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where((Chargement_Olive p) => p.Tag_lot_parent == true && p.Emplacement_lot_olive == lotOliveCourant.Emplacement_lot_olive).FirstOrDefault();
-				if (chargement_Olive != null && lotOliveCourant.Poids_net.HasValue)
+				if (!dejaAnnule && chargement_Olive != null && lotOliveCourant.Poids_net.HasValue)
 				{
 					chargement_Olive.Poids_net = chargement_Olive.Poids_net - lotOliveCourant.Poids_net;
 				}
@@ -483,6 +489,11 @@ namespace UnitePesageChargementOlive
 
 		private void radButton1_Click(object sender, EventArgs e)
 		{
+			if (lotOliveCourant == null)
+			{
+				MessageBox.Show("Liste Vide !");
+				return;
+			}
 			// The QR payload is the bon number, supplier and net weight joined by ";". A null
 			// number or weight concatenates as empty text rather than failing, so the code can
 			// still show a label with blank values.
