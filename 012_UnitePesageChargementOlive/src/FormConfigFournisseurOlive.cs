@@ -189,6 +189,7 @@ namespace UnitePesageChargementOlive
             else
             {
                 fournisseurEdition = null;
+                modeEdition = false;
                 viderChampsEdition();
                 activerModeConsultation();
             }
