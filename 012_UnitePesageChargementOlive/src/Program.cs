@@ -11,7 +11,7 @@ namespace UnitePesageChargementOlive
     {
         /// <summary>
         /// Named mutexes are system-wide, so these checks span all processes of the user session;
-        /// mutex1 is held while the window runs, and it is still taken even when a second copy of
+        /// mutex1 is held while the window runs, and it is released again when a second copy of
         /// this module is refused below.
         /// </summary>
         static Mutex mutex1 = new Mutex(false, "Dramevex_AgriManager");
@@ -30,6 +30,7 @@ namespace UnitePesageChargementOlive
              }
              else if (!mutex2.WaitOne(TimeSpan.FromSeconds(2), false))
              {
+                 mutex1.ReleaseMutex();
                  MessageBox.Show("Une instance de AgriManager - Huillerie Unité Pesage est déja ouverte !", "AgriManager", MessageBoxButtons.OK);
              }
              else
@@ -61,9 +62,9 @@ namespace UnitePesageChargementOlive
                  }
                  finally
                  {
-                     // Only mutex2 is released here; mutex1 stays owned until the process exits,
-                     // which frees it.
+                     // Both mutexes are released here once the window has closed.
                      mutex2.ReleaseMutex();  
+                     mutex1.ReleaseMutex();
                   
                  }
              }
