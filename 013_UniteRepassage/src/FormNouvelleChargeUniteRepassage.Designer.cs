@@ -480,7 +480,7 @@ namespace UniteRepassage
             // 
             this.dropDownTypeHeuresSuppMO.AutoCompleteDisplayMember = "Nom_configuration";
             this.dropDownTypeHeuresSuppMO.AutoCompleteValueMember = "Id_configuration";
-            this.dropDownTypeHeuresSuppMO.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.amConfigurationTRBindingSource, "Nom_configuration", true));
+            this.dropDownTypeHeuresSuppMO.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.amConfigurationBindingSource, "Nom_configuration", true));
             this.dropDownTypeHeuresSuppMO.DataSource = this.amConfigurationBindingSource;
             this.dropDownTypeHeuresSuppMO.DisplayMember = "Nom_configuration";
             this.dropDownTypeHeuresSuppMO.Font = new System.Drawing.Font("Verdana", 8F);
