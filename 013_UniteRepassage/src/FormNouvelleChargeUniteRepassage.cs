@@ -111,7 +111,8 @@ namespace UniteRepassage
                     // Total = (tractor rate + implement rate) × (normal hours + overtime hours ×
                     // coef). Example: rates 20 and 5, 6 normal hours, 2 overtime hours, coef 1.5
                     // give 25 × (6 + 3) = 225.000.
-                    labelCoutTotalCharge.Text = string.Format("{0:0.000}", ((decimal)(tracteurCourant.Cout_par_defaut + attelageCourant.Cout_par_defaut).Value * (spinEditorNombreHeuresTraction.Value + spinEditorNombreHeuresSuppTraction.Value * ((decimal)coef))));
+                    labelCoutTotalCharge.Text = 0.ToString("0.000");
+                    spinEditorNombreHeuresTraction_ValueChanged(this, EventArgs.Empty);
                     break;
                 case "Engin Autonome":
                     amConfigurationTRBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Am_configurations.Where(amc => amc.Nom_configuration.StartsWith("nom_TypeHeureSupp")).ToList();
@@ -270,10 +271,13 @@ namespace UniteRepassage
                 textBoxCoutHoraireAttelage.Text = attelageCourant.Cout_par_defaut.ToString();
                 textBoxMatriculeAttelage.Text = attelageCourant.Immatriculation_engin_outil.Trim();
                 coutTR = 0;
+                if (tracteurCourant != null)
+                {
                 coutTR = coutTR + (double)((tracteurCourant.Cout_par_defaut + attelageCourant.Cout_par_defaut) * ((double)spinEditorNombreHeuresTraction.Value + (int)spinEditorNombreHeuresSuppTraction.Value * coef));
                 labelCoutTotalCharge.Text = coutTR.ToString();
                 textBoxActeur.Text = "Tracteur_" + tracteurCourant.Designation_engin_outil.Trim() + "\r\n Attelage_" +
                     attelageCourant.Designation_engin_outil.Trim();
+                }
             }
         }
 
@@ -452,9 +456,9 @@ namespace UniteRepassage
 
 
 
-                // A tractor or machine charge is added whenever one is selected, whatever the
-                // current type text.
-                if (tracteurCourant != null)
+                // A tractor or machine charge is added when one is selected in Traction or
+                // Engin Autonome mode.
+                if (tracteurCourant != null && (dropDownListTypeCharge.Text == "Traction" || dropDownListTypeCharge.Text == "Engin Autonome"))
                 {
                     ChargeUniteRepassage chTracteur = new ChargeUniteRepassage();
 
@@ -488,7 +492,7 @@ namespace UniteRepassage
                 }
                 // The implement charge uses the same hours and coef as the tractor, so the two
                 // charges together equal the combined total shown on screen.
-                if (attelageCourant != null)
+                if (attelageCourant != null && dropDownListTypeCharge.Text == "Traction")
                 {
                     ChargeUniteRepassage chOutil = new ChargeUniteRepassage();
                     chOutil.DateCUR = dateTimePickerDateCharge.Value;
