@@ -84,6 +84,9 @@ namespace UniteTransformation
                 }
                 catch (Exception ex)
                 {
+                    // Retirer les modifications en attente de ce fichier avant de passer au suivant
+                    _context.ClearChanges();
+
                     // Afficher une boîte de dialogue pour chaque fichier qui cause une erreur
                     System.Windows.Forms.MessageBox.Show(
                         $"Erreur lors du traitement du fichier {Path.GetFileName(file)}: {ex.Message}", 
@@ -173,7 +176,6 @@ namespace UniteTransformation
         private FileData ParseCsvContent(string[] lines)
         {
             FileData result = new FileData();
-            CultureInfo culture = CultureInfo.InvariantCulture;
 
             foreach (string line in lines)
             {
@@ -224,9 +226,8 @@ namespace UniteTransformation
                         break;
 
                     case "Olives(Kg)":
-                        // Olive weight is read with the invariant culture, while oil and yield use
-                        // fr-FR, so their decimal separators differ.
-                        if (double.TryParse(value, NumberStyles.Any, culture, out double totalOlives))
+                        // Olive weight is read with fr-FR, like oil and yield.
+                        if (double.TryParse(value, NumberStyles.Any, CultureInfo.GetCultureInfo("fr-FR"), out double totalOlives))
                             result.TotalOlives = totalOlives;
                         break;
 
