@@ -137,7 +137,7 @@ namespace UniteTransformation
         public void exporterGridToExel()
         {
 
-            string fileName = "HistoriqueLotOlive.xlsx";
+            string fileName = "HistoriqueLotOlive.xls";
 
             Telerik.WinControls.UI.Export.ExportToExcelML excelExporter = new Telerik.WinControls.UI.Export.ExportToExcelML(this.gridViewHistoriqueLotsOlive);
 
