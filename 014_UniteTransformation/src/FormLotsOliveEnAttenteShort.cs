@@ -106,7 +106,7 @@ namespace UniteTransformation {
             if (this.gridViewListeLotsOlive.SelectedRows.Count > 0) {
                 List<Chargement_Olive> listeLotulaisAExtraire = new List<Chargement_Olive>();
                 List<Chargement_Olive> listeLotulaisExtraire = new List<Chargement_Olive>();
-                listeLotulaisAExtraire = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(l => (l.Tag_lot_parent == true)).Distinct().ToList();
+                listeLotulaisAExtraire = this.gridViewListeLotsOlive.SelectedRows.Select(r => r.DataBoundItem as Chargement_Olive).Where(l => l != null).Distinct().ToList();
                 FormRenseignementQtesATraiter formRenseignementQtesATraiter = new FormRenseignementQtesATraiter(listeLotulaisAExtraire);
                 formRenseignementQtesATraiter.ShowDialog();
             }
@@ -162,7 +162,7 @@ namespace UniteTransformation {
             excelExporter.SheetMaxRows = ExcelMaxRows._1048576;
             excelExporter.SheetName = "Lots en Attente";
             excelExporter.SummariesExportOption = SummariesOption.ExportAll;
-            String fileName = "Lots_en_Attente.xlsx";
+            String fileName = "Lots_en_Attente.xls";
             fileName = fileName.Replace("/", "-");
             this.saveFileDialog1.FileName = fileName;
             // The file is written only when the user confirms the dialog.
