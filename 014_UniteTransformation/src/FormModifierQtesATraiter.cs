@@ -71,24 +71,6 @@ namespace UniteTransformation
                 this.listeLotFils = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(c => listeEmplacement.Contains(c.Emplacement_lot_olive)
                     && c.Statu_Olive.Contains("En Attente d'extraction") && c.Tag_lot_parent != true).OrderBy(c => c.Date_entree).ToList();
 
-                string numQuitance = "";
-                foreach (Chargement_Olive lot in listeLotFils)
-                {
-                    numQuitance = numQuitance + lot.Num_Quitance.Trim() + " " + lot.Fournisseur_client_olive + " / ";
-                }
-                // This drops the trailing " / " separator. When no load was found, the text stays
-                // empty.
-                if (numQuitance != "")
-                    numQuitance = numQuitance.Remove(numQuitance.Length - 3, 3);
-
-                string recolteuse = "";
-                foreach (Chargement_Olive lot in listeLotFils)
-                {
-                    recolteuse = recolteuse + lot.Recolteuse.Trim() + " , ";
-                }
-                if (recolteuse != "")
-                    recolteuse = recolteuse.Remove(recolteuse.Length - 3, 3);
-
                 Lot_Olive_Huile loth = new Lot_Olive_Huile();
                 loth.Num_Lot = this.obtenirNumeroLotHuile();
                 loth.Date_Truturation = DateTime.Now;
@@ -96,8 +78,6 @@ namespace UniteTransformation
                 // The batch weight is the sum of the chosen quantities, not of the loads assigned
                 // to it.
                 loth.Poids_Net_Olive = listeLotMere.Sum(l => l.Poids_olive_traitee);
-                loth.Num_Quitance = numQuitance;
-                loth.Qualite_huile = recolteuse;
                 loth.Statu_Huile = "En Cours d'extraction";
                 foreach (Chargement_Olive lotParent in listeLotMere)
                 {
@@ -192,6 +172,26 @@ namespace UniteTransformation
                         }
                     }
                 }
+                string numQuitance = "";
+                foreach (Chargement_Olive lot in loth.Chargement_Olives)
+                {
+                    numQuitance = numQuitance + lot.Num_Quitance.Trim() + " " + lot.Fournisseur_client_olive + " / ";
+                }
+                // This drops the trailing " / " separator. When no load was assigned, the text stays
+                // empty.
+                if (numQuitance != "")
+                    numQuitance = numQuitance.Remove(numQuitance.Length - 3, 3);
+
+                string recolteuse = "";
+                foreach (Chargement_Olive lot in loth.Chargement_Olives)
+                {
+                    recolteuse = recolteuse + lot.Recolteuse.Trim() + " , ";
+                }
+                if (recolteuse != "")
+                    recolteuse = recolteuse.Remove(recolteuse.Length - 3, 3);
+
+                loth.Num_Quitance = numQuitance;
+                loth.Qualite_huile = recolteuse;
                 // The batch is flagged when any of its loads waited more than 120 minutes.
                 if (loth.Chargement_Olives.Any(co=>co.Duree_avant_extraction > 120))
                 loth.Observation_Huile = "Délai d'attente a dépassé 2 heures ! ";
