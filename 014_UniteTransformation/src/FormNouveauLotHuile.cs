@@ -347,7 +347,7 @@ namespace UniteTransformation
 
             // Scale readings are expected to be in the form "+<number>kg". If either marker is
             // missing, Between throws, and if several readings are buffered the first "+" and the
-            // first "kg" are used.
+            // first "kg" after it are used.
             string poidsLu = Between(InputData, "+", "kg");
             // Parsed with the invariant culture so that a dot decimal from the scale is read
             // correctly whatever the Windows locale. Throws if the value is above the spin
@@ -361,7 +361,7 @@ namespace UniteTransformation
             // When FirstString is absent, IndexOf returns -1 and the start becomes
             // FirstString.Length - 1 instead of failing.
             int Pos1 = STR.IndexOf(FirstString) + FirstString.Length;
-            int Pos2 = STR.IndexOf(LastString);
+            int Pos2 = STR.IndexOf(LastString, Pos1);
             FinalString = STR.Substring(Pos1, Pos2 - Pos1);
             return FinalString;
         }
