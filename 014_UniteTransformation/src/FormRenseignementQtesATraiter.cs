@@ -235,6 +235,19 @@ namespace UniteTransformation
                 l.estChoisie = false;
             });
 
+            if (lotHuileCourant != null)
+            {
+                List<Chargement_Olive> liFils = bindingSourceListeLotsFils.DataSource as List<Chargement_Olive>;
+                List<Chargement_Olive> liPeres = bindingSourceListeLotParent.DataSource as List<Chargement_Olive>;
+                foreach (Chargement_Olive fils in liFils.Where(l => l.estChoisie == true))
+                {
+                    Chargement_Olive pere = liPeres.FirstOrDefault(p => p.Emplacement_lot_olive == fils.Emplacement_lot_olive);
+                    if (pere != null)
+                        pere.Poids_olive_traitee = pere.Poids_olive_traitee - fils.Poids_net;
+                    fils.estChoisie = false;
+                }
+            }
+
             this.Close();
         }
 
@@ -259,16 +272,15 @@ namespace UniteTransformation
             {
                 if ((bool)e.Value)
                 {
-                    // The current item of the child binding source is taken as the row that
-                    // changed.
-                    Chargement_Olive filsCourant = bindingSourceListeLotsFils.Current as Chargement_Olive;
+                    // The child load is taken from the row whose check box changed.
+                    Chargement_Olive filsCourant = e.Row.DataBoundItem as Chargement_Olive;
                     List<Chargement_Olive> liLotPere = bindingSourceListeLotParent.DataSource as List<Chargement_Olive>;
                     Chargement_Olive coLotPere = liLotPere.Where(p => p.Emplacement_lot_olive == filsCourant.Emplacement_lot_olive).First();
                     coLotPere.Poids_olive_traitee = coLotPere.Poids_olive_traitee + filsCourant.Poids_net;
                 }
                 else
                 {
-                    Chargement_Olive filsCourant = bindingSourceListeLotsFils.Current as Chargement_Olive;
+                    Chargement_Olive filsCourant = e.Row.DataBoundItem as Chargement_Olive;
                     List<Chargement_Olive> liLotPere = bindingSourceListeLotParent.DataSource as List<Chargement_Olive>;
                     Chargement_Olive coLotPere = liLotPere.Where(p => p.Emplacement_lot_olive == filsCourant.Emplacement_lot_olive).First();
                     coLotPere.Poids_olive_traitee = coLotPere.Poids_olive_traitee - filsCourant.Poids_net;
