@@ -23,6 +23,7 @@ namespace DonneesTechniques
             // rather than reusing the one the viewer last rendered.
             if (rapportCourant != null)
                 rapportCourant.Dispose();
+            rapportCourant = null;
 
             // The item text is matched exactly, case and accents included, so renaming an entry in
             // listBoxCouts means changing its case label here too. One label, the fiche d'ordre
