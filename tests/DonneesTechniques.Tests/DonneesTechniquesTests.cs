@@ -64,6 +64,10 @@ public class DonneesTechniquesTests
             DataRow ligne = Lignes(form).Rows.Cast<DataRow>().Single(r => (int)r["Id_tache_agricole"] == ta.Id_tache_agricole);
             Assert.Equal(120.0, ligne["Cout_main_oeuvre_TJ"]);
             Assert.Contains(((IEnumerable)rapport.ReportParameters["listeNumeroTA"].AvailableValues.DataSource).Cast<Tache_agricole>(), t => t.Id_tache_agricole == ta.Id_tache_agricole);
+            // The picker most often holds a time of day: the day's tasks are offered all the same.
+            Session.Field<DateTimePicker>(form, "dateTimePickerRapportPresenceDeb").Value = jour.AddHours(10);
+            Clic(form, "buttonAppliquerFiltreJourneeParametre");
+            Assert.Contains(((IEnumerable)rapport.ReportParameters["listeNumeroTA"].AvailableValues.DataSource).Cast<Tache_agricole>(), t => t.Id_tache_agricole == ta.Id_tache_agricole);
         }
     }
 
