@@ -107,6 +107,8 @@ public class StockTests
             Entree(c, "buttonElementRenseignerEcartProd", 150, 0);
             Gc.Relire();
             Assert.Equal(150, p.Quantit_stocke_produit);
+            // A waste and a correction keep the average price of what stays in stock.
+            Assert.Equal(3, p.Prix_unitaire_entree_pmp);
             var entrees = U.dbContext.Ligne_entree_stock_productions.Where(e => e.Id_ligne_stock_production == p.Id_ligne_stock_production).ToList();
             Assert.Equal(new double?[] { 100, 100, 10, 40 }, entrees.OrderBy(e => e.Id_ligne_entree_stock_production).Select(e => e.Qte_ligne_entree_stock_production));
             Assert.Single(entrees, e => e.Tag_dechet == true);
