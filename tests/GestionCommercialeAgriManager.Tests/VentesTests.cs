@@ -68,6 +68,7 @@ public class VentesTests
             var grille = Session.Field<RadGridView>(liste, "gridViewListeBL");
             grille.CurrentRow = grille.Rows.Single(r => ((BonLivraisonProduction)r.DataBoundItem).Id_bon_livraison == note.Id_bon_livraison);
             Assert.Equal(1, Lignes(() => Gc.Clic(c, "radButtonExporterBL")));
+            Enfant(grille);
             Assert.Equal(1, Lignes(() => Gc.Clic(c, "buttonElementBonSortie")));
             Assert.Equal("Impossible de supprimer un BL Validé !", Assert.Single(Session.Messages(() => Gc.Clic(c, "radButtonSupprimerOngletBL"))));
             Assert.NotEqual(0, Lignes(() => Session.Field<RadButton>(liste, "buttonRapportBonsLivraison").PerformClick()));
@@ -116,6 +117,14 @@ public class VentesTests
 
     internal static void Choisir<T>(RadGridView grille, Func<T, bool> test) => grille.CurrentRow = grille.Rows.First(r => r.DataBoundItem is T x && test(x));
 
+    /// <summary>Picks, as a user clicks it, the one child row shown under the current row.</summary>
+    static void Enfant(RadGridView grille)
+    {
+        var enfants = grille.MasterTemplate.Templates[0];
+        Session.Field<DataGridView>(enfants, "table").Focus();
+        grille.CurrentRow = enfants.Rows.Single();
+    }
+
     [Fact]
     public void Invoice_from_a_note_with_taxes_and_stamp_then_credit_note_payment_print_and_deletion()
     {
@@ -124,6 +133,8 @@ public class VentesTests
         note.LigneBonLivraisons.Add(new LigneBonLivraison { Libele_produit_lbl = "Huile", Quantite_produit_lbl = 30, Unite_produit_lbl = "kg", Prix_vente_unitaire_produit_lbl = 5, Prix_vente_totale_produit_lbl = 150,
             LigneStockProduction = new LigneStockProduction { Libele_ligne_stock_prodution = "Huile", Quantit_stocke_produit = 0, Unite_produit_stocke = "kg", Culture_produit_stocke = "Olivier", Variete_produit_stocke = "Chemlali" } });
         Ajout(note);
+        var autre = NouveauClient();
+        var noteAutre = Ajout(new BonLivraisonProduction { Numero_BL = "0", Date_BL = DateTime.Today, Id_client_BL = autre.Id_client, Tag_etat_Bl = true });
         var timbre = U.dbContext.Am_configurations.Single(a => a.Nom_configuration == "droit_timbre_facture_local");
         timbre.Valeur_configuration = "0,6";
         U.dbContext.SaveChanges();
@@ -134,6 +145,10 @@ public class VentesTests
                 Gc.Clic(c, "radButtonFacturationOngletAccueil");
                 Gc.Clic(c, "radButtonCreerOngletFact");
                 var nf = Session.Field<FormNouvelleFacture>(c, "formNouvelleFacture");
+                // A note picked for another client stays off the invoice once the client is changed.
+                Session.Field<RadDropDownList>(nf, "dropDownListClient").SelectedValue = autre.Id_client;
+                Choisir<BonLivraisonProduction>(Session.Field<RadGridView>(nf, "gridViewBL"), b => b.Id_bon_livraison == noteAutre.Id_bon_livraison);
+                Session.Field<RadButton>(nf, "buttonAjouter").PerformClick();
                 Session.Field<RadDropDownList>(nf, "dropDownListClient").SelectedValue = client.Id_client;
                 Choisir<BonLivraisonProduction>(Session.Field<RadGridView>(nf, "gridViewBL"), b => b.Id_bon_livraison == note.Id_bon_livraison);
                 Session.Field<RadButton>(nf, "buttonAjouter").PerformClick();
@@ -146,6 +161,7 @@ public class VentesTests
                 Assert.Equal(new object[] { 150.6, 141.0, 6.667, 0.6, "Local", false, "Non réglée" },
                     new object[] { facture.Montant_total_facture_vp, facture.Montant_total_taxes_facture_vp, facture.Taux_taxes_facture_vp, facture.Valeur_timbre, facture.Type_marche_facture, facture.Tag_facture_avoir, facture.Etat_reglement });
                 Assert.Equal(facture.Id_facture_vp, note.Id_facture_BL);
+                Assert.Null(noteAutre.Id_facture_BL);
                 Assert.Equal(30, note.LigneBonLivraisons.Single().Quantite_recue_facture_lbl);
 
                 var liste = Session.Field<FormFacturation>(c, "formFacturation");
@@ -164,6 +180,8 @@ public class VentesTests
 
                 Choisir<FactureVenteProduction>(grille, f => f.Id_facture_vp == facture.Id_facture_vp);
                 Assert.Equal(1, Lignes(() => Gc.Clic(c, "radButtonExporterFacture")));
+                // A line of the invoice chosen in place of the invoice itself.
+                Enfant(grille);
                 Gc.Dialogue<FormReglement>(() => Gc.Clic(c, "radButtonReglementOngletFact"), f =>
                 {
                     Session.Field<RadDropDownList>(f, "radDropDownListType").SelectedIndex = 0;
