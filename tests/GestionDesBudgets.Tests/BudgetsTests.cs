@@ -43,6 +43,30 @@ public class BudgetsTests
     }
 
     [Fact]
+    public void Months_added_for_one_year_are_refused_on_save_when_the_year_is_changed_to_one_that_has_them()
+    {
+        Session.LoginAdmin("moduleGestionBudgets");
+        string code = NouveauCode();
+        using (var form = BudgetAnnuel(2027, code, 1200))
+            Session.Field<RadButton>(form, "buttonValiderAjout").PerformClick();
+        using (var form = new FormNouveauBudget())
+        {
+            form.Show();
+            Session.Field<RadRadioButton>(form, "radRadioButtonMois").IsChecked = true;
+            var annee = Session.Field<RadDropDownList>(form, "dropDownListAnnee");
+            annee.Text = "2026";
+            Session.Field<RadTextBox>(form, "textBoxCodeRubrique").Text = code;
+            Session.Field<RadTextBox>(form, "textBoxLibelleRubrique").Text = "Rubrique " + code;
+            Session.Field<RadDropDownList>(form, "dropDownListMois").Text = "3";
+            Session.Field<RadSpinEditor>(form, "spinEditorMontantPrevMois").Value = 50;
+            Assert.Empty(Session.Messages(Session.Field<RadButton>(form, "radButtonAjoutBudgMois").PerformClick));
+            annee.Text = "2027";
+            Assert.Equal("Vous avez déja défini un budget pour ce mois!", Assert.Single(Session.Messages(Session.Field<RadButton>(form, "buttonValiderAjout").PerformClick)));
+        }
+        Assert.Equal(12, U.dbContext.Budget_previsionnel_mensuels.Count(b => b.Code_rubrique_budget == code));
+    }
+
+    [Fact]
     public void Copy_of_a_year_gives_the_next_year_the_yearly_total_split_in_twelve()
     {
         Session.LoginAdmin("moduleGestionBudgets");
@@ -82,6 +106,12 @@ public class BudgetsTests
                 {
                     f.Show();
                     Session.Field<RadCheckBox>(f, "checkBoxAugmentation").Checked = augmentation;
+                    // Without a reason the dialog warns and stays open for the user to fill it in.
+                    if (!augmentation)
+                    {
+                        Assert.Equal("Il faut renseigner le motif !", Assert.Single(Session.Messages(Session.Field<RadButton>(f, "buttonValiderAjout").PerformClick)));
+                        Assert.True(f.Visible);
+                    }
                     Session.Field<RadTextBox>(f, "textBoxMotif").Text = augmentation ? "Augmentation Budget" : "Facture 12";
                     Session.Field<RadSpinEditor>(f, "spinEditorMontant").Value = 5;
                     Session.Field<RadButton>(f, "buttonValiderAjout").PerformClick();
