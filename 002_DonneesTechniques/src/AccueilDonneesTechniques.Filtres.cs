@@ -250,7 +250,6 @@ namespace DonneesTechniques
         }
         #endregion
 
-        #region Réfactoring
         private void buttonAppliquerFiltreTypesTravauxParametre_Click(object sender, EventArgs e)
         {
             // The text is trimmed so that padding in the stored type does not reach the report
@@ -346,7 +345,6 @@ namespace DonneesTechniques
             rapportCourant.ReportParameters["typeSource"].Value = this.dropDownListTypeSoureEau.Text;
             this.reportViewer1.RefreshReport();
         }
-        #endregion
 
         /// <summary>
         /// The components container is disposed only on an explicit Dispose call, not from a
