@@ -37,10 +37,10 @@ namespace GestionDesBudgets
                 ligneBudget.Motif_ligne_budget = this.textBoxMotif.Text;
                 ligneBudget.Montant_ligne_budget = (double)this.spinEditorMontant.Value;
                 ligneBudget.Justificatif_ligne_budget = this.textBoxJustificatif.Text;
-                ligneBudget.Id_budget = new int?(this.budgetCourant.Id_budget);
+                ligneBudget.Id_budget = this.budgetCourant.Id_budget;
                 // The line is always dated today; the user cannot choose the date.
-                ligneBudget.Date_ligne_budget = new DateTime?(DateTime.Today);
-                ligneBudget.Tag_augmentation_budget = new bool?(this.checkBoxAugmentation.Checked);
+                ligneBudget.Date_ligne_budget = DateTime.Today;
+                ligneBudget.Tag_augmentation_budget = this.checkBoxAugmentation.Checked;
                 if(this.checkBoxAugmentation.Checked)
                 {
                     this.budgetCourant.Montant_previsionnel = this.budgetCourant.Montant_previsionnel + ligneBudget.Montant_ligne_budget;
