@@ -27,7 +27,6 @@ namespace GestionCommercialeAgriManager
         private string libeleProd;
         private BonLivraisonProduction blModif;
         private List<LigneBonLivraison> listeLignesBL = new List<LigneBonLivraison>();
-        BonLivraisonProduction blll = null;
         List<Emballage_ligne_BL> listeEmballagesLbl = new List<Emballage_ligne_BL>();
         Am_configuration amVerifPrixVente = null;
 
@@ -36,7 +35,7 @@ namespace GestionCommercialeAgriManager
         public FormNouveauBL(BonLivraisonProduction bll)
         {
             InitializeComponent();
-            blll = blModif = bll;
+            blModif = bll;
         }
 
         public FormNouveauBL()
