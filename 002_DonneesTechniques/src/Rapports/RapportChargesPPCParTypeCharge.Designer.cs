@@ -1,6 +1,6 @@
 namespace DonneesTechniques.Rapports
 {
-    partial class Report2
+    partial class RapportChargesPPCParTypeCharge
     {
         #region Component Designer generated code
         /// <summary>
@@ -9,7 +9,7 @@ namespace DonneesTechniques.Rapports
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DonneesTechniques.Rapports.Report2));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DonneesTechniques.Rapports.RapportChargesPPCParTypeCharge));
             Telerik.Reporting.Drawing.StyleRule styleRule1 = new Telerik.Reporting.Drawing.StyleRule();
             Telerik.Reporting.Drawing.StyleRule styleRule2 = new Telerik.Reporting.Drawing.StyleRule();
             Telerik.Reporting.Drawing.StyleRule styleRule3 = new Telerik.Reporting.Drawing.StyleRule();
@@ -399,7 +399,7 @@ namespace DonneesTechniques.Rapports
             this.cout_charge_PPCDataTextBox.StyleName = "Data";
             this.cout_charge_PPCDataTextBox.Value = "=Fields.cout_charge_PPC";
             // 
-            // Report2
+            // RapportChargesPPCParTypeCharge
             // 
             this.DataSource = this.sqlDataSourceChargesPPC;
             this.Groups.AddRange(new Telerik.Reporting.Group[] {

@@ -1,15 +1,15 @@
 namespace DonneesTechniques.Rapports
 {
     ///<summary>
-    /// Summary description for Report2.
+    /// Summary description for RapportChargesPPCParTypeCharge.
     ///</summary>
-    public partial class Report2 : Telerik.Reporting.Report
+    public partial class RapportChargesPPCParTypeCharge : Telerik.Reporting.Report
     {
         /// <summary>
         /// Layout, data source, grouping and per-unit cost fields are all set up in
         /// InitializeComponent.
         /// </summary>
-        public Report2()
+        public RapportChargesPPCParTypeCharge()
         {
             //
             // Required for telerik Reporting designer support
