@@ -298,9 +298,7 @@ namespace GestionCommercialeAgriManager
                 num = 1;
             }
 
-            string numeroCourant = num.ToString();
-
-            return numeroCourant;
+            return num.ToString();
         }
 
         private string retournerNumeroFacture()
@@ -328,9 +326,7 @@ namespace GestionCommercialeAgriManager
                 num = 1;
             }
 
-            string numeroCourant = num.ToString();
-
-            return numeroCourant;
+            return num.ToString();
         }
 
         private string numFactureAvoir()
@@ -353,9 +349,7 @@ namespace GestionCommercialeAgriManager
                 num = 1;
             }
 
-            string numeroCourant = num.ToString();
-
-            return numeroCourant;
+            return num.ToString();
         }
 
         /// <summary>

@@ -32,8 +32,7 @@ namespace DonneesTechniques.NewReports
         {
             using (AgriManagerDbOrm.AgriManagerDbContext ctx = new AgriManagerDbOrm.AgriManagerDbContext())
             {
-                var items = ctx.ProcTachesJourEmployee(startDate, id_employee);
-                return items;
+                return ctx.ProcTachesJourEmployee(startDate, id_employee);
             }
         }
     }

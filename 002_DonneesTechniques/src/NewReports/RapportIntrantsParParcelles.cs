@@ -104,8 +104,7 @@ namespace DonneesTechniques.NewReports
         /// </summary>
         public static double nbrPieds(int id_bloc)
         {
-            var i = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ProcNbrPieds(id_bloc);
-            return i;
+            return ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ProcNbrPieds(id_bloc);
         }
 
         /// <summary>

@@ -432,8 +432,7 @@ namespace GestionAchatsAgriManager
                     if (prefixIndex != -1)
                     {
                         prefixIndex += prefix.Length;
-                        string idCRM = messageResponse.Substring(prefixIndex).Trim();
-                        return idCRM;
+                        return messageResponse.Substring(prefixIndex).Trim();
                     }
                 }
                 // This returns null when the message is empty or lacks the prefix.
