@@ -827,9 +827,8 @@ namespace GestionProduction
                         charge.FamilleCP = "Charge Interne";
                         charge.QuantiteCP = (double)spinEditorNombreHeuresTypeMO.Value * coefPourcentage;
                         charge.CoutUnitaireCP = typeMOCourant.Cout_unitaire_type_ressource;
-                        // A null Cout_unitaire_type_ressource makes the product null and the
-                        // double cast throws.
-                        charge.CoutTotalCP = Math.Round((double)(charge.QuantiteCP * typeMOCourant.Cout_unitaire_type_ressource), 3, MidpointRounding.AwayFromZero);
+                        // A null Cout_unitaire_type_ressource counts as 0.
+                        charge.CoutTotalCP = Math.Round((double)(charge.QuantiteCP * typeMOCourant.Cout_unitaire_type_ressource.GetValueOrDefault()), 3, MidpointRounding.AwayFromZero);
                         charge.TypeCP = "Type Main d'Oeuvre";
                         charge.LibeleCP = textBoxLibeleCharge.Text + " " + charge.ActeurCP;
                         charge.Id_lot_semi_plantation = lotP.Id_lot_semi_plantation;
