@@ -96,9 +96,9 @@ namespace GestionProduction
                         Lot_semi_plantation lot = listeLots.Where(l => l.Id_lot_semi_plantation == idLot).FirstOrDefault();
                         lot.Date_reelle_semi_lot_sp = dateReelle;
                         // The label keeps everything before its last '-' and gets the sowing date
-                        // appended. A label with no '-' makes the index -1 and Substring throws.
+                        // appended. A label with no '-' is kept whole.
                         int indice = lot.Libelle_lot_semi_plantation.LastIndexOf('-');
-                        string nomLot = lot.Libelle_lot_semi_plantation.Substring(0, indice);
+                        string nomLot = indice >= 0 ? lot.Libelle_lot_semi_plantation.Substring(0, indice) : lot.Libelle_lot_semi_plantation;
                         // The short date drops its '/' separators, so under a dd/MM/yyyy culture
                         // 05/03/2024 becomes 05032024.
                         nomLot = nomLot + "-" + lot.Date_reelle_semi_lot_sp.Value.ToShortDateString().Replace("/", "");
