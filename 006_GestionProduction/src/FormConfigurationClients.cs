@@ -267,7 +267,7 @@ namespace GestionProduction
 
             // A missing or duplicate accounting code is reported by a message box and returns at
             // once. Error icons already set above for code, name or VAT code stay displayed.
-            if (String.IsNullOrEmpty(textBoxCodeCompt.Text))
+            if (String.IsNullOrEmpty(textBoxCodeCompt.Text.Trim()))
             {
                 MessageBox.Show("Code comptable vide !!!");
                 textBoxCodeCompt.Focus();
