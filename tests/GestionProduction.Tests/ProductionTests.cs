@@ -241,6 +241,8 @@ public class ProductionTests
         Assert.Equal(90, U.dbContext.Ligne_stocks.Single(l => l.Id_ligne_stock == stock.Id_ligne_stock).Qte_intrant.Value, 6);
         Assert.Equal(2, U.dbContext.Mouvement_stocks.Count(m => m.Id_intrant == intrant.Id_intrant && m.Type_mouvement_stock == "SC-PEPINIERE"));
         Assert.Equal(2, U.dbContext.Ligne_sortie_stocks.Count(l => l.Id_intrant == intrant.Id_intrant));
+        // Each lot's stock issue slip gets its own number.
+        Assert.Equal(2, U.dbContext.Mouvement_stocks.Where(m => m.Id_intrant == intrant.Id_intrant).ToList().Select(m => m.Motif_mouvement_stock).Distinct().Count());
     }
 
     [Fact]
