@@ -236,6 +236,11 @@ public class GestionImmobilisationsTests
         Assert.Equal(cout, charge.Prix_total_ttc_charge_materiel);
         Assert.Contains(U.dbContext.GetAll<Notification>().Where(n => n.Id_entite_notification == engin.Id_engin_outil).ToList(), n => n.Description_notification.Contains("Tracteur " + Tag));
 
+        // Saved once more, the validated intervention writes no second charge.
+        form = Ouvrir(intervention);
+        Click(form, "buttonEnregistrerClient_Click");
+        Assert.Single(U.dbContext.GetAll<Charge_materiel>().Where(c => c.Id_intervention_engin == intervention.Id_intervention_Engin).ToList());
+
         // Machine cost report and the charge's receipt.
         var rapport = new FormRapportsImmobilisation("", engin.Id_engin_outil, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
         rapport.Show();
