@@ -155,8 +155,19 @@ namespace GestionProduction.Onglets
                         afficherPrev();
                     }
                     break;
-                // The nursery cost tab has no case here, so when it is on top nothing is activated
-                // or selected.
+                case "ongletChargePepiniere":
+                    // The same fallback for the nursery cost list.
+                    try
+                    {
+                        this.formChargePepiniere.Activate();
+                        pileDesOnglets.Peek().IsSelected = true;
+                    }
+                    catch
+                    {
+                        this.pileDesOnglets.Pop();
+                        afficherPrev();
+                    }
+                    break;
                 default:
                     break;
             }
