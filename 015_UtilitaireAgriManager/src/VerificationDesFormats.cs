@@ -10,55 +10,55 @@ namespace UtilitaireAgriManager
         }
         public static bool IsInteger(string strNumber)
         {
-            Regex objNotIntPattern = new Regex("^([0-9]+)$");
-            return objNotIntPattern.IsMatch(strNumber);
+            Regex objIntPattern = new Regex("^([0-9]+)$");
+            return objIntPattern.IsMatch(strNumber);
         }
         public static bool IsNumber(string strNumber)
         {
-            Regex objNotNumberPattern = new Regex("^(([0-9]+[,]?[0-9]{1,3})|([0-9]+))$");
-            return objNotNumberPattern.IsMatch(strNumber);
+            Regex objNumberPattern = new Regex("^(([0-9]+[,]?[0-9]{1,3})|([0-9]+))$");
+            return objNumberPattern.IsMatch(strNumber);
         }
-        public static bool IsNotEmpty(string strNumber)
+        public static bool IsNotEmpty(string str)
         {
-            return strNumber != "";
+            return str != "";
         }
-        public static bool IsUnite(string strNumber)
+        public static bool IsUnite(string unite)
         {
-            return (strNumber == "Kg" || strNumber == "Litre");
+            return (unite == "Kg" || unite == "Litre");
         }
-        public static bool IsSexe(string strNumber)
+        public static bool IsSexe(string sexe)
         {
-            return (strNumber == "Homme" || strNumber == "Femme");
+            return (sexe == "Homme" || sexe == "Femme");
         }
-        public static bool IsEmail(string strNumber)
+        public static bool IsEmail(string email)
         {
             // Patten : abc@domaine.com , abd@domaine.abc.com
             Regex objEmailPattern = new Regex("^[a-zA-Z0-9._-]+@[a-zA-Z0-9.-]{2,}[.][a-zA-Z]{2,4}$");
-            return objEmailPattern.IsMatch(strNumber);
+            return objEmailPattern.IsMatch(email);
         }
-        public static string verifierTypePhrase(string strNumber)
+        public static string verifierTypePhrase(string phrase)
         {
             // pattern
             Regex retourPattern = new Regex("^[R][0-9]{2}$");
             Regex retourPatternTous = new Regex("^([R][0-9]{2})([/][0-9]{2})+$");
             Regex sortiePattern = new Regex("^[S][0-9]{2}$");
             Regex sortiePatternTous = new Regex("^([S][0-9]{2})([/][0-9]{2})+$");
-            if (retourPattern.IsMatch(strNumber))
+            if (retourPattern.IsMatch(phrase))
             {
                 return "R";
 
             }
-            else if (retourPatternTous.IsMatch(strNumber))
+            else if (retourPatternTous.IsMatch(phrase))
             {
                 return "RR";
 
             }
-            else if (sortiePattern.IsMatch(strNumber))
+            else if (sortiePattern.IsMatch(phrase))
             {
                 return "S";
 
             }
-            else if (sortiePatternTous.IsMatch(strNumber))
+            else if (sortiePatternTous.IsMatch(phrase))
             {
                 return "SS";
 
