@@ -563,7 +563,7 @@ namespace GestionProduction
                 }
                 catch { }
                 double coutTotalEngin = 0;
-                coutTotalEngin = (double)(coutEngin * (double)spinEditorNombreHeuresEngin.Value);
+                coutTotalEngin = coutEngin * (double)spinEditorNombreHeuresEngin.Value;
                 labelCoutTotalCharge.Text = coutTotalEngin.ToString();
                 textBoxActeur.Text = "Engin_Autonome_" + enginCourant.Designation_engin_outil.Trim();
                 spinEditorCoutUnitaireCharge.Value = (decimal)coutEngin;
@@ -724,7 +724,7 @@ namespace GestionProduction
                      ligneFomo.Cout_unitaire = employeCourrant.Cout_horaire;
                 ligneFomo.Id_employe = employeCourrant.Id_employe;
                 ligneFomo.Nom_employe_fo_main_oeuvre_TJA = employeCourrant.Nom_employe;
-                ligneFomo.Rdt_employe_fo_main_oeuvre_TJA = (double)1;
+                ligneFomo.Rdt_employe_fo_main_oeuvre_TJA = 1;
                 Type_ressource typeLigne = typeRessourceCourant ?? ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources.Where(t => t.Id_type_ressorce == employeCourrant.Id_type_ressorce).FirstOrDefault();
                 if (typeLigne != null)
                 {
@@ -1157,7 +1157,7 @@ namespace GestionProduction
             panelAjoutIntrantFOI.Visible = display;
             if (display)
             {
-                spinEditorQteIntrant.Value = (decimal)1;
+                spinEditorQteIntrant.Value = 1;
                 buttonMenuAjoutIntrantFOI.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
                 buttonMenuSupprimerIntrantFOI.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
                 buttonMenuValiderAjoutIntrantFOI.Visibility = Telerik.WinControls.ElementVisibility.Visible;

@@ -29,7 +29,7 @@ namespace GestionProduction
                             // picker cannot go before the sowing date, so the computed cycle is
                             // never negative.
                             dateTimePickerFinCyclePep.MinDate = (DateTime)lotCourant.Date_reelle_semi_lot_sp;
-                            dateTimePickerFinCyclePep.Value = (DateTime)(lotCourant.Date_reelle_semi_lot_sp.Value.AddDays(1));
+                            dateTimePickerFinCyclePep.Value = lotCourant.Date_reelle_semi_lot_sp.Value.AddDays(1);
                             activerModeEditionLot("FinCyclePepiniere");
 
                             //On s'assure que le bindingsource ne dépasse pas sa position
@@ -399,17 +399,17 @@ namespace GestionProduction
                 errorProvider.SetError(dropDownListVariete, "Variété vide !!!");
                 verif = false;
             }
-            if (spinEditorCyclePep.Value == (decimal)0)
+            if (spinEditorCyclePep.Value == 0)
             {
                 errorProvider.SetError(spinEditorCyclePep, "Cycle pépinière égale à 0 !!!");
                 verif = false;
             }
-            if (spinEditorCyclePleinChamps.Value == (decimal)0)
+            if (spinEditorCyclePleinChamps.Value == 0)
             {
                 errorProvider.SetError(spinEditorCyclePleinChamps, "Cycle plein champs égale à 0 !!!");
                 verif = false;
             }
-            if (spinEditorNbrGraines.Value == (decimal)0)
+            if (spinEditorNbrGraines.Value == 0)
             {
                 errorProvider.SetError(spinEditorNbrGraines, "Nombre de graine égale à 0 !!!");
                 verif = false;
