@@ -552,7 +552,7 @@ namespace GestionImmobilisationsAgriManager.Interventions
                 labelUnite.Text = labelUnite1.Text  = pieceCourant.Unite_intrant;
                 // The quantity is reset whenever another item is picked, so an old quantity is
                 // never applied to a different piece.
-                this.spinEditorQteUtilisees.Value = (decimal)0;
+                this.spinEditorQteUtilisees.Value = 0;
             }
             
         }
