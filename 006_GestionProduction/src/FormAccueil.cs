@@ -33,12 +33,12 @@ namespace GestionProduction
             // changed elsewhere after the form opens do not show until it is created again.
             listeLotsSemisPrevus = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Lot_semi_plantations.ToList<Lot_semi_plantation>();
             DateTime now = DateTime.Now;
-            DateTime endDate = new DateTime(now.Year, 1, 1);
+            DateTime start = new DateTime(now.Year, 1, 1);
             // With the previous line this spans 1 January to 31 December of the current year, so
             // only this year's weeks can be chosen.
-            DateTime start = new DateTime(now.Year, 12, 0x1f);
+            DateTime end = new DateTime(now.Year, 12, 31);
             DayOfWeek firstDayOfTheWeek = DayOfWeek.Monday;
-            List<Week> weeksInt = Week.GetAllWeeks(endDate, start, CalendarWeekRule.FirstFullWeek, firstDayOfTheWeek, calendar);
+            List<Week> weeksInt = Week.GetAllWeeks(start, end, CalendarWeekRule.FirstFullWeek, firstDayOfTheWeek, calendar);
             this.bindingSourceSemaines.DataSource = weeksInt;
             // The binding source must be filled before this assignment so the value can be
             // matched. Choosing a value moves the binding source's Current, which loads the
