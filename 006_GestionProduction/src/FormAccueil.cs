@@ -95,21 +95,21 @@ namespace GestionProduction
 
         private void buttonAlertes_Click(object sender, EventArgs e)
         {
-            List<Lot_semi_plantation> list1 = (from lsp in listeLotsSemisPrevus
-                                               where (lsp.Statut_lot_sp == "Planifié")
-                                               && (lsp.Date_semi_lot_sp > DateTime.Now)
-                                               select lsp).ToList<Lot_semi_plantation>();
+            List<Lot_semi_plantation> lotsSemisAVenir = (from lsp in listeLotsSemisPrevus
+                                                         where (lsp.Statut_lot_sp == "Planifié")
+                                                         && (lsp.Date_semi_lot_sp > DateTime.Now)
+                                                         select lsp).ToList<Lot_semi_plantation>();
 
-            List<Lot_semi_plantation> list2 = (from lsp in listeLotsSemisPrevus
-                                               where ((lsp.Statut_lot_sp == "Cycle pépinère")
-                                               || (lsp.Statut_lot_sp == "Prêt pour plantation"))
-                                               && (lsp.Date_prev_plantation_lot_sp > DateTime.Now)
-                                               select lsp).ToList<Lot_semi_plantation>();
+            List<Lot_semi_plantation> lotsPlantationsAVenir = (from lsp in listeLotsSemisPrevus
+                                                               where ((lsp.Statut_lot_sp == "Cycle pépinère")
+                                                               || (lsp.Statut_lot_sp == "Prêt pour plantation"))
+                                                               && (lsp.Date_prev_plantation_lot_sp > DateTime.Now)
+                                                               select lsp).ToList<Lot_semi_plantation>();
 
-            List<Lot_semi_plantation> list3 = (from lsp in listeLotsSemisPrevus
-                                               where (lsp.Statut_lot_sp == "Cycle plein champs")
-                                               && (lsp.Date_semi_lot_sp > DateTime.Now)
-                                               select lsp).ToList<Lot_semi_plantation>();
+            List<Lot_semi_plantation> lotsPleinChampsAVenir = (from lsp in listeLotsSemisPrevus
+                                                               where (lsp.Statut_lot_sp == "Cycle plein champs")
+                                                               && (lsp.Date_semi_lot_sp > DateTime.Now)
+                                                               select lsp).ToList<Lot_semi_plantation>();
         }
 
         private void chargerLotsSpSemisPrev()
