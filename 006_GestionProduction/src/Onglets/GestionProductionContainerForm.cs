@@ -186,13 +186,13 @@ namespace GestionProduction.Onglets
         {
             // The string argument selects the report variant, "Prog" or "Plan". The report dialog
             // is modal.
-            FormRapportProgSemisPlantation frmrapportlivraison = new FormRapportProgSemisPlantation("Prog");
-            frmrapportlivraison.ShowDialog();
+            FormRapportProgSemisPlantation formRapport = new FormRapportProgSemisPlantation("Prog");
+            formRapport.ShowDialog();
         }
         private void ButtonElementImprimerPlanSemisPlantationOngletPSP_Click(object sender, EventArgs e)
         {
-            FormRapportProgSemisPlantation frmrapportlivraison = new FormRapportProgSemisPlantation("Plan");
-            frmrapportlivraison.ShowDialog();
+            FormRapportProgSemisPlantation formRapport = new FormRapportProgSemisPlantation("Plan");
+            formRapport.ShowDialog();
         }
         /// <summary>
         /// Clean up any resources being used.
