@@ -1547,12 +1547,12 @@ namespace GestionImmobilisationsAgriManager.Materiels_Outils
         //afficher le formulaire de gestion des fournisseurs
         private void afficherFormFournisseur()
         {
-            FormConfigurationFournisseur frmEngrais = new FormConfigurationFournisseur();
+            FormConfigurationFournisseur formChoixFournisseur = new FormConfigurationFournisseur();
             // When the supplier dialog reloads its list, this list reloads too. When it picks a
             // supplier, that supplier is preselected in the charge form.
-            frmEngrais.clickChoisir += new FormConfigurationFournisseur.choisirFournisseur(formChoixFournisseur_clickChoisir);
-            frmEngrais.recharger += new FormConfigurationFournisseur.rechargerFournisseur(formChoixFournisseur_recharger);
-            frmEngrais.ShowDialog();
+            formChoixFournisseur.clickChoisir += new FormConfigurationFournisseur.choisirFournisseur(formChoixFournisseur_clickChoisir);
+            formChoixFournisseur.recharger += new FormConfigurationFournisseur.rechargerFournisseur(formChoixFournisseur_recharger);
+            formChoixFournisseur.ShowDialog();
         }
        
         //recharger les fournisseurs 
