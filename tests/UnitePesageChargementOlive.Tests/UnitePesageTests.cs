@@ -265,6 +265,10 @@ public class UnitePesageTests
             Selectionner(form, fils);
             Session.Field<RadButtonElement>(form, "buttonElementAnnulerLotOlive").PerformClick();
             Assert.DoesNotContain(ListeAccueil(form), l => l.Id_Chargement_Olive == fils.Id_Chargement_Olive);
+            // The unfiltered view shows the cancelled lot; cancelling it again leaves the parent as it is.
+            Session.Field<RadButton>(form, "buttonNoFiltre").PerformClick();
+            Selectionner(form, fils);
+            Session.Field<RadButtonElement>(form, "buttonElementAnnulerLotOlive").PerformClick();
             form.Close();
         }
         Assert.Equal("Annulé", Relu(fils).Statu_Olive);
@@ -279,7 +283,9 @@ public class UnitePesageTests
         var caisse = Lancer("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInServices.exe") + "\" 5087");
         Thread.Sleep(1500);
         Func<JArray> tiers = () => JArray.Parse(new HttpClient().GetStringAsync("http://localhost:5087/cashBoxs/api/ThirdParty").Result);
-        Fournisseur_Olive cree = null;
+        Fournisseur_Olive cree = null, autre = new Fournisseur_Olive { Nom_fournisseur_olive = Nom("Autre"), Tag_actif = true, Tag_transporteur = false, Code_comptable_fournisseur_olive = code + "A" };
+        U.dbContext.Add(autre);
+        U.dbContext.SaveChanges();
         int choisi = -1, recharges = 0;
         try
         {
@@ -290,6 +296,11 @@ public class UnitePesageTests
                     form.clickChoisir += id => choisi = id;
                     form.recharger += () => recharges++;
                     form.Show();
+                    // A modification cancelled first leaves the next creation a creation at the cash register.
+                    var liste = Session.Field<BindingSource>(form, "bindingSourceListeFournisseur");
+                    liste.Position = ((List<Fournisseur_Olive>)liste.DataSource).FindIndex(x => x.Id_fournisseur_olive == autre.Id_fournisseur_olive);
+                    Session.Field<RadMenuItem>(form, "buttonModifier").PerformClick();
+                    Session.Field<RadMenuItem>(form, "buttonFermer").PerformClick();
                     Session.Field<RadMenuItem>(form, "buttonCreer").PerformClick();
                     Session.Field<RadTextBox>(form, "textBoxNomFournisseur").Text = nom;
                     Session.Field<RadTextBox>(form, "textBoxCodeCompt").Text = code;
