@@ -507,8 +507,7 @@ namespace UnitePesageChargementOlive
 			picQrCode.Image = graphic;
 			picQrCode.SizeMode = PictureBoxSizeMode.CenterImage;
 			txtEnterQrCodeLinkTextBox.Text = value;
-			int result = 1;
-			result = Convert.ToInt32(lotOliveCourant.Num_Chargement);
+			int numeroFichier = Convert.ToInt32(lotOliveCourant.Num_Chargement);
 			if (picQrCode.Image == null)
 			{
 				MessageBox.Show("QR Code non géneré.", "Error");
@@ -516,22 +515,22 @@ namespace UnitePesageChargementOlive
 			}
 			// Images go to a "QrCodeImages" folder under the user's Personal (Documents) folder.
 			// CreateDirectory does nothing when the folder already exists.
-			string text = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "QrCodeImages");
-			Directory.CreateDirectory(text);
+			string dossier = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "QrCodeImages");
+			Directory.CreateDirectory(dossier);
 			// The file name starts at the lot number and counts up until a free name is found, so
 			// earlier images are never overwritten. For example, lot 42 with 42.png and 43.png
 			// already saved is written as 44.png.
-			string text2;
+			string fichier;
 			do
 			{
-				text2 = Path.Combine(text, $"{result++}.png");
+				fichier = Path.Combine(dossier, $"{numeroFichier++}.png");
 			}
-			while (File.Exists(text2));
+			while (File.Exists(fichier));
 			// The image is saved through a copy, and the copy is disposed after saving, so the
 			// bitmap held by picQrCode stays in use.
 			using (Bitmap bitmap = new Bitmap(picQrCode.Image))
 			{
-				bitmap.Save(text2, ImageFormat.Png);
+				bitmap.Save(fichier, ImageFormat.Png);
 			}
 		}
 
@@ -545,24 +544,23 @@ namespace UnitePesageChargementOlive
 			picQrCode.Image = graphic;
 			picQrCode.SizeMode = PictureBoxSizeMode.CenterImage;
 			txtEnterQrCodeLinkTextBox.Text = value;
-			int result = 1;
-			result = Convert.ToInt32(lotOliveCourant.Num_Chargement);
+			int numeroFichier = Convert.ToInt32(lotOliveCourant.Num_Chargement);
 			if (picQrCode.Image == null)
 			{
 				MessageBox.Show("QR Code non géneré.", "Error");
 				return;
 			}
-			string text = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "QrCodeImages");
-			Directory.CreateDirectory(text);
-			string text2;
+			string dossier = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "QrCodeImages");
+			Directory.CreateDirectory(dossier);
+			string fichier;
 			do
 			{
-				text2 = Path.Combine(text, $"{result++}.png");
+				fichier = Path.Combine(dossier, $"{numeroFichier++}.png");
 			}
-			while (File.Exists(text2));
+			while (File.Exists(fichier));
 			using (Bitmap bitmap = new Bitmap(picQrCode.Image))
 			{
-				bitmap.Save(text2, ImageFormat.Png);
+				bitmap.Save(fichier, ImageFormat.Png);
 			}
 		}
 
