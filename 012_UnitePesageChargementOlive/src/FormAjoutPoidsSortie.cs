@@ -448,10 +448,10 @@ namespace UnitePesageChargementOlive
         /// </summary>
         private void SetText(String text)
         {
-            string bb = text.Remove(0, 6);
-            string acc = bb.Remove(bb.Length - 1, 1); //--> remove the last character String
-            rtbIncoming.Text += acc;
-            spinEditorPoidsSortieLotOlive.Value = (decimal)int.Parse(acc);
+            string sansEntete = text.Remove(0, 6);
+            string poids = sansEntete.Remove(sansEntete.Length - 1, 1); //--> remove the last character String
+            rtbIncoming.Text += poids;
+            spinEditorPoidsSortieLotOlive.Value = int.Parse(poids);
         }
         /// <summary>
         /// Returns the text between the first FirstString and the first LastString. For example,
