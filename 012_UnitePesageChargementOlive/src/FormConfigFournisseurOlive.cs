@@ -295,20 +295,20 @@ namespace UnitePesageChargementOlive
         /// </summary>
         public string obtenirNouveauNumeroFournisseur()
         {
-            double numeroagentNumber;
+            double numeroFournisseur;
             try
             {
-                Fournisseur_Olive agent = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseur_Olives.Last<Fournisseur_Olive>();
-                String numeroAgent = agent.Code_comptable_fournisseur_olive;
+                Fournisseur_Olive dernierFournisseur = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseur_Olives.Last<Fournisseur_Olive>();
+                String codeComptable = dernierFournisseur.Code_comptable_fournisseur_olive;
                 // Double.Parse uses the current culture. A code holding letters or separators
                 // throws, which leads to the fallback.
-                numeroagentNumber = Double.Parse(numeroAgent) + 1;
+                numeroFournisseur = Double.Parse(codeComptable) + 1;
             }
             catch (Exception ex)
             {
-                numeroagentNumber = 1;
+                numeroFournisseur = 1;
             }
-            return numeroagentNumber.ToString();
+            return numeroFournisseur.ToString();
         }
 
         private void modifierFournisseur()
@@ -356,8 +356,7 @@ namespace UnitePesageChargementOlive
             else
                 fournisseurEdition.Tag_transporteur = true;
 
-            List<Olive_fournisseur> olives = new List<Olive_fournisseur>();
-            olives = (List<Olive_fournisseur>)radGridViewOlivesFournisseur.DataSource;
+            List<Olive_fournisseur> olives = (List<Olive_fournisseur>)radGridViewOlivesFournisseur.DataSource;
             // For an existing supplier, all stored variety rows are deleted first, so the grid
             // content replaces the set instead of being appended to it. A new supplier has Id 0
             // and has nothing to delete.
@@ -436,11 +435,11 @@ namespace UnitePesageChargementOlive
         /// </summary>
         private bool VerifierChamps()
         {
-            bool b = true;
+            bool valide = true;
             if (!VerificationDesFormats.IsNotEmpty(textBoxNomFournisseur.Text))
             {
                 errorProvider1.SetError(textBoxNomFournisseur, " champ vide ");
-                b = false;
+                valide = false;
             }
 
         
@@ -459,7 +458,7 @@ namespace UnitePesageChargementOlive
 
 
 
-            return b;
+            return valide;
         }
 
         #endregion
