@@ -131,7 +131,7 @@ namespace UnitePesageChargementOlive
             // The configuration row "modif_huilerie_CHO" set to "oui" shows the price/location
             // panel and enables the parent-lot step on save. A missing row means off.
             amModifHuilerie = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Am_configurations.Where(am => am.Nom_configuration.Trim() == "modif_huilerie_CHO").FirstOrDefault();
-            List<string> tt = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager
+            List<string> emplacements = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager
                             .dbContext.Chargement_Olives
                             .Where(p => p.Emplacement_lot_olive != null && p.Emplacement_lot_olive != "")
                             .Select(p => p.Emplacement_lot_olive).Distinct().ToList();
