@@ -243,10 +243,10 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                                 {
                                     if (_FIrrig.Statu == "Validée")
                                     {
-                                        // The source must be active. An inactive or unknown source
-                                        // gives null, the next lines throw, and the parcel record
-                                        // is skipped.
-                                        var sourceIrrigation = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations.Where(s => s.Tag_active == 1).Where(s => s.Id_source_irrigation == _FIrrig.Ligne_fiche_ordre_irrigations[0].Id_source_irrigation).FirstOrDefault();
+                                        // The source is looked up whether active or not. An unknown
+                                        // source gives null, the next lines throw, and the parcel
+                                        // record is skipped.
+                                        var sourceIrrigation = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations.Where(s => s.Id_source_irrigation == _FIrrig.Ligne_fiche_ordre_irrigations[0].Id_source_irrigation).FirstOrDefault();
                                         // The resource type is loaded but not used afterwards.
                                         var typeRessoure = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources.Where(t => t.Id_type_ressorce == sourceIrrigation.Id_type_ressource_irrigation).FirstOrDefault();
                                         Irrigation_TJPPC _FIrrigation = new Irrigation_TJPPC();
