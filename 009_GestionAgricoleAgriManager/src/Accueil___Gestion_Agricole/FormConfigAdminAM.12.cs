@@ -231,11 +231,11 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                                 {
                                     if (foirr.Statu == "Validée")
                                     {
-                                        // The source must be active. If it is not found, src is
-                                        // null and reading its type or cost throws, which the
-                                        // catch then reports.
+                                        // The source is looked up whether active or not. If it is
+                                        // not found, src is null and reading its type or cost
+                                        // throws, which the catch then reports.
                                         Source_irrigation src = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Source_irrigations
-                                        .Where(s => s.Tag_active == 1 && s.Id_source_irrigation == foirr.Ligne_fiche_ordre_irrigations[0].Id_source_irrigation)
+                                        .Where(s => s.Id_source_irrigation == foirr.Ligne_fiche_ordre_irrigations[0].Id_source_irrigation)
                                         .FirstOrDefault();
                                         Type_ressource tr = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources
                                             .Where(t => t.Id_type_ressorce == src.Id_type_ressource_irrigation)
