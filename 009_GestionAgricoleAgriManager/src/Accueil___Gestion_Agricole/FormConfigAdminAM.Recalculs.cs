@@ -259,11 +259,11 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             {
 
                 List<Tache_journaliere> listeTjFTS = ppta.Tache_agricole.Tache_journalieres.Where(tj => tj.Statu_tache_journaliere == "Validée").ToList();
+                ppta.Cout_traction_ppta = 0;
                 listeTjFTS.ForEach(tj =>
                 {
-                    ppta.Cout_traction_ppta = 0;
-                    // Example: a daily traction cost of 200 with a Prorata of 0.25 gives 50.
-                    ppta.Cout_traction_ppta = tj.Cout_traction_TJ * ppta.Prorata;
+                    // Example: a daily traction cost of 200 with a Prorata of 0.25 adds 50.
+                    ppta.Cout_traction_ppta = ppta.Cout_traction_ppta + tj.Cout_traction_TJ * ppta.Prorata;
                     dbContext.Add(ppta);
                 });
             });
