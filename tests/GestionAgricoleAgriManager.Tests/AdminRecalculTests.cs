@@ -86,6 +86,55 @@ public class AdminRecalculTests
         Assert.Equal(new[] { 50.0, 100.0 }, charges.Where(c => c.Type_charge_PPC == "TR-TAILLE").OrderBy(c => c.Cout_charge_PPC).Select(c => c.Cout_charge_PPC.Value));
         Assert.Equal(4, charges.Count);
     }
+
+    [Fact]
+    public void Cout_de_traction_par_parcelle_cumule_les_jours_valides()
+    {
+        var db = new AgriManagerDbContext();
+        db.Tache_agricoles.Single(t => t.Id_tache_agricole == tache.Id_tache_agricole).Tache_journalieres.Add(new Tache_journaliere { Date_tache_journaliere = e.DateTravail.AddDays(-1), Statu_tache_journaliere = "Validée", Cout_traction_TJ = 60 });
+        db.SaveChanges();
+        using (var form = new FormConfigAdminAM())
+        {
+            form.Show();
+            var campagnes = Champ<BindingSource>(form, "campagneBindingSource");
+            campagnes.Position = campagnes.IndexOf(campagnes.List.OfType<Campagne>().Single(c => c.Id_campagne == e.Campagne.Id_campagne));
+            Assert.Equal(new[] { "Operation effectuée avec succées !" }, Repondre(DialogResult.OK, () => Clic(form, "buttonRecalculerCoutsTR_PPTAs_Click")));
+        }
+        // The two days' 120 and 60 shared by each plot's prorata.
+        var ptas = new AgriManagerDbContext().Produit_parcelle_tache_agricoles.Where(p => p.Id_tache_agricole == tache.Id_tache_agricole).OrderBy(p => p.Prorata).ToList();
+        Assert.Equal(new[] { 60.0, 120.0 }, ptas.Select(p => Math.Round(p.Cout_traction_ppta.Value, 6)));
+    }
+
+    [Fact]
+    public void Recalcul_des_parts_leur_affecte_l_irrigation_de_la_fiche_validee()
+    {
+        var db = new AgriManagerDbContext();
+        var eau = new Type_ressource { Type_type_ressource = "IRRIGATION", Libele_type_ressource = "Eau " + e.Suffixe };
+        db.Add(eau);
+        db.SaveChanges();
+        var puits = new Source_irrigation { Designation_source_eau = "Puits " + e.Suffixe, Type_source_irrigation = "Puits", Debit_source_irrigation = 20, Cout_m3__source_irrigation = 0.5, Tag_active = 1, Id_type_ressource_irrigation = eau.Id_type_ressorce };
+        db.Add(puits);
+        db.SaveChanges();
+        var irrigation = new Tache_agricole { Libele_tache_agricole = "Irrigation " + e.Suffixe, Numero_tache_agricole = 2, Id_campagne_TA = e.Campagne.Id_campagne, Famille_tache_agricole = "IRRIGATION", Type_tache_agricole = "Irrigation", Statut_tache_agricole = "Validée" };
+        var jour = new Tache_journaliere { Date_tache_journaliere = e.DateTravail, Statu_tache_journaliere = "Validée" };
+        var part = new Tache_journaliere_PPC { Id_PPC = ppcs[0].Id_produit_parcelle_campagne, Prorata = 0.25, Nombre_heure_travail_TJPPC = 2 };
+        jour.Tache_journaliere_PPCs.Add(part);
+        var fiche = new Fiche_ordre_irrigation_TJA { Num_fo_irrigation_TJA = 1, Statu = "Validée" };
+        fiche.Ligne_fiche_ordre_irrigations.Add(new Ligne_fiche_ordre_irrigation { Id_source_irrigation = puits.Id_source_irrigation, Qte_eau_m3 = 80, Qte_eau_heure = 4 });
+        jour.Fiche_ordre_irrigation_TJAs.Add(fiche);
+        irrigation.Tache_journalieres.Add(jour);
+        db.Add(irrigation);
+        db.SaveChanges();
+        using (var form = new FormConfigAdminAM())
+        {
+            form.Show();
+            Repondre(DialogResult.OK, () => Clic(form, "ButtonRecalculerTRTJPPC_Click"));
+        }
+        // A quarter of the 80 m³, at 0.5 a m³.
+        var irr = new AgriManagerDbContext().Irrigation_TJPPCs.Single(i => i.Id_TJPPC == part.Id_tache_journaliere_PPC);
+        Assert.Equal(20, irr.Qte_irrigation_utilise);
+        Assert.Equal(10, irr.Cout_irrigation_TJPPC);
+    }
 }
 
 public class ChargesIndirectesTests
