@@ -135,6 +135,33 @@ public class AdminRecalculTests
         Assert.Equal(20, irr.Qte_irrigation_utilise);
         Assert.Equal(10, irr.Cout_irrigation_TJPPC);
     }
+
+    [Fact]
+    public void Recalcul_des_couts_garde_l_irrigation_d_une_source_retiree_des_listes()
+    {
+        var db = new AgriManagerDbContext();
+        var eau = new Type_ressource { Type_type_ressource = "IRRIGATION", Libele_type_ressource = "Eau " + e.Suffixe };
+        db.Add(eau);
+        db.SaveChanges();
+        // A well taken out of the lists after the day's irrigation was validated.
+        var puits = new Source_irrigation { Designation_source_eau = "Puits " + e.Suffixe, Type_source_irrigation = "Puits", Debit_source_irrigation = 20, Cout_m3__source_irrigation = 0.5, Tag_active = 0, Id_type_ressource_irrigation = eau.Id_type_ressorce };
+        db.Add(puits);
+        db.SaveChanges();
+        var jour = db.Tache_agricoles.Single(t => t.Id_tache_agricole == tache.Id_tache_agricole).Tache_journalieres.Single();
+        var fiche = new Fiche_ordre_irrigation_TJA { Num_fo_irrigation_TJA = 1, Statu = "Validée" };
+        fiche.Ligne_fiche_ordre_irrigations.Add(new Ligne_fiche_ordre_irrigation { Id_source_irrigation = puits.Id_source_irrigation, Qte_eau_m3 = 60, Qte_eau_heure = 3 });
+        jour.Fiche_ordre_irrigation_TJAs.Add(fiche);
+        jour.Tache_journaliere_PPCs.OrderBy(p => p.Prorata).First().Irrigation_TJPPCs.Add(new Irrigation_TJPPC { Id_source_irrigation = puits.Id_source_irrigation, Qte_irrigation_utilise = 20, Cout_instantane_irrigation = 0.5, Cout_irrigation_TJPPC = 10 });
+        db.SaveChanges();
+        using (var conteneur = new FormGestionAgricoleContainer())
+        {
+            conteneur.Show();
+            Assert.Equal(new[] { "ARE YOU SUUURE !!??", "Opération terminée avec succés !" }, Repondre(DialogResult.Yes, () => Clic(conteneur, "radButtonRecalculerLesCouts_Click")));
+        }
+        var charge = new AgriManagerDbContext().Charge_PPCs.Single(c => c.Id_tache_agricole_charge_PPC == tache.Id_tache_agricole && c.Type_charge_PPC == "IRRIGATION");
+        Assert.Equal(ppcs[0].Id_produit_parcelle_campagne, charge.Id_PPC);
+        Assert.Equal(10, charge.Cout_charge_PPC);
+    }
 }
 
 public class ChargesIndirectesTests
