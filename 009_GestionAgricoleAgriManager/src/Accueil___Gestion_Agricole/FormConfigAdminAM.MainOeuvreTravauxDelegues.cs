@@ -65,8 +65,6 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                         // one row per line is rebuilt, so repeated runs don't stack rows.
                         ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(cc.Main_oeuvre_TJPPCs.Where(m => m.Id_employe == lfomo.Id_employe).ToList());
 
-                        double tmp = 0;
-
                         // Hours are split by the plot share's prorata, e.g. 8 normal hours at a
                         // prorata of 0.25 give 2 hours on that plot.
                         var lfomo_ppc = new Main_oeuvre_TJPPC()
@@ -86,11 +84,10 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
                             lfomo_ppc.Nbr_heure_supp = Math.Round((double)lfomo_ppc.Nbr_heure_supp, 2, MidpointRounding.AwayFromZero);
                         lfomo_ppc.Nbr_heure_normale_main_oeuvre_TJPPC = Math.Round(lfomo_ppc.Nbr_heure_normale_main_oeuvre_TJPPC.Value, 2, MidpointRounding.AwayFromZero);
                         nbHeurTravail = (lfomo_ppc.Nbr_heure_normale_main_oeuvre_TJPPC + ((lfomo_ppc.Coeficient_heure_supp * lfomo_ppc.Nbr_heure_supp) ?? 0)).Value;
-                        tmp = nbHeurTravail;
 
                         lfomo_ppc.Cout_unitaire_heure_normale = Math.Round(lfomo.Cout_unitaire.Value, 3, MidpointRounding.AwayFromZero);
 
-                        lfomo_ppc.Cout_main_oeuvre_TJPPC = tmp * lfomo_ppc.Cout_unitaire_heure_normale;
+                        lfomo_ppc.Cout_main_oeuvre_TJPPC = nbHeurTravail * lfomo_ppc.Cout_unitaire_heure_normale;
 
                         //ajouter nouvelle ligne de main d'oeuvre au tache journaliere PPC
                         cc.Main_oeuvre_TJPPCs.Add(lfomo_ppc);
