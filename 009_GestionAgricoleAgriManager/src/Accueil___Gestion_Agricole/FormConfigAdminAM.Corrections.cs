@@ -82,7 +82,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
         {
 
             // Shares with more than one traction, whose first sheet is validated and has lines,
-            // lose all of their tractions here. The save at 82
+            // lose all of their tractions here. The save that follows
             // happens before any new rows are added, so the replacements created below are never
             // caught by this delete.
             List<Tache_journaliere_PPC> liste = System.Linq.Enumerable.ToList(ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_journaliere_PPCs.Where(tr => tr.Traction_TJPPCs.Count() > 1).Distinct());
