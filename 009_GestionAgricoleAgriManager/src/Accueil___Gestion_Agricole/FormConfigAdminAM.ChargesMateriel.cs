@@ -19,8 +19,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             // Tasks of campaign 17 define which activity numbers are targeted. The .Value in the
             // next step throws if any of these tasks has no number.
             var listeTACampagnePrecDb = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Where(ta => ta.Id_campagne_TA == 17).ToList();
-            var listeIdTA= new List<int>();
-            listeIdTA = listeTACampagnePrecDb.Select(ta => ta.Numero_tache_agricole.Value).Distinct().ToList();
+            var listeIdTA = listeTACampagnePrecDb.Select(ta => ta.Numero_tache_agricole.Value).Distinct().ToList();
             // Keeps "Sortie Sur Parcelle" rows and deletes only the other temporary records of
             // campaign "2019" whose activity is one of those tasks.
             var listeChrgPPCTemp = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Charge_PPC_Temps.Where(ct => ct.Activite_ch_PPC.Trim() != "Sortie Sur Parcelle" && ct.Campagne_ch_PPC == "2019" && listeIdTA.Contains(ct.Numero_activite_ch_PPC.Value)).ToList();
@@ -135,11 +134,10 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
         private void buttonCreationPPVides_Click(object sender, EventArgs e)
         {
-            var listParclAvecAucunPP = new List<Parcelle>();
             // Selects plots whose deletion tag is not 0 and that have no current product with tag
             // 4, including plots with no products at all. This makes a second run skip plots
             // already handled.
-            listParclAvecAucunPP = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Parcelles.Where(p => p.Tag_suppression_parcelle != 0 && p.Produit_parcelles.All(pp => pp.Tag_produit_parcelle_courant != 4)).ToList();
+            var listParclAvecAucunPP = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Parcelles.Where(p => p.Tag_suppression_parcelle != 0 && p.Produit_parcelles.All(pp => pp.Tag_produit_parcelle_courant != 4)).ToList();
             foreach (var parcelle in listParclAvecAucunPP)
             {
                 var pp = new Produit_parcelle();

@@ -258,13 +258,11 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
         private void RadButton16_Click(object sender, EventArgs e)
         {
-            List<int> listeIdsMvtEntree = new List<int>();
-            List<Entree_en_stock> listeEntreesAvecMvt = new List<Entree_en_stock>();
             // The date string is parsed using the current culture's day and month order.
-            listeIdsMvtEntree = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Mouvement_stocks.Where(m => m.Date_mouvement_stock >= DateTime.Parse("01/08/2020") && m.Date_mouvement_stock <= DateTime.Today).Select(mm=>mm.Id_mouvement.Value).ToList();
+            List<int> listeIdsMvtEntree = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Mouvement_stocks.Where(m => m.Date_mouvement_stock >= DateTime.Parse("01/08/2020") && m.Date_mouvement_stock <= DateTime.Today).Select(mm=>mm.Id_mouvement.Value).ToList();
             // This holds the receipts whose id matches no movement id in the period, despite the
             // variable's name.
-            listeEntreesAvecMvt = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Entree_en_stocks.Where(n => n.Date_livraison >= DateTime.Parse("01/08/2020") && n.Date_livraison <= DateTime.Today && !listeIdsMvtEntree.Contains(n.Id_entree_stock)).ToList();
+            List<Entree_en_stock> listeEntreesAvecMvt = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Entree_en_stocks.Where(n => n.Date_livraison >= DateTime.Parse("01/08/2020") && n.Date_livraison <= DateTime.Today && !listeIdsMvtEntree.Contains(n.Id_entree_stock)).ToList();
             System.Windows.Forms.MessageBox.Show(listeEntreesAvecMvt.Count().ToString());
             listeEntreesAvecMvt.ForEach(en => { System.Windows.Forms.MessageBox.Show(en.Numero_bon_entree.ToString()); });
         }

@@ -15,12 +15,11 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
         //Met à jour le prix des mouvements de stock sur l'année 2019
         private void RadButton8_Click(object sender, EventArgs e)
         {
-            List<Mouvement_stock> lms = new List<Mouvement_stock>();
             // This only picks up consumption movements that have no order link and no unit price,
             // so movements already linked on an earlier run are not picked up again.
             // DateTime.Parse reads the literal dates with the current culture, so the year range
             // relies on a day/month order.
-            lms = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Mouvement_stocks
+            List<Mouvement_stock> lms = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Mouvement_stocks
                 .Where(m => m.Type_mouvement_stock.Trim() == "SC-CONSOMMATIONS"
                     && m.Id_fiche_ordre_mouvement_stock == null
                     && m.Prix_unitaire_ligne_mouvement_stock == null

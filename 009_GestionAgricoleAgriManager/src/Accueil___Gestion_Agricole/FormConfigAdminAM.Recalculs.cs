@@ -17,16 +17,14 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
         private void RadButton17_Click(object sender, EventArgs e)
         {
 
-            List<int> listeIdsMvtEntree = new List<int>();
-            List<Entree_en_stock> liste_en = new List<Entree_en_stock>();
 
             // A delivery counts as already moved when its Id_entree_stock appears here as
             // Id_mouvement, which is how the loop below stores it.
-            listeIdsMvtEntree = dbContext.Mouvement_stocks.Where(m => (m.Date_mouvement_stock >= DateTime.Parse("01/08/2020") && m.Date_mouvement_stock.Value <= DateTime.Today)).Select(mm => mm.Id_mouvement.Value).ToList();
+            List<int> listeIdsMvtEntree = dbContext.Mouvement_stocks.Where(m => (m.Date_mouvement_stock >= DateTime.Parse("01/08/2020") && m.Date_mouvement_stock.Value <= DateTime.Today)).Select(mm => mm.Id_mouvement.Value).ToList();
 
             // Only deliveries in the same window with no movement carrying their id are rebuilt,
             // so a second run skips deliveries that the first one already covered.
-            liste_en = dbContext.Entree_en_stocks.Where(n => (n.Date_livraison.Value >= DateTime.Parse("01/08/2020") && n.Date_livraison.Value <= DateTime.Today && (!listeIdsMvtEntree.Contains(n.Id_entree_stock)))).ToList();
+            List<Entree_en_stock> liste_en = dbContext.Entree_en_stocks.Where(n => (n.Date_livraison.Value >= DateTime.Parse("01/08/2020") && n.Date_livraison.Value <= DateTime.Today && (!listeIdsMvtEntree.Contains(n.Id_entree_stock)))).ToList();
 
             // Every rebuilt movement is assigned to the store of the first storage cell returned.
             // No store is chosen per line.
@@ -74,10 +72,9 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
             radGridView5.Refresh();
             // les intrants actifs utilisés dans les sorties de stock et inventoriés sur la periode
 
-            List<Intrant> intrantsPrisDansInvent = new List<Intrant>();
             // Active inputs with at least one stock exit and at least one inventory line in the
             // picker range, both bounds inclusive.
-            intrantsPrisDansInvent = dbContext.Intrants.Where(ii => ii.Tag_actif == true && ((ii.Ligne_sortie_stocks.Where(ss => (ss.Sortie_de_stock.Date_sortie_stok >= dateTimePickerDb.Value & ss.Sortie_de_stock.Date_sortie_stok <= dateTimePickerDf.Value)).Count()) > 0 && (ii.Ligne_inventaires.Where(ss => (ss.Inventaire.Date_inventaire >= dateTimePickerDb.Value && ss.Inventaire.Date_inventaire <= dateTimePickerDf.Value)).Count()) > 0)).ToList();
+            List<Intrant> intrantsPrisDansInvent = dbContext.Intrants.Where(ii => ii.Tag_actif == true && ((ii.Ligne_sortie_stocks.Where(ss => (ss.Sortie_de_stock.Date_sortie_stok >= dateTimePickerDb.Value & ss.Sortie_de_stock.Date_sortie_stok <= dateTimePickerDf.Value)).Count()) > 0 && (ii.Ligne_inventaires.Where(ss => (ss.Inventaire.Date_inventaire >= dateTimePickerDb.Value && ss.Inventaire.Date_inventaire <= dateTimePickerDf.Value)).Count()) > 0)).ToList();
             List<Intrant> intrantsNonPrisDansInvent = new List<Intrant>();
             foreach (Intrant intrant in intrantsPrisDansInvent)
             {
@@ -140,10 +137,9 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
         /// <param name="e"></param>
         private void ButtonAjouterLignesFVente_Click(object sender, EventArgs e)
         {
-            List<LigneBonLivraison> liste_lit = new List<LigneBonLivraison>();
             // Delivery note lines whose note is attached to an invoice that has no lines yet.
             // Invoices already carrying lines are left alone.
-            liste_lit = dbContext.LigneBonLivraisons.Where(l => (l.BonLivraisonProduction.Id_facture_BL != null && l.BonLivraisonProduction.FactureVenteProduction.LigneFactureVPs.Count == 0)).ToList();
+            List<LigneBonLivraison> liste_lit = dbContext.LigneBonLivraisons.Where(l => (l.BonLivraisonProduction.Id_facture_BL != null && l.BonLivraisonProduction.FactureVenteProduction.LigneFactureVPs.Count == 0)).ToList();
             if (liste_lit.Count > 0)
             {
                 liste_lit.ForEach(l =>

@@ -278,9 +278,8 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
         private void buttonResetNumChargementOlive_Click(object sender, EventArgs e)
         {
-            var listeOlivesChargements = new List<Chargement_Olive>();
             // Only loadings of campaign 18 that have no number are renumbered.
-            listeOlivesChargements = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(c => c.Num_Chargement == null && c.Id_campagne == 18).ToList();
+            var listeOlivesChargements = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Chargement_Olives.Where(c => c.Num_Chargement == null && c.Id_campagne == 18).ToList();
 
             int ancientNumChargement = 504;
             int i = 1;
@@ -299,10 +298,9 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
         private void radButton19_Click(object sender, EventArgs e)
         {
-            List<Tache_agricole> ta_s = new List<Tache_agricole>();
             
             // Only tasks of campaign 19 with no end date are filled in.
-            ta_s = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Where(ta => ta.Date_fin_tache_agricole==null && ta.Id_campagne_TA==19).ToList();
+            List<Tache_agricole> ta_s = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.Where(ta => ta.Date_fin_tache_agricole==null && ta.Id_campagne_TA==19).ToList();
 
              ta_s.ForEach(ta =>
             {

@@ -238,32 +238,28 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
         private void RadButton4_Click(object sender, EventArgs e)
         {
-            List<int> listeIds = new List<int>();
             // The date strings are parsed with the current culture, so they read as day/month only
             // under a culture that uses that order.
-            listeIds = (from f in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_intrants
+            List<int> listeIds = (from f in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fiche_ordre_intrants
                         where (f.Tache_journaliere.Date_tache_journaliere.Value >= DateTime.Parse("01/01/2019") && f.Tache_journaliere.Date_tache_journaliere.Value <= DateTime.Parse("31/12/2019"))
                         select f.Id_fiche_ordre_intrant_TJA).Distinct().ToList();
 
-            List<Mouvement_stock> mvtPriv = new List<Mouvement_stock>();
-            List<Sortie_de_stock> sStock = new List<Sortie_de_stock>();
 
             // This gathers the 2019 movements and exit slips whose order sheet does not belong to
             // any 2019 daily task; the lists are only built, never saved.
-            mvtPriv = (from m in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Mouvement_stocks
+            List<Mouvement_stock> mvtPriv = (from m in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Mouvement_stocks
                        where (m.Id_fiche_ordre_mouvement_stock != null && m.Date_mouvement_stock >= DateTime.Parse("01/01/2019") && m.Date_mouvement_stock <= DateTime.Parse("31/12/2019") &&
                              !listeIds.Contains(m.Id_fiche_ordre_mouvement_stock.Value))
                        select m).ToList();
 
-            sStock = (from s in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Sortie_de_stocks
+            List<Sortie_de_stock> sStock = (from s in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Sortie_de_stocks
                       where (s.Date_sortie_stok >= DateTime.Parse("01/01/2019") && s.Date_sortie_stok <= DateTime.Parse("31/12/2019") && !listeIds.Contains(s.Id_fiche_ordre_sortie_stock.Value))
                       select s).ToList();
         }
 
         private void RadButton5_Click(object sender, EventArgs e)
         {
-            List<Lot_semi_plantation> lstLSP = new List<Lot_semi_plantation>();
-            lstLSP = (from l in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Lot_semi_plantations select l).ToList();
+            List<Lot_semi_plantation> lstLSP = (from l in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Lot_semi_plantations select l).ToList();
 
             foreach (Lot_semi_plantation lsp in lstLSP)
             {
@@ -277,8 +273,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
         private void RadButton6_Click(object sender, EventArgs e)
         {
-            List<Ligne_sortie_stock> lstLign = new List<Ligne_sortie_stock>();
-            lstLign = (from l in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_sortie_stocks
+            List<Ligne_sortie_stock> lstLign = (from l in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_sortie_stocks
                        where (l.Sortie_de_stock.Id_fiche_ordre_sortie_stock != null)
                        select l).ToList();
 
@@ -303,8 +298,7 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
 
         private void RadButton7_Click(object sender, EventArgs e)
         {
-            List<Mouvement_stock> lstMvt = new List<Mouvement_stock>();
-            lstMvt = (from l in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Mouvement_stocks
+            List<Mouvement_stock> lstMvt = (from l in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Mouvement_stocks
                        where (l.Id_fiche_ordre_mouvement_stock != null)
                        select l).ToList();
             lstMvt.ForEach(delegate (Mouvement_stock l)
