@@ -91,7 +91,7 @@ namespace GestionAgricoleAgriManager
                                            var idTypeRessMo = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources
                                                 .Where(
                                                     t =>
-                                                    (int?) t.Id_type_ressorce == q1.id_TypeRessMo)
+                                                    t.Id_type_ressorce == q1.id_TypeRessMo)
                                                 .FirstOrDefault();
                                            Charge_PPC chargeppcMO = new Charge_PPC
                                                {
@@ -235,7 +235,7 @@ namespace GestionAgricoleAgriManager
                                    var idTypeRess = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources
                                          .Where(
                                              t =>
-                                             (int?)t.Id_type_ressorce == src.Id_type_ressource_irrigation)
+                                             t.Id_type_ressorce == src.Id_type_ressource_irrigation)
                                          .FirstOrDefault();
 
                                    Charge_PPC chargeppcIrr = new Charge_PPC
@@ -553,7 +553,7 @@ namespace GestionAgricoleAgriManager
                                            var idTypeRessMo = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources
                                                 .Where(
                                                     t =>
-                                                    (int?)t.Id_type_ressorce == ema.id_TypeRessMo)
+                                                    t.Id_type_ressorce == ema.id_TypeRessMo)
                                                 .FirstOrDefault();
                                            Charge_investissement_produit_parcelle chargeinvestpptMO = new Charge_investissement_produit_parcelle
                                                {
@@ -688,7 +688,7 @@ namespace GestionAgricoleAgriManager
                                    var idTypeRess = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Type_ressources
                                          .Where(
                                              t =>
-                                             (int?)t.Id_type_ressorce == src.Id_type_ressource_irrigation)
+                                             t.Id_type_ressorce == src.Id_type_ressource_irrigation)
                                          .FirstOrDefault();
                                    // The unit cost of the water comes from the source's price per
                                    // m3.
@@ -871,8 +871,7 @@ namespace GestionAgricoleAgriManager
        }
        public static void supprimerRessourcesMoTJA(int Id_fiche_ordre_main_oeuvre_TJA)
        {
-           // The id is cast to int? to match the nullable order id on resources.
-           ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ressource_tache_journaliere_agricoles.Where(ress => (int?)ress.Id_fiche_ordre_ressource_TJA == Id_fiche_ordre_main_oeuvre_TJA).ToList());
+           ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ressource_tache_journaliere_agricoles.Where(ress => ress.Id_fiche_ordre_ressource_TJA == Id_fiche_ordre_main_oeuvre_TJA).ToList());
        }
        public static void supprimerDerniersMouvementsStock(int Id_fiche_ordre_intrant_TJA)
        {
