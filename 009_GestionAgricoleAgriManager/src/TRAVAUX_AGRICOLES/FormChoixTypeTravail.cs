@@ -326,12 +326,12 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 // below display it again unchanged.
                 if (this.typeTacheChoisie.Unite_cible_type_travail == "m3")
                 {
-                    this.quantiteCibleTravail = this.nombreHeuresTravail * (double)this.sourceIrrigationCourante.Debit_source_irrigation;
+                    this.quantiteCibleTravail = this.nombreHeuresTravail * this.sourceIrrigationCourante.Debit_source_irrigation.GetValueOrDefault();
                 }
                
                 if (this.sourceIrrigationCourante != null)
                 {
-                    this.quantiteTravail = (double)((double)this.spinEditorNbrHeureIrrigation.Value) * (double)this.sourceIrrigationCourante.Debit_source_irrigation;
+                    this.quantiteTravail = (double)((double)this.spinEditorNbrHeureIrrigation.Value) * this.sourceIrrigationCourante.Debit_source_irrigation.GetValueOrDefault();
                     // The nullable product's ToString gives an empty string when the source has no
                     // flow, and verifierQteCibleIrrig then has nothing to parse.
                     this.textBoxQteEauIrrigation.Text = ((double)this.spinEditorNbrHeureIrrigation.Value * this.sourceIrrigationCourante.Debit_source_irrigation).ToString();
@@ -505,7 +505,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     // left as they were.
                     if (this.typeTacheChoisie.Unite_cible_type_travail == "m3")
                     {
-                        this.quantiteCibleTravail = this.nombreHeuresTravail * (double)this.sourceIrrigationCourante.Debit_source_irrigation ;
+                        this.quantiteCibleTravail = this.nombreHeuresTravail * this.sourceIrrigationCourante.Debit_source_irrigation.GetValueOrDefault() ;
                     }
                 }
                 this.uniteTravail = "m3";
