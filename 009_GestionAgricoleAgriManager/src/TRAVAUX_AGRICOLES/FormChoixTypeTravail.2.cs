@@ -247,8 +247,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                             nombreJoursMinAvantRecolte = Math.Min(nombreJoursMinAvantRecolte, 999);
 
 
-                // Every chosen plot must have a planted surface, because .Value throws on null.
-                surfaceTotaleParcelles += (double)pp.Surface_plantee_produit_parcelle.Value;
+                // A plot with no planted surface recorded adds nothing to the total.
+                surfaceTotaleParcelles += pp.Surface_plantee_produit_parcelle.GetValueOrDefault();
                 Produit_parcelle_tache_planifiee ppTempo = new Produit_parcelle_tache_planifiee();
 
                 // Plots being prepared carry no culture, so plant count, culture and variety are
