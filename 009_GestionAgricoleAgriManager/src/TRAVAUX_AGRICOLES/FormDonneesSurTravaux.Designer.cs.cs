@@ -13,7 +13,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             // trimming the stored value.
             bindingSourceListeTrvMemTypeMemCible.DataSource = (from ta in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles
                                                                where ta.Type_tache_agricole.Trim() == dropDownListTypesTrvMemTypeMemCible.Text &&
-                                                               ta.Date_debut_tache_agricole >= dateTimePickerTravauxMemCiblMemParcelDdb.Value &&
+                                                               ta.Date_debut_tache_agricole >= dateTimePickerTravauxMemCiblMemParcelDdb.Value.Date &&
                                                                ta.Date_debut_tache_agricole <= dateTimePickerTravauxMemCiblMemParcelDfin.Value &&
 
                                                                ta.Tache_journalieres.Any(tj=>tj.Tache_journaliere_PPCs.Any(tjppc=>tjppc.Id_PPC == (int) dropDownListParcellesTrvMemTypeMemCible.SelectedValue))
