@@ -228,7 +228,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             // Lists each task type once, in alphabetical order, for the selected campaign and
             // period.
             this.bindingSourceListeTypesTravaux.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles.
-                        Where(ta => ta.Date_debut_tache_agricole >= dd && 
+                        Where(ta => ta.Date_debut_tache_agricole >= dd.Date && 
                             ta.Date_debut_tache_agricole <= df &&
                             ta.Id_campagne_TA == (int)dropDownListCampagnes.SelectedValue).
                         OrderBy(ta=>ta.Type_tache_agricole).
