@@ -200,5 +200,21 @@ public class DonneesSurTravauxTests
         });
     }
 
+    [Fact]
+    public void Travaux_du_premier_jour_de_la_periode_comptes_quand_le_debut_porte_une_heure()
+    {
+        string type = "Taille " + e.Suffixe;
+        var ta = Travail(type, "Taille " + e.Suffixe);
+        Ouvrir(form =>
+        {
+            // The period starts on the day of the work, at the hour it was picked.
+            Champ<RadDateTimePicker>(form, "dateTimePickerDebut").Value = jour.AddHours(9);
+            Choisir(form, "dropDownListTypesTravaux", type);
+            Choisir(form, "dropDownListParcelles", idPpc);
+            Clic(form, "buttonRafraichir_Click");
+            Assert.Equal(ta.Numero_tache_agricole, Champ<RadGridView>(form, "gridViewTrvxMemeTypeMemePPC").Rows.Single().Cells["numTA"].Value);
+        });
+    }
+
     static object[] Valeurs(object ligne, params string[] noms) => noms.Select(n => ligne.GetType().GetProperty(n).GetValue(ligne)).ToArray();
 }
