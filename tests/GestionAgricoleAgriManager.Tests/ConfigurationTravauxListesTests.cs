@@ -76,4 +76,25 @@ public class ConfigurationTravauxListesTests
         Assert.Equal(new double?[] { 2, 3 }, rendements.Select(r => r.Rendement_type_travail_par_culture).OrderBy(v => v));
         Assert.Equal(typeMO.Id_type_ressorce, rendements.Single(r => r.Rendement_type_travail_par_culture == 3).Id_type_ressource);
     }
+
+    [Fact]
+    public void Type_de_recolte_mecanique_enregistre_avec_rendement_accessoire_et_cible_production()
+    {
+        string s = DateTime.Now.Ticks.ToString().Substring(10);
+        using (var form = new FormConfigurationTravaux())
+        {
+            form.Show();
+            Clic(form, "menuItemAjoutTravail_Click");
+            Champ<RadTextBox>(form, "textBoxLibelleTravail").Text = "Gaulage " + s;
+            Champ<RadDropDownList>(form, "dropDownListUniteTravail").Text = "ha";
+            Champ<RadDropDownList>(form, "dropDownListCibles").Text = "surface_plantee";
+            // The harvest family forces its target, and a mechanical work needs a yield on the accessory.
+            Appel(form, "menuChoixFamille_click", Champ<RadMenuItem>(form, "menuItemRecolte"), EventArgs.Empty);
+            Champ<RadCheckBox>(form, "checkBoxMecanique").Checked = true;
+            Clic(form, "checkBoxMecanique_Validated");
+            Assert.Empty(Repondre(DialogResult.Yes, () => Clic(form, "menuItemValiderEditionTravail_Click")));
+        }
+        var type = new AgriManagerDbContext().Type_travails.Single(t => t.Libelle_type_travail == "Gaulage " + s);
+        Assert.Equal(new object[] { 1, 1, "production_estimee", "kg" }, new object[] { type.Tag_mecanique_type_travail, type.Tag_rdt_acc_type_travail, type.Cible_type_travail, type.Unite_cible_type_travail });
+    }
 }
