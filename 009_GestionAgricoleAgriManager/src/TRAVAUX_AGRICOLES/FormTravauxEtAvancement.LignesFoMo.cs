@@ -23,20 +23,20 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     Ligne_fiche_ordre_main_oeuvres => Ligne_fiche_ordre_main_oeuvres.Id_fiche_ordre_main_oeuvre_TJA,
                     (f, Ligne_fiche_ordre_main_oeuvres) => new { f, Ligne_fiche_ordre_main_oeuvres })
                 .SelectMany(
-                    h => h.Ligne_fiche_ordre_main_oeuvres,
-                    (h, z) => new
+                    ficheEtLignes => ficheEtLignes.Ligne_fiche_ordre_main_oeuvres,
+                    (ficheEtLignes, ligne) => new
                     {
-                        h.f.Id_fiche_ordre_main_oeuvre_TJA,
-                        h.f.Id_TJA,
-                        z.Type_mo_fo_main_oeuvre_TJA,
-                        z.Nom_employe_fo_main_oeuvre_TJA,
-                        z.Nbr_h_normal_employe_fo_main_oeuvre_TJA,
-                        z.Nbr_h_supp_employe_fo_main_oeuvre_TJA,
-                        z.Type_heure_supp,
-                        z.Rdt_employe_fo_main_oeuvre_TJA,
-                        z.Unite_rendement,
-                        z.Cout_unitaire,
-                        z.Cout_total
+                        ficheEtLignes.f.Id_fiche_ordre_main_oeuvre_TJA,
+                        ficheEtLignes.f.Id_TJA,
+                        ligne.Type_mo_fo_main_oeuvre_TJA,
+                        ligne.Nom_employe_fo_main_oeuvre_TJA,
+                        ligne.Nbr_h_normal_employe_fo_main_oeuvre_TJA,
+                        ligne.Nbr_h_supp_employe_fo_main_oeuvre_TJA,
+                        ligne.Type_heure_supp,
+                        ligne.Rdt_employe_fo_main_oeuvre_TJA,
+                        ligne.Unite_rendement,
+                        ligne.Cout_unitaire,
+                        ligne.Cout_total
                     }).ToList();
         }
     }

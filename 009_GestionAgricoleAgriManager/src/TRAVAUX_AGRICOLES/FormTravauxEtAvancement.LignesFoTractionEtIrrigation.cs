@@ -25,21 +25,21 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                             l => (int?)l.Id_fiche_ordre_traction_TJA,
                             (f, Ligne_fiche_ordre_tractions) => new { f, Ligne_fiche_ordre_tractions })
                         .SelectMany(
-                            h__TransparentIdentifier0 => h__TransparentIdentifier0.Ligne_fiche_ordre_tractions,
-                            (h__TransparentIdentifier0, z) => new
+                            ficheEtLignes => ficheEtLignes.Ligne_fiche_ordre_tractions,
+                            (ficheEtLignes, ligne) => new
                             {
-                                h__TransparentIdentifier0.f.Id_fiche_ordre_traction_TJA,
-                                h__TransparentIdentifier0.f.Id_TJA,
-                                z.Type_accessoire_fo_traction,
-                                z.Lib_accessoire_fo_traction,
-                                z.Conducteur_engin,
-                                z.Rendement_accessoire_fo_traction,
-                                z.Unite_rendement_engin,
-                                z.Contenance_accessoire_fo_traction,
-                                z.Unite_contenance_accessoire_fo_traction,
-                                z.NbrHeure_traction_fiche_ordre_traction,
-                                z.Cout_unitaire_accessoire_fo_traction,
-                                z.Cout_total_accessoire_fo_traction
+                                ficheEtLignes.f.Id_fiche_ordre_traction_TJA,
+                                ficheEtLignes.f.Id_TJA,
+                                ligne.Type_accessoire_fo_traction,
+                                ligne.Lib_accessoire_fo_traction,
+                                ligne.Conducteur_engin,
+                                ligne.Rendement_accessoire_fo_traction,
+                                ligne.Unite_rendement_engin,
+                                ligne.Contenance_accessoire_fo_traction,
+                                ligne.Unite_contenance_accessoire_fo_traction,
+                                ligne.NbrHeure_traction_fiche_ordre_traction,
+                                ligne.Cout_unitaire_accessoire_fo_traction,
+                                ligne.Cout_total_accessoire_fo_traction
                             })
                             .ToList();
                 }
@@ -60,17 +60,17 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                             l => (int?)l.Id_fiche_ordre_irrigation_TJA,
                             (f, Ligne_fiche_ordre_irrigations) => new { f, Ligne_fiche_ordre_irrigations })
                         .SelectMany(
-                            h__TransparentIdentifier0 => h__TransparentIdentifier0.Ligne_fiche_ordre_irrigations,
-                            (h__TransparentIdentifier0, z) => new
+                            ficheEtLignes => ficheEtLignes.Ligne_fiche_ordre_irrigations,
+                            (ficheEtLignes, ligne) => new
                             {
-                                h__TransparentIdentifier0.f.Id_fiche_ordre_irrigation_TJA,
-                                h__TransparentIdentifier0.f.Id_TJA,
-                                z.Type_source,
-                                z.Lib_source_irrigation,
-                                z.Qte_eau_heure,
-                                z.Qte_eau_m3,
-                                z.Cout_unitaire,
-                                z.Cout_total
+                                ficheEtLignes.f.Id_fiche_ordre_irrigation_TJA,
+                                ficheEtLignes.f.Id_TJA,
+                                ligne.Type_source,
+                                ligne.Lib_source_irrigation,
+                                ligne.Qte_eau_heure,
+                                ligne.Qte_eau_m3,
+                                ligne.Cout_unitaire,
+                                ligne.Cout_total
                             })
                             .ToList();
                 }
