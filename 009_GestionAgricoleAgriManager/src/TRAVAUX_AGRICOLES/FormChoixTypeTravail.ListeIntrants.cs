@@ -334,14 +334,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
          /// </summary>
          private double qteIntrantPreparee()
          {
-            double x = 0;
-            
             // Only lines whose sheet status, once trimmed, equals "Préparée" exactly are summed
             // for the current product.
-            x = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_fiche_ordre_intrants.Where(li => li.Fiche_ordre_intrant.Statu.Trim()=="Préparée" && li.Id_intrant == intrantCourant.Id_intrant).Sum(q => q.Quantite_totale_intrant_fo_intrant_TJA.Value);
-            
-
-            return x;
+            return ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_fiche_ordre_intrants.Where(li => li.Fiche_ordre_intrant.Statu.Trim()=="Préparée" && li.Id_intrant == intrantCourant.Id_intrant).Sum(q => q.Quantite_totale_intrant_fo_intrant_TJA.Value);
          }
         
         #endregion
