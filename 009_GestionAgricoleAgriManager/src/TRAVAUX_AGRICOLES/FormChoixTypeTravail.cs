@@ -331,7 +331,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                
                 if (this.sourceIrrigationCourante != null)
                 {
-                    this.quantiteTravail = (double)((double)this.spinEditorNbrHeureIrrigation.Value) * this.sourceIrrigationCourante.Debit_source_irrigation.GetValueOrDefault();
+                    this.quantiteTravail = (double)this.spinEditorNbrHeureIrrigation.Value * this.sourceIrrigationCourante.Debit_source_irrigation.GetValueOrDefault();
                     // The nullable product's ToString gives an empty string when the source has no
                     // flow, and verifierQteCibleIrrig then has nothing to parse.
                     this.textBoxQteEauIrrigation.Text = ((double)this.spinEditorNbrHeureIrrigation.Value * this.sourceIrrigationCourante.Debit_source_irrigation).ToString();

@@ -212,8 +212,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     nouvelleChargePPC.Prix_unitaire_charge_PPC = double.Parse(radSpinEditorCoutHoraire.Value.ToString());
                     // The share is computed in decimal, rounded to 3 places away from zero, then
                     // stored as double. Example: a prorata of 1/3 and a total of 100 give 33.333.
-                    nouvelleChargePPC.Cout_charge_PPC = ((((double)(decimal)Math.Round((decimal)prorata * spinEditorCoutTotal.Value, 3, MidpointRounding.AwayFromZero))));
-                    nouvelleChargePPC.Quantite_charge_PPC = (((double)(decimal)Math.Round((decimal)prorata * spinEditorQuantiteTravail.Value, 3, MidpointRounding.AwayFromZero)));
+                    nouvelleChargePPC.Cout_charge_PPC = (double)Math.Round((decimal)prorata * spinEditorCoutTotal.Value, 3, MidpointRounding.AwayFromZero);
+                    nouvelleChargePPC.Quantite_charge_PPC = (double)Math.Round((decimal)prorata * spinEditorQuantiteTravail.Value, 3, MidpointRounding.AwayFromZero);
 
                     nouvelleChargePPC.Unite_charge_PPC = unite;
                     nouvelleChargePPC.Numero_tache_agricole_charge_PPC = nouvelletacheAgricoleDeleguee.Numero_tache_deleguee;
