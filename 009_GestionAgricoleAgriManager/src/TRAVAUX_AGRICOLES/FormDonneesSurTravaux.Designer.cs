@@ -1986,7 +1986,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.Name = "FormDonneesSurTravaux";
             this.RootElement.ApplyShapeToControl = true;
             this.Text = "Données sur les Travaux";
-            this.Load += new System.EventHandler(this.FormGrouperTravaux_Load);
+            this.Load += new System.EventHandler(this.FormDonneesSurTravaux_Load);
             ((System.ComponentModel.ISupportInitialize)(this.rapportPresenceMensuelleParTravauxMO1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewTrvxMemeTypeMemePPC.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewTrvxMemeTypeMemePPC)).EndInit();

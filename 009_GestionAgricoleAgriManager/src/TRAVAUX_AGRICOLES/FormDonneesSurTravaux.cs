@@ -143,7 +143,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         /// context is a static member, so the refresh also discards unsaved edits that any other
         /// open form made through the same context.
         /// </summary>
-        private void FormGrouperTravaux_Load(object sender, EventArgs e)
+        private void FormDonneesSurTravaux_Load(object sender, EventArgs e)
         {
             //Rafraichissement du data Context
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.OverwriteChangesFromStore);
@@ -182,6 +182,6 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             // dates.
             setRepportFiltrePeriode();
 
-        }//FormGrouperTravaux_Load
+        }//FormDonneesSurTravaux_Load
     }
 }
