@@ -499,7 +499,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         {
             if (verifierQteCible())
             {
-                finEtape2();
+                finEtapeChoixTypeTravail();
                 if (typeTacheChoisie.Tag_irrigation_type_travail == 1)
                 {
                     debutEtapeIrrigation();

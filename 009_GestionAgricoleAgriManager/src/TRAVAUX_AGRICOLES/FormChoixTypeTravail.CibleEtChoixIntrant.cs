@@ -207,7 +207,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         #region CHOIX Article de type de tache planifiée
         //methode:
 
-          private void finEtape2() {
+          private void finEtapeChoixTypeTravail() {
                 spinEditorQteCible.Visible =false;
                 textBoxQteCible.Visible =true;
                 }
