@@ -191,7 +191,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             if (dateTimePickerReporter.Value >= dateTimePickerDateProgrammeJour.Value)
             {
                 // Days truncates the time part. The check above rules out a negative count.
-                int temps = 0; temps = (dateTimePickerReporter.Value - dateTimePickerDateProgrammeJour.Value).Days;//retourne le nbre de jour de report
+                int temps = (dateTimePickerReporter.Value - dateTimePickerDateProgrammeJour.Value).Days;//retourne le nbre de jour de report
                 this.retarderTacheJournaliere(temps);
                 toolWindowReporter.Hide();
             }
