@@ -489,7 +489,6 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private int retournerIdPPC(int idProduitParcelle)
         {
 
-            int id = 0;
             Produit_parcelle_campagne ppc = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.
                                                                             Produit_parcelle_campagnes.
                                                                             Where(p => p.Id_produit == idProduitParcelle).
@@ -500,9 +499,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
             // ppc is null when the plot has no Produit_parcelle_campagne row in the current
             // campaign with Tag_ppc_courant 1; this line then throws.
-            id = ppc.Id_produit_parcelle_campagne;
-
-            return id;
+            return ppc.Id_produit_parcelle_campagne;
         }
         private void ajouterNouvelletacheAgricoleDeleguee()
         {

@@ -196,8 +196,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             //Application du cout commun
             if (spinEditorCoutCommun.Value > 0)
             {
-                double cout=0;
-                cout = (double)spinEditorCoutCommun.Value;
+                double cout = (double)spinEditorCoutCommun.Value;
 
                 List<Historique_cout_employe> histCoutEmpls = (List<Historique_cout_employe>)gridViewListeEmpReglCout.DataSource;
                 // Ces employés ont été choisies
