@@ -302,7 +302,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             this.labelQuantiteTravail.Text = tacheCourante.Unite_cible_tache_planifiee;
             this.labelQuantiteCible.Text = tacheCourante.Unite_travail_tache_planifiee;
             // A null Unite_travail_tache_planifiee is treated as an empty unit here.
-            this.labelRendement.Text = (tacheCourante.Unite_travail_tache_planifiee ?? "").ToString().Trim() + "/ Hj";
+            this.labelRendement.Text = (tacheCourante.Unite_travail_tache_planifiee ?? "").Trim() + "/ Hj";
 
         }
 
