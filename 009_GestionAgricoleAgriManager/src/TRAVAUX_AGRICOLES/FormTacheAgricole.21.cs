@@ -303,7 +303,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
 
                 nbrHeure = this.spinEditorNbrHeureIrrigation.Value;
-                debitSourceEau = decimal.Round(decimal.Parse(textBoxDebitSourceEau.Text), 2, MidpointRounding.AwayFromZero);
+                // An empty or non-numeric flow text counts as 0 here.
+                decimal.TryParse(textBoxDebitSourceEau.Text, out debitSourceEau);
+                debitSourceEau = decimal.Round(debitSourceEau, 2, MidpointRounding.AwayFromZero);
                 qte = this.spinEditorQteEau.Value;
 
                 // With zero hours the flow stays as parsed from the text box. Otherwise, for
