@@ -98,6 +98,27 @@ public class TacheAgricoleExecutionTests
     }
 
     [Fact]
+    public void Preparer_avec_un_attelage_desactive_depuis_la_planification()
+    {
+        var e = new Exploitation();
+        Tache_planifiee tp = TacheAgricoleTests.Planifier(e);
+        // The hitch planned for the task is deactivated before the task is prepared.
+        var db = new AgriManagerDbContext();
+        db.Tache_planifiees.Single(t => t.Id_tache_planifiee == tp.Id_tache_planifiee).Accessoire_tache_planifiees.Add(new Accessoire_tache_planifiee
+        {
+            Id_engin_outil = e.Attelage.Id_engin_outil, Type_accessoire_tache_planifiee = "Attelage", Lib_accessoire_tache_planifiee = e.Attelage.Designation_engin_outil,
+            NbrHeure_traction_tache_planifiee = 4, Nombre_outil_accessoire_tache_planifiee = 1, Rendement_accessoire_tache_planifiee = 1
+        });
+        db.Engin_outils.Single(m => m.Id_engin_outil == e.Attelage.Id_engin_outil).Tag_actif = 0;
+        db.SaveChanges();
+        using (var form = new FormTacheAgricole(tp.Id_tache_planifiee))
+            Etape("preparation", () => { form.Show(); Application.DoEvents(); });
+        // The task is made with its day, without the hitch.
+        var ta = new AgriManagerDbContext().Tache_agricoles.Single(t => t.Libele_tache_agricole == e.TypeTravail.Libelle_type_travail);
+        Assert.DoesNotContain(ta.Tache_journalieres.Single().Fiche_ordre_traction_TJAs.SelectMany(f => f.Ligne_fiche_ordre_tractions), l => l.Id_engin_outil == e.Attelage.Id_engin_outil);
+    }
+
+    [Fact]
     public void Programme_du_jour_commencer_et_imprimer()
     {
         var e = new Exploitation();
