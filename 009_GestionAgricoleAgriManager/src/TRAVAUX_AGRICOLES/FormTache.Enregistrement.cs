@@ -399,7 +399,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 foreach(Produit_parcelle pp in listeDeParcellesChoisieBindingSource)
                 {
                     if (this.dropDownListCible.Text == "surface_plantee")
-                        this.surfaceTotal += (double)pp.Surface_plantee_produit_parcelle.GetValueOrDefault();
+                        this.surfaceTotal += pp.Surface_plantee_produit_parcelle.GetValueOrDefault();
                     else
                     {
                         try

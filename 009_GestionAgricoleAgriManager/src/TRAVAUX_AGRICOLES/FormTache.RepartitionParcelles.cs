@@ -43,7 +43,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 catch { }
 
                 // Like the plant count, a plot with no planted area adds 0 to the total.
-                surfaceTotale = surfaceTotale + (double)tt.Surface_plantee_produit_parcelle.GetValueOrDefault();
+                surfaceTotale = surfaceTotale + tt.Surface_plantee_produit_parcelle.GetValueOrDefault();
                 NbrPieds = NbrPieds + nbrPiedPara;
 
             }
@@ -70,7 +70,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         // When the total area is 0 this yields NaN or infinity rather than an
                         // exception, and that value flows into every figure derived from the
                         // share.
-                        pptA.Prorata = (double?)(td.Surface_plantee_produit_parcelle.GetValueOrDefault() / surfaceTotale);
+                        pptA.Prorata = td.Surface_plantee_produit_parcelle.GetValueOrDefault() / surfaceTotale;
                         tacheAgricoleCourante.Quantite_cible_tache_agricole = (double?)surfaceTotale;
                         break;
 
@@ -96,7 +96,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         }
                         else
                         {
-                            pptA.Prorata = (double?)(td.Surface_plantee_produit_parcelle.GetValueOrDefault() / surfaceTotale);
+                            pptA.Prorata = td.Surface_plantee_produit_parcelle.GetValueOrDefault() / surfaceTotale;
                         }
                         break;
 

@@ -367,7 +367,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             {
                 // A chosen plot with no planted surface counts as 0, so the total still
                 // completes. The field is reset to 0 first so repeated calls never accumulate.
-                surfaceTotal = surfaceTotal + (double)((Produit_parcelle)ligne.DataBoundItem).Surface_plantee_produit_parcelle.GetValueOrDefault();
+                surfaceTotal = surfaceTotal + ((Produit_parcelle)ligne.DataBoundItem).Surface_plantee_produit_parcelle.GetValueOrDefault();
             }
             return surfaceTotal;
         }
