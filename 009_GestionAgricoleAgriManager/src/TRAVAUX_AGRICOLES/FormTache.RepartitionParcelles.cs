@@ -199,8 +199,6 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 // hours, and the cost is total hours times the normal unit cost.
                 foreach (Ligne_fiche_ordre_main_oeuvre mor in ficheOrdreMainOeuvreCourante.Ligne_fiche_ordre_main_oeuvres)
                 {
-                    double coutNomalTotalPersonnelPresent = 0;
-
                     Main_oeuvre_TJPPC mo = new Main_oeuvre_TJPPC();
                     mo.Type_main_oeuvre_TJPPC = mor.Type_mo_fo_main_oeuvre_TJA;
                     mo.Id_employe = mor.Id_employe;
@@ -225,8 +223,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     double? nBreHeuresTotalPersonel = nHn + nBre_Heurres_supp ;
                     mo.Cout_unitaire_heure_normale = mor.Cout_unitaire;
 
-                    coutNomalTotalPersonnelPresent = (double)nBreHeuresTotalPersonel;
-                    mo.Cout_main_oeuvre_TJPPC = coutNomalTotalPersonnelPresent * mo.Cout_unitaire_heure_normale;
+                    mo.Cout_main_oeuvre_TJPPC = (double)nBreHeuresTotalPersonel * mo.Cout_unitaire_heure_normale;
                     tjpc.Main_oeuvre_TJPPCs.Add(mo);
                 }
 
