@@ -202,7 +202,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             foreach (LigneEntreeSaisie l in lignes)
             {
                 if ((l.Ligne.Qte_intrant_entree ?? 0) <= 0) return false;
-                if (l.LigneBC != null && l.Ligne.Qte_intrant_entree > (l.LigneBC.Qte_intrant_lbdc ?? 0) - (l.LigneBC.Qte_livree_lbc ?? 0)) return false;
+                if (l.LigneBC != null && l.Ligne.Qte_intrant_entree > Math.Round((l.LigneBC.Qte_intrant_lbdc ?? 0) - (l.LigneBC.Qte_livree_lbc ?? 0), 3, MidpointRounding.AwayFromZero)) return false;
             }
             return true;
         }
@@ -281,7 +281,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 if (saisie.LigneBC != null)
                 {
                     saisie.LigneBC.Qte_livree_lbc = (saisie.LigneBC.Qte_livree_lbc ?? 0) + qte;
-                    saisie.LigneBC.Etat_livraison_lbc = saisie.LigneBC.Qte_livree_lbc >= saisie.LigneBC.Qte_intrant_lbdc ? "Complete" : "Non complete";
+                    saisie.LigneBC.Etat_livraison_lbc = Math.Round(saisie.LigneBC.Qte_livree_lbc.Value, 3, MidpointRounding.AwayFromZero) >= saisie.LigneBC.Qte_intrant_lbdc ? "Complete" : "Non complete";
                 }
             }
             entree.Total_livraison = lignes.Sum(l => l.Ligne.Prix_total_ligne_entree ?? 0);
