@@ -192,7 +192,7 @@ namespace GestionStockAgriManager.Carburant
             // below because file names cannot contain it.
             filename = dateTimeDebutPeriode.Value.ToShortDateString().ToString() + "_" + dateTimeFinPeriode.Value.ToShortDateString().ToString();
 
-            filename = "Carburant_" + filename + ".xlsx";
+            filename = "Carburant_" + filename + ".xls";
             string fileNameSave = filename;
             fileNameSave = fileNameSave.Replace("/", "-");
             saveFileDialog1.FileName = fileNameSave;
