@@ -200,7 +200,7 @@ namespace GestionStockAgriManager.Onglets
             Telerik.WinControls.UI.Export.ExportToExcelML exporter = new Telerik.WinControls.UI.Export.ExportToExcelML(gridViewLignesStock);
             exporter.HiddenColumnOption = Telerik.WinControls.UI.Export.HiddenOption.DoNotExport;
             exporter.SheetName = "Cellule";
-            saveFileDialog1.FileName = "Cellule_" + (celluleCourante != null ? celluleCourante.Nom_cellule_stock.Trim() : "") + ".xlsx";
+            saveFileDialog1.FileName = "Cellule_" + (celluleCourante != null ? celluleCourante.Nom_cellule_stock.Trim() : "") + ".xls";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 exporter.RunExport(saveFileDialog1.FileName);
         }
