@@ -152,7 +152,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
            exporter.SheetName = "Entrées Stock";
            exporter.SummariesExportOption = SummariesOption.DoNotExport;
            string tmp = dateTimeDebutPeriode.Value.ToShortDateString().ToString() + "_" + dateTimeFinPeriode.Value.ToShortDateString().ToString();
-           tmp += "_Entrees.xlsx";
+           tmp += "_Entrees.xls";
            string serviceName = tmp;
            // The culture's short date may contain "/", which is not allowed in file names.
            serviceName = serviceName.Replace("/", "-");
