@@ -77,7 +77,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             exporter.SheetMaxRows = ExcelMaxRows._1048576;
             exporter.SheetName = "Sorties Stock";
             exporter.SummariesExportOption = SummariesOption.DoNotExport;
-            saveFileDialog1.FileName = (dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString() + "_Sorties.xlsx").Replace("/", "-");
+            saveFileDialog1.FileName = (dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString() + "_Sorties.xls").Replace("/", "-");
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 exporter.RunExport(saveFileDialog1.FileName);
         }
