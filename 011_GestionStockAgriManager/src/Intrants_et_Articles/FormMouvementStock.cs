@@ -63,7 +63,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             exporter.SheetMaxRows = ExcelMaxRows._1048576;
             exporter.SheetName = "Mouvements Stock";
             exporter.SummariesExportOption = SummariesOption.ExportAll;
-            saveFileDialog1.FileName = ("Mouvements_" + dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString() + ".xlsx").Replace("/", "-");
+            saveFileDialog1.FileName = ("Mouvements_" + dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString() + ".xls").Replace("/", "-");
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 exporter.RunExport(saveFileDialog1.FileName);
         }
