@@ -849,7 +849,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
 
   
                 String nameF = DateTime.Today.ToShortDateString().ToString();
-                nameF += "Etat du stock.xlsx";
+                nameF += "Etat du stock.xls";
                 string closeFileName = nameF;
                 // Slashes from the short date are replaced so the suggested name is a valid file
                 // name.
@@ -873,7 +873,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
                 string nameF = radDateTimePicker1.Value.ToShortDateString().ToString() + "_" + radDateTimePicker2.Value.ToShortDateString();
-                nameF += "Coût Moyen.xlsx";
+                nameF += "Coût Moyen.xls";
                 string closeFileName = nameF;
                 closeFileName = closeFileName.Replace("/", "-");
                 saveFileDialog1.FileName = closeFileName;
@@ -898,7 +898,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 // The number is fetched again here rather than taken from numBon. If an inventory
                 // is saved between opening the screen and exporting, the file name can show a
                 // different number from the one on screen.
-                nameF += "Inventaire numéro " + obtenirNumeroInventaire().ToString() + ".xlsx";
+                nameF += "Inventaire numéro " + obtenirNumeroInventaire().ToString() + ".xls";
                 string closeFileName = nameF;
                 closeFileName = closeFileName.Replace("/", "-");
                 saveFileDialog1.FileName = closeFileName;
@@ -920,7 +920,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
                 string nameF = radDateTimePicker1.Value.ToShortDateString().ToString() + "_" + radDateTimePicker2.Value.ToShortDateString();
-                nameF += "Historique Inventaire du stock.xlsx";
+                nameF += "Historique Inventaire du stock.xls";
                 string closeFileName = nameF;
                 closeFileName = closeFileName.Replace("/", "-");
                 saveFileDialog1.FileName = closeFileName;
