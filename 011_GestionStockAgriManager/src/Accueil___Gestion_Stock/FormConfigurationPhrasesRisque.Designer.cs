@@ -103,7 +103,7 @@ namespace GestionStockAgriManager.Accueil___Gestion_Stock
             this.radLabel1.Name = "radLabel1";
             this.gridViewPhraseDeRisque.MasterTemplate.AutoGenerateColumns = false;
             this.gridViewPhraseDeRisque.MasterTemplate.AllowAddNewRow = false;
-            this.gridViewPhraseDeRisque.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { FieldName = "Code_phase_risque", HeaderText = "Code", Name = "Code_phase_risque", Width = 80 });
+            this.gridViewPhraseDeRisque.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { FieldName = "Code_phase_risque", HeaderText = "Code", Name = "code", Width = 80 });
             this.gridViewPhraseDeRisque.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { FieldName = "Phase_risque", HeaderText = "Phrase de risque", Name = "Phase_risque", Width = 450 });
             this.gridViewPhraseDeRisque.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { FieldName = "Type_phrase_risque", HeaderText = "Type", Name = "Type_phrase_risque", Width = 100 });
             this.gridViewPhraseDeRisque.MasterTemplate.DataSource = this.bindingSourceListePhrasesDeRisque;
