@@ -438,6 +438,128 @@ public class GestionStockTests
     }
 
     [Fact]
+    public void Pending_entry_transferred_to_an_empty_cell_is_stocked_with_its_movement()
+    {
+        var (cellule, intrant) = Article(0);
+        var entree = new Entree_en_stock { Numero_bon_entree = "8" + new Random().Next(100000, 999999), Date_livraison = DateTime.Today, Nature_entree_stock = "EA-ACHATS", Nature_entree_stock_short = "EA" };
+        entree.Ligne_entree_stocks.Add(new Ligne_entree_stock { Id_intrant = intrant.Id_intrant, Designation_LE = intrant.Nom_intrant, Qte_intrant_entree = 15, Prix_unitaire_ligne_entree = 2, Unite_intrant_entree = "Kg", Quantite_intiale_ligne_entree = 0, Prix_intial_ligne_entree = 2 });
+        U.dbContext.Add(entree);
+        U.dbContext.SaveChanges();
+        var attente = new Intrant_entree_non_affecte { Id_entree_stock = entree.Id_entree_stock, Id_intrant = intrant.Id_intrant, Designation_LE = intrant.Nom_intrant, Qte_intrant_entree = 15, Unite_intrant_entree = "Kg", Prix_unitaire_ligne_entree = 2, Prix_total_ligne_entree = 30 };
+        U.dbContext.Add(attente);
+        U.dbContext.SaveChanges();
+        using (var form = new FormIntrantsEntresNonStockes())
+        {
+            form.Show();
+            var intrants = Field<BindingSource>(form, "bindingSourceListeIntrants");
+            intrants.Position = intrants.List.Cast<Intrant_entree_non_affecte>().ToList().FindIndex(i => i.Id_intrant_entree_non_affectes == attente.Id_intrant_entree_non_affectes);
+            var cellules = Field<BindingSource>(form, "bindingSourceListeCellules");
+            cellules.Position = cellules.List.Cast<Cellule_stockage>().ToList().FindIndex(c => c.Id_cellule_stock == cellule.Id_cellule_stock);
+            Click(form, "buttonTransferer_Click");
+        }
+        Assert.Equal(15, Stock(intrant, cellule));
+        using (var db = new AgriManagerDbContext())
+        {
+            Assert.Equal(cellule.Id_magasin, db.Mouvement_stocks.Single(m => m.Id_intrant == intrant.Id_intrant).Id_magasin);
+            Assert.False(db.Intrant_entree_non_affectes.Any(i => i.Id_intrant_entree_non_affectes == attente.Id_intrant_entree_non_affectes));
+        }
+    }
+
+    [Fact]
+    public void Valuation_opens_the_period_at_its_earliest_receipt()
+    {
+        var intrant = new Intrant { Nom_intrant = "Valo2 " + Tag, Unite_intrant = "Kg", Categorie_intrant = "VALB" + Tag, Famille_intrant = "Fertilisants", Tag_actif = true, Prix_moyen_pondere = 0 };
+        var cellule = new Cellule_stockage { Nom_cellule_stock = "Cellule valo2 " + Tag, Tag_actif = true };
+        using (var db = new AgriManagerDbContext())
+        {
+            db.Add(intrant);
+            db.Add(cellule);
+            db.SaveChanges();
+        }
+        // 10 Kg at 3.000 ten days ago, then 5 Kg at 6.000 five days ago.
+        foreach (var (jours, qte, prix) in new[] { (-10, 10, 3), (-5, 5, 6) })
+            using (var entree = new FormNouvelleEntreeStock(0))
+            {
+                entree.Show();
+                Field<Telerik.WinControls.UI.RadDateTimePicker>(entree, "dateTimePickerLivraison").Value = DateTime.Today.AddDays(jours);
+                Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownListNature").Text = "ED-DIVERS";
+                Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownIntrant"), intrant.Id_intrant);
+                Choisir(Field<Telerik.WinControls.UI.RadDropDownList>(entree, "dropDownCellule"), cellule.Id_cellule_stock);
+                Field<Telerik.WinControls.UI.RadSpinEditor>(entree, "spinEditorQuantite").Value = qte;
+                Field<Telerik.WinControls.UI.RadSpinEditor>(entree, "spinEditorPrixUnitaire").Value = prix;
+                Click(entree, "buttonAjouterLigne_Click");
+                entree.EnregistrerEntreeStock();
+            }
+        U.dbContext.Refresh(Telerik.OpenAccess.RefreshMode.StoreWins);
+        using (var form = new FormNouvelleValorisationStock())
+        {
+            form.Show();
+            Field<Telerik.WinControls.UI.RadDateTimePicker>(form, "dateTimePickerDateDebut").Value = DateTime.Today.AddDays(-20);
+            Field<Telerik.WinControls.UI.RadDateTimePicker>(form, "dateTimePickerDateFin").Value = DateTime.Today.AddDays(1);
+            Field<Telerik.WinControls.UI.RadDropDownList>(form, "dropDownListCategoriesIntrants").Text = "VALB" + Tag;
+            Assert.Empty(Click(form, "buttonCreerValorisationStock_Click"));
+        }
+        using (var db = new AgriManagerDbContext())
+        {
+            var lignes = db.Ligne_valorisation_stocks.Where(l => l.Id_intrant == intrant.Id_intrant).ToList().OrderBy(l => l.Id_ligne_valorisation_stock).ToList();
+            // Nothing was in stock before the first receipt: (10 x 3 + 5 x 6) / 15 = 4.
+            Assert.Equal(0, lignes.First().Quantite_stock_lvs);
+            Assert.Equal(15, lignes.Last().Quantite_stock_lvs);
+            Assert.Equal(4, lignes.Last().Cout_unitaire_stock_lvs);
+        }
+    }
+
+    [Fact]
+    public void Fuel_exit_to_a_machine_takes_from_each_stock_line_and_charges_its_refuelling()
+    {
+        var cellules = new[] { new Cellule_stockage { Nom_cellule_stock = "Cuve A " + Tag, Tag_actif = true }, new Cellule_stockage { Nom_cellule_stock = "Cuve B " + Tag, Tag_actif = true } };
+        var gasoil = new Intrant { Nom_intrant = "Gasoil " + Guid.NewGuid().ToString("N").Substring(0, 8), Unite_intrant = "litres", Categorie_intrant = "CARBURANT", Famille_intrant = "Carburants", Tag_actif = true, Prix_moyen_pondere = 1.5 };
+        var engin = new Engin_outil { Designation_engin_outil = "Moissonneuse " + Tag, Immatriculation_engin_outil = "M-" + Tag, Cout_par_defaut = 30, Engin_outil_type = "Engin agricole", Tag_actif = 1 };
+        U.dbContext.Add(cellules[0]);
+        U.dbContext.Add(cellules[1]);
+        U.dbContext.Add(gasoil);
+        U.dbContext.Add(engin);
+        U.dbContext.SaveChanges();
+        Stocker(gasoil, cellules[0], 100);
+        Stocker(gasoil, cellules[1], 50);
+        using (var c = Container())
+        {
+            Click(c, "radButtonCarburantStock_Click");
+            Click(c, "radButtonSortiesCarburantOngletCarburant_Click");
+            var sortie = c.formNouvelleSortieCarburant;
+            var carburants = Field<BindingSource>(sortie, "bindingSourceCarburant");
+            carburants.Position = carburants.List.Cast<Intrant>().ToList().FindIndex(i => i.Id_intrant == gasoil.Id_intrant);
+            Field<Telerik.WinControls.UI.RadDropDownList>(sortie, "dropDownListActeur").Text = "Engin";
+            var engins = Field<BindingSource>(sortie, "bindingSourceEngin");
+            engins.Position = engins.List.Cast<Engin_outil>().ToList().FindIndex(e => e.Id_engin_outil == engin.Id_engin_outil);
+            Field<Telerik.WinControls.UI.RadSpinEditor>(sortie, "spinEditorQuantite").Value = 120;
+            Field<Telerik.WinControls.UI.RadTextBox>(sortie, "textBoxJustificatif").Text = "Moisson " + Tag;
+            sortie.enregistrer();
+        }
+        // 120 of the 150 litres leave, and no line goes below zero.
+        Assert.Equal(30, Stock(gasoil, cellules[0]) + Stock(gasoil, cellules[1]));
+        Assert.True(Stock(gasoil, cellules[0]) >= 0 && Stock(gasoil, cellules[1]) >= 0);
+        using (var db = new AgriManagerDbContext())
+        {
+            var ravitaillement = db.Ravitaillement_engin_outils.Single(r => r.Id_engin_outil == engin.Id_engin_outil);
+            Assert.Equal(ravitaillement.Id_ravitaillement_engin_outil, db.Charge_materiels.Single(ch => ch.Id_engin_outil == engin.Id_engin_outil).Id_cible_charge_materiel);
+        }
+    }
+
+    [Fact]
+    public void Tabs_closed_lower_one_first_go_back_to_home()
+    {
+        using (var c = Container())
+        {
+            Click(c, "radButtonCarburantStock_Click");
+            Click(c, "radButtonMouvementStock_Click");
+            Click(c, "radButtonFermerOngletStockCarburant_Click");
+            Click(c, "radButtonFermerOngletMouvementStock_Click");
+            Assert.True(Field<Telerik.WinControls.UI.RibbonTab>(c, "ongletAccueil").IsSelected);
+        }
+    }
+
+    [Fact]
     public void Stores_cell_and_maintenance_charge()
     {
         var (cellule, _) = Article(0);
