@@ -364,6 +364,39 @@ public class GestionStockTests
     }
 
     [Fact]
+    public void Fuel_order_delivered_beyond_its_quantity_is_complete()
+    {
+        var fournisseur = new Fournisseur { Nom_fournisseur = "Station BC " + Tag, Tag_fournisseur = 1 };
+        var gasoil = new Intrant { Nom_intrant = "Gasoil " + Guid.NewGuid().ToString("N").Substring(0, 8), Unite_intrant = "litres", Categorie_intrant = "CARBURANT", Famille_intrant = "Carburants", Tag_actif = true, Prix_moyen_pondere = 1.2 };
+        U.dbContext.Add(fournisseur);
+        U.dbContext.Add(gasoil);
+        U.dbContext.SaveChanges();
+        var bc = new Bon_de_commande { Numero_bon_commande = new Random().Next(100000, 999999), Date_bon_commande = DateTime.Today, Etat_bon_commande = "BC en attente de livraison", Id_fournisseur_bon_commande = fournisseur.Id_fournisseur };
+        bc.Ligne_bon_commandes.Add(new Ligne_bon_commande { Id_intrant_lbdc = gasoil.Id_intrant, Nom_article_lbdc = gasoil.Nom_intrant, Qte_intrant_lbdc = 100, Qte_livree_lbc = 0, Unite_intrant_lbdc = "litres", Prix_unitaire_ht_lbdc = 1.5, Prix_total_ht_lbdc = 150, Etat_livraison_lbc = "Non complete" });
+        U.dbContext.Add(bc);
+        U.dbContext.SaveChanges();
+        using (var c = Container())
+        {
+            Click(c, "radButtonCarburantStock_Click");
+            Click(c, "radButtonEntreesCarburantOngletCarburant_Click");
+            var entree = c.formNouvelleEntreeCarburant;
+            Field<Telerik.WinControls.UI.RadCheckBox>(entree, "checkBoxAPartirBC").Checked = true;
+            var bcs = Field<BindingSource>(entree, "bindingSourceNumeroBC");
+            bcs.Position = bcs.List.Cast<Bon_de_commande>().ToList().FindIndex(b => b.Id_bon_commande == bc.Id_bon_commande);
+            Click(entree, "buttonExplorerBC_Click");
+            Field<Telerik.WinControls.UI.RadTextBox>(entree, "textBoxNumeroBonLivraison").Text = "BL BC " + Tag;
+            // The tanker delivers 120 litres against the 100 ordered.
+            Field<BindingSource>(entree, "listeLignesBCbindingSource").List.Cast<Ligne_entree_stock>().Single().Qte_intrant_entree = 120;
+            Assert.Empty(Click(c, "radButtonEnregistrerOngletStockCarburant_Click"));
+        }
+        using (var db = new AgriManagerDbContext())
+        {
+            Assert.Equal("Complete", db.Ligne_bon_commandes.Single(l => l.Id_bon_de_commande == bc.Id_bon_commande).Etat_livraison_lbc);
+            Assert.Equal("BC Totalement livré", db.Bon_de_commandes.Single(b => b.Id_bon_commande == bc.Id_bon_commande).Etat_bon_commande);
+        }
+    }
+
+    [Fact]
     public void Inventory_readjustment_sets_the_counted_quantity()
     {
         var (cellule, intrant) = Article(25);
