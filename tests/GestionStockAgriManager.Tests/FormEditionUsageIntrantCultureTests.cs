@@ -58,4 +58,28 @@ public class FormEditionUsageIntrantCultureTests
             Assert.Equal(0, db.Usage_intrant_de_cultures.Count(u => u.Dose_usageIntrantCulture == 1.5 && u.Id_cible == cible.Id_cible_usage));
         }
     }
+
+    [Fact]
+    public void Adding_a_dose_leaves_the_current_usage_s_target_unit()
+    {
+        var intrant = new Intrant { Nom_intrant = "Usage " + Guid.NewGuid().ToString("N").Substring(0, 8), Unite_intrant = "l", Categorie_intrant = "PHYTO", Famille_intrant = "Phytosanitaires", Tag_actif = true };
+        var cible = new Cible_usage { Nom_cible_usage = "Psylle " + intrant.Nom_intrant };
+        U.dbContext.Add(intrant);
+        U.dbContext.Add(cible);
+        U.dbContext.SaveChanges();
+        var entete = new Intrant_culture { Id_intrant = intrant.Id_intrant, DAR_intrant = 7 };
+        var usage = new Usage_intrant_de_culture { Id_cible = cible.Id_cible_usage, Dose_usageIntrantCulture = 0.5, Cible_travail = "nbr_pieds", Unite_cible_travail = "pieds", Unite_doseUsageIntrCult = "l", Intrant_culture = entete };
+        U.dbContext.Add(entete);
+        U.dbContext.Add(usage);
+        U.dbContext.SaveChanges();
+        using (var form = new FormEditionUsageIntrantCulture(intrant.Id_intrant, entete.Id_intrant_culture))
+        {
+            form.Show();
+            Click(form, "menuItemAjoutDose_Click");
+            Click(form, "menuItemAnnulerEditionDose_Click");
+            Assert.Empty(Click(form, "buttonEnregistrerIntrantCulture_Click"));
+        }
+        using (var db = new AgriManagerDbContext())
+            Assert.Equal("pieds", db.Usage_intrant_de_cultures.Single(u => u.Id_usageIntrantCulture == usage.Id_usageIntrantCulture).Unite_cible_travail);
+    }
 }
