@@ -202,7 +202,7 @@ namespace GestionStockAgriManager.Carburant
             try
             {
                 // The result is 0 when no fuel is selected or its average price is null.
-                resul = (double)carburantCourant.Prix_moyen_pondere.Value;
+                resul = carburantCourant.Prix_moyen_pondere.Value;
             }
             catch
             { }
@@ -363,10 +363,10 @@ namespace GestionStockAgriManager.Carburant
             {
                 // When a stock line exists, both its Qte_intrant and the fuel's Prix_moyen_pondere
                 // must be non-null here.
-                qte_stock_courante = (double)ligneStockCarburant.Qte_intrant.Value;
-                pmpCourant = (double)carburantCourant.Prix_moyen_pondere.Value;
-                prix_entre = (double)ligneEntreeStock.Prix_unitaire_ligne_entree.Value;
-                qte_entre = (double)ligneEntreeStock.Qte_intrant_entree.Value;
+                qte_stock_courante = ligneStockCarburant.Qte_intrant.Value;
+                pmpCourant = carburantCourant.Prix_moyen_pondere.Value;
+                prix_entre = ligneEntreeStock.Prix_unitaire_ligne_entree.Value;
+                qte_entre = ligneEntreeStock.Qte_intrant_entree.Value;
                 // Weighted average of the old stock and the delivery. For example, 1000 L held at
                 // 1.200 plus 500 L delivered at 1.500 gives (1200 + 750) / 1500 = 1.300.
                 resul = ((pmpCourant * qte_stock_courante) + (prix_entre * qte_entre)) / (qte_stock_courante + qte_entre);
@@ -375,7 +375,7 @@ namespace GestionStockAgriManager.Carburant
             else
             {
                 // With no stock line yet, the delivery price becomes the average as it is.
-                resul = (double)ligneEntreeStock.Prix_unitaire_ligne_entree.Value;
+                resul = ligneEntreeStock.Prix_unitaire_ligne_entree.Value;
             }
 
             return resul;
@@ -416,10 +416,10 @@ namespace GestionStockAgriManager.Carburant
                     if (ligneStockCarburant != null)
                     {
                         double pmpCourant = 0, prix_entre = 0, qte_stock_courante = 0, qte_entre = 0, resultPmp = 0;
-                        qte_stock_courante = (double)ligneStockCarburant.Qte_intrant.Value;
-                        pmpCourant = (double)carburantCourant.Prix_moyen_pondere.Value;
-                        prix_entre = (double)ligneEntree.Prix_unitaire_ligne_entree.Value;
-                        qte_entre = (double)ligneEntree.Qte_intrant_entree.Value;
+                        qte_stock_courante = ligneStockCarburant.Qte_intrant.Value;
+                        pmpCourant = carburantCourant.Prix_moyen_pondere.Value;
+                        prix_entre = ligneEntree.Prix_unitaire_ligne_entree.Value;
+                        qte_entre = ligneEntree.Qte_intrant_entree.Value;
 
                         // Same formula as calculerPrixMoyenPondere. For example, 200 L at 1.100
                         // plus 800 L at 1.350 gives (220 + 1080) / 1000 = 1.300.
@@ -439,7 +439,7 @@ namespace GestionStockAgriManager.Carburant
                         ligneStockCarburant.Cellule_stockage = celluleCarburant;
                         // The first stock line for this fuel takes the order price, rounded to 3
                         // decimals, as its average.
-                        carburantCourant.Prix_moyen_pondere = Math.Round((double)ligneEntree.Prix_unitaire_ligne_entree.Value, 3, MidpointRounding.AwayFromZero);
+                        carburantCourant.Prix_moyen_pondere = Math.Round(ligneEntree.Prix_unitaire_ligne_entree.Value, 3, MidpointRounding.AwayFromZero);
 
                     }
 
@@ -450,7 +450,7 @@ namespace GestionStockAgriManager.Carburant
                 // The total is recomputed from the possibly edited quantity and price. For
                 // example, 120.5 L at 1.2345 gives 148.75725, which rounds to 148.757.
                 ligneEntree.Prix_total_ligne_entree = ligneEntree.Qte_intrant_entree * ligneEntree.Prix_unitaire_ligne_entree;
-                ligneEntree.Prix_total_ligne_entree = Math.Round((double)ligneEntree.Prix_total_ligne_entree.Value, 3, MidpointRounding.AwayFromZero);
+                ligneEntree.Prix_total_ligne_entree = Math.Round(ligneEntree.Prix_total_ligne_entree.Value, 3, MidpointRounding.AwayFromZero);
                 nouvelleEntree.Ligne_entree_stocks.Add(ligneEntree);
 
                 // Only the first order line for this intrant is updated.

@@ -160,7 +160,7 @@ namespace GestionStockAgriManager.Carburant
                 // leaves pmpu at 0, so the total also shows 0.
                 try
                 {
-                    pmpu = (double)carburantCourant.Prix_moyen_pondere.Value;
+                    pmpu = carburantCourant.Prix_moyen_pondere.Value;
                 }
                 catch
                 { }

@@ -53,7 +53,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             {
                 stock = intrant.qteStockIntrant;
 
-                pmpu = (double)intrant.Prix_moyen_pondere.Value;
+                pmpu = intrant.Prix_moyen_pondere.Value;
 
                 pu = prix;
 
