@@ -63,9 +63,9 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                         // Takes the earliest delivery inside the period. Opening quantity is that
                         // line's initial quantity plus the listed issues dated before that
                         // delivery. E.g. 40 + 15 = 55, priced at that line's initial price.
-                        var dateMaxEntree = premiereLEList.Min(ll => ll.Entree_en_stock.Date_livraison.Value);
+                        var datePremiereEntree = premiereLEList.Min(ll => ll.Entree_en_stock.Date_livraison.Value);
                         Ligne_entree_stock premiereLES = Enumerable.FirstOrDefault(i.Ligne_entree_stocks, 
-                            les => les.Entree_en_stock.Date_livraison == dateMaxEntree);
+                            les => les.Entree_en_stock.Date_livraison == datePremiereEntree);
 
                         double SommeSortieINtrantAvantPremiereEntree = 0;
                         // Issues with no date fail the lifted comparison and are not counted.
