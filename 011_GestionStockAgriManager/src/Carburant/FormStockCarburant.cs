@@ -190,7 +190,7 @@ namespace GestionStockAgriManager.Carburant
 
             // Short dates follow the current culture and may contain '/'. It is replaced with '-'
             // below because file names cannot contain it.
-            filename = dateTimeDebutPeriode.Value.ToShortDateString().ToString() + "_" + dateTimeFinPeriode.Value.ToShortDateString().ToString();
+            filename = dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
 
             filename = "Carburant_" + filename + ".xls";
             string fileNameSave = filename;
@@ -224,7 +224,7 @@ namespace GestionStockAgriManager.Carburant
             pdfExporter.PageTitle = "Mouvement Carburant";
             pdfExporter.FitToPageWidth = true;
 
-            filename = dateTimeDebutPeriode.Value.ToShortDateString().ToString() + "_" + dateTimeFinPeriode.Value.ToShortDateString().ToString();
+            filename = dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
 
             filename = "Carburant_" + filename + ".pdf";
             string fileNameSave = filename;

@@ -92,7 +92,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
         public void expoterGridListeBC()
         {
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.exporterGridVersExcel(this.gridViewListeBC, "Liste des Bon de Commandes",
-            "Liste des Bon de Commandes pour la periode_ "+ dateTimeDebutPeriode.Value.ToShortDateString().ToString()+"_"+dateTimeFinPeriode.Value.ToShortDateString().ToString(),
+            "Liste des Bon de Commandes pour la periode_ "+ dateTimeDebutPeriode.Value.ToShortDateString()+"_"+dateTimeFinPeriode.Value.ToShortDateString(),
             Telerik.WinControls.UI.Export.HiddenOption.ExportAlways, Telerik.WinControls.UI.Export.SummariesOption.ExportAll);
 
         }

@@ -151,7 +151,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
            exporter.SheetMaxRows = ExcelMaxRows._1048576;
            exporter.SheetName = "Entrées Stock";
            exporter.SummariesExportOption = SummariesOption.DoNotExport;
-           string tmp = dateTimeDebutPeriode.Value.ToShortDateString().ToString() + "_" + dateTimeFinPeriode.Value.ToShortDateString().ToString();
+           string tmp = dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
            tmp += "_Entrees.xls";
            string serviceName = tmp;
            // The culture's short date may contain "/", which is not allowed in file names.
@@ -172,7 +172,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             pdfExporter.ExportVisualSettings = true;
             pdfExporter.PageTitle = "Entrées Stock";
             pdfExporter.FitToPageWidth = false;
-            string tmp=dateTimeDebutPeriode.Value.ToShortDateString().ToString() + "_" + dateTimeFinPeriode.Value.ToShortDateString().ToString();
+            string tmp=dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
             tmp += "_Entrees.pdf";
             string serviceName = tmp;
             serviceName = serviceName.Replace("/", "-");

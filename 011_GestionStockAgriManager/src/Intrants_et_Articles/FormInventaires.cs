@@ -848,7 +848,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
   
-                String nameF = DateTime.Today.ToShortDateString().ToString();
+                String nameF = DateTime.Today.ToShortDateString();
                 nameF += "Etat du stock.xls";
                 string closeFileName = nameF;
                 // Slashes from the short date are replaced so the suggested name is a valid file
@@ -872,7 +872,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SheetName = "Coût Moyen";
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
-                string nameF = radDateTimePicker1.Value.ToShortDateString().ToString() + "_" + radDateTimePicker2.Value.ToShortDateString();
+                string nameF = radDateTimePicker1.Value.ToShortDateString() + "_" + radDateTimePicker2.Value.ToShortDateString();
                 nameF += "Coût Moyen.xls";
                 string closeFileName = nameF;
                 closeFileName = closeFileName.Replace("/", "-");
@@ -894,7 +894,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SheetName = "Inventaire du stock";
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
-                String nameF = DateTime.Today.ToShortDateString().ToString();
+                String nameF = DateTime.Today.ToShortDateString();
                 // The number is fetched again here rather than taken from numBon. If an inventory
                 // is saved between opening the screen and exporting, the file name can show a
                 // different number from the one on screen.
@@ -919,7 +919,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SheetName = "Historique Inventaire du stock";
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
-                string nameF = radDateTimePicker1.Value.ToShortDateString().ToString() + "_" + radDateTimePicker2.Value.ToShortDateString();
+                string nameF = radDateTimePicker1.Value.ToShortDateString() + "_" + radDateTimePicker2.Value.ToShortDateString();
                 nameF += "Historique Inventaire du stock.xls";
                 string closeFileName = nameF;
                 closeFileName = closeFileName.Replace("/", "-");

@@ -286,7 +286,7 @@ namespace GestionStockAgriManager.Intrants_et_Articles
             // The file name is built from the two dates in the current culture's short format. For
             // example, "01/04/2012_30/04/2012.xls" becomes "01-04-2012_30-04-2012.xls", because
             // '/' cannot appear in a file name.
-            string path = this.dateTimeDebutPeriode.Value.ToShortDateString().ToString() + "_" + this.dateTimeFinPeriode.Value.ToShortDateString().ToString();
+            string path = this.dateTimeDebutPeriode.Value.ToShortDateString() + "_" + this.dateTimeFinPeriode.Value.ToShortDateString();
             path += ".xls";
             string fileName = path.Replace("/", "-");
             this.saveFileDialog1.FileName = fileName;
