@@ -193,28 +193,23 @@ namespace GestionStockAgriManager.Carburant
             filename = dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
 
             filename = "Carburant_" + filename + ".xls";
-            string fileNameSave = filename;
-            fileNameSave = fileNameSave.Replace("/", "-");
-            saveFileDialog1.FileName = fileNameSave;
+            filename = filename.Replace("/", "-");
+            saveFileDialog1.FileName = filename;
 
             // The proposed name can be changed in the dialog. Cancel exports nothing.
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                fileNameSave = saveFileDialog1.FileName;
-                excelExporter.RunExport(fileNameSave);
+                filename = saveFileDialog1.FileName;
+                excelExporter.RunExport(filename);
             }
         }
 
         //méthode exporter PDF
         public void exporterPDF()
         {
-            string chemin = Application.ExecutablePath;
-            chemin = System.IO.Directory.GetParent(chemin).ToString();
-
             string filename;
 
             ExportToPDF pdfExporter = new ExportToPDF(histMvtStockCarburantGridView);
-            System.Drawing.Font gridExportFont = new System.Drawing.Font("Arial", 7);
 
             // Hidden columns are left out, while the grid's visual settings and all summaries are
             // exported, shrunk to the page width.
@@ -227,14 +222,13 @@ namespace GestionStockAgriManager.Carburant
             filename = dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
 
             filename = "Carburant_" + filename + ".pdf";
-            string fileNameSave = filename;
-            fileNameSave = fileNameSave.Replace("/", "-");
-            saveFileDialog1.FileName = fileNameSave;
+            filename = filename.Replace("/", "-");
+            saveFileDialog1.FileName = filename;
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                fileNameSave = saveFileDialog1.FileName;
-                pdfExporter.RunExport(fileNameSave);
+                filename = saveFileDialog1.FileName;
+                pdfExporter.RunExport(filename);
             }
         }
 
