@@ -151,36 +151,31 @@ namespace GestionStockAgriManager.Intrants_et_Articles
            exporter.SheetMaxRows = ExcelMaxRows._1048576;
            exporter.SheetName = "Entrées Stock";
            exporter.SummariesExportOption = SummariesOption.DoNotExport;
-           string tmp = dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
-           tmp += "_Entrees.xls";
-           string serviceName = tmp;
+           string nomFichier = dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
+           nomFichier += "_Entrees.xls";
            // The culture's short date may contain "/", which is not allowed in file names.
-           serviceName = serviceName.Replace("/", "-");
-           saveFileDialog1.FileName = serviceName;
+           nomFichier = nomFichier.Replace("/", "-");
+           saveFileDialog1.FileName = nomFichier;
            if(saveFileDialog1.ShowDialog()==DialogResult.OK)
            {
-               serviceName = saveFileDialog1.FileName;
-               exporter.RunExport(serviceName);
+               nomFichier = saveFileDialog1.FileName;
+               exporter.RunExport(nomFichier);
            }
         }
         public void exporterGridToPDF()
         {
-            string path = Application.ExecutablePath;
-            path = Directory.GetParent(path).ToString();
-
             ExportToPDF pdfExporter = new ExportToPDF(gridViewEntreesStock);
             pdfExporter.ExportVisualSettings = true;
             pdfExporter.PageTitle = "Entrées Stock";
             pdfExporter.FitToPageWidth = false;
-            string tmp=dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
-            tmp += "_Entrees.pdf";
-            string serviceName = tmp;
-            serviceName = serviceName.Replace("/", "-");
-            saveFileDialog1.FileName = serviceName;
+            string nomFichier=dateTimeDebutPeriode.Value.ToShortDateString() + "_" + dateTimeFinPeriode.Value.ToShortDateString();
+            nomFichier += "_Entrees.pdf";
+            nomFichier = nomFichier.Replace("/", "-");
+            saveFileDialog1.FileName = nomFichier;
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {
-                serviceName = saveFileDialog1.FileName;
-                pdfExporter.RunExport(serviceName);
+                nomFichier = saveFileDialog1.FileName;
+                pdfExporter.RunExport(nomFichier);
             }
         }
 
