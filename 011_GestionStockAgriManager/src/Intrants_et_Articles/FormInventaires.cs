@@ -848,18 +848,17 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
   
-                String nameF = DateTime.Today.ToShortDateString();
-                nameF += "Etat du stock.xls";
-                string closeFileName = nameF;
+                String nomFichier = DateTime.Today.ToShortDateString();
+                nomFichier += "Etat du stock.xls";
                 // Slashes from the short date are replaced so the suggested name is a valid file
                 // name.
-                closeFileName = closeFileName.Replace("/", "-");
-                saveFileDialog1.FileName = closeFileName;
+                nomFichier = nomFichier.Replace("/", "-");
+                saveFileDialog1.FileName = nomFichier;
 
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    closeFileName = saveFileDialog1.FileName;
-                    excelExporter.RunExport(closeFileName);
+                    nomFichier = saveFileDialog1.FileName;
+                    excelExporter.RunExport(nomFichier);
                 }
             }
 
@@ -872,16 +871,15 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SheetName = "Coût Moyen";
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
-                string nameF = radDateTimePicker1.Value.ToShortDateString() + "_" + radDateTimePicker2.Value.ToShortDateString();
-                nameF += "Coût Moyen.xls";
-                string closeFileName = nameF;
-                closeFileName = closeFileName.Replace("/", "-");
-                saveFileDialog1.FileName = closeFileName;
+                string nomFichier = radDateTimePicker1.Value.ToShortDateString() + "_" + radDateTimePicker2.Value.ToShortDateString();
+                nomFichier += "Coût Moyen.xls";
+                nomFichier = nomFichier.Replace("/", "-");
+                saveFileDialog1.FileName = nomFichier;
 
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    closeFileName = saveFileDialog1.FileName;
-                    excelExporter.RunExport(closeFileName);
+                    nomFichier = saveFileDialog1.FileName;
+                    excelExporter.RunExport(nomFichier);
                 }
             }
 
@@ -894,19 +892,18 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SheetName = "Inventaire du stock";
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
-                String nameF = DateTime.Today.ToShortDateString();
+                String nomFichier = DateTime.Today.ToShortDateString();
                 // The number is fetched again here rather than taken from numBon. If an inventory
                 // is saved between opening the screen and exporting, the file name can show a
                 // different number from the one on screen.
-                nameF += "Inventaire numéro " + obtenirNumeroInventaire().ToString() + ".xls";
-                string closeFileName = nameF;
-                closeFileName = closeFileName.Replace("/", "-");
-                saveFileDialog1.FileName = closeFileName;
+                nomFichier += "Inventaire numéro " + obtenirNumeroInventaire().ToString() + ".xls";
+                nomFichier = nomFichier.Replace("/", "-");
+                saveFileDialog1.FileName = nomFichier;
 
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    closeFileName = saveFileDialog1.FileName;
-                    excelExporter.RunExport(closeFileName);
+                    nomFichier = saveFileDialog1.FileName;
+                    excelExporter.RunExport(nomFichier);
                 }
             }
 
@@ -919,16 +916,15 @@ namespace GestionStockAgriManager.Intrants_et_Articles
                 excelExporter.SheetName = "Historique Inventaire du stock";
                 excelExporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
-                string nameF = radDateTimePicker1.Value.ToShortDateString() + "_" + radDateTimePicker2.Value.ToShortDateString();
-                nameF += "Historique Inventaire du stock.xls";
-                string closeFileName = nameF;
-                closeFileName = closeFileName.Replace("/", "-");
-                saveFileDialog1.FileName = closeFileName;
+                string nomFichier = radDateTimePicker1.Value.ToShortDateString() + "_" + radDateTimePicker2.Value.ToShortDateString();
+                nomFichier += "Historique Inventaire du stock.xls";
+                nomFichier = nomFichier.Replace("/", "-");
+                saveFileDialog1.FileName = nomFichier;
 
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    closeFileName = saveFileDialog1.FileName;
-                    excelExporter.RunExport(closeFileName);
+                    nomFichier = saveFileDialog1.FileName;
+                    excelExporter.RunExport(nomFichier);
                 }
             }
 
