@@ -143,7 +143,8 @@ namespace UniteRepassage
                     attelageCourant = null;
                     // Same formula as Traction with the machine rate alone. Example: rate 30, 4
                     // normal hours, 0 overtime hours give 120.000.
-                    labelCoutTotalCharge.Text = string.Format("{0:0.000}", ((decimal)tracteurCourant.Cout_par_defaut.Value * (spinEditorNombreHeuresTraction.Value + spinEditorNombreHeuresSuppTraction.Value * ((decimal)coef))));
+                    labelCoutTotalCharge.Text = 0.ToString("0.000");
+                    spinEditorNombreHeuresTraction_ValueChanged(this, EventArgs.Empty);
                     break;
                 // External charge mode hides the machine and labour panels and resets their
                 // selections and running totals. This keeps their values out of the label and out
