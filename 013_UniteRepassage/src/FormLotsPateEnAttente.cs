@@ -233,7 +233,7 @@ namespace UniteRepassage
 
         public void exporterGridToExel()
         {
-            string FileName = "Lots_pate_en_Attente" + ".xlsx";
+            string FileName = "Lots_pate_en_Attente" + ".xls";
             FileName = FileName.Replace("/", "-");
             ExportToExcelML excelExporter = new ExportToExcelML(gridViewListeLotsPate);
             excelExporter.HiddenColumnOption = HiddenOption.DoNotExport;
