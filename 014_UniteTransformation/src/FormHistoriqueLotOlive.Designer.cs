@@ -217,7 +217,7 @@ namespace UniteTransformation
             this.radGroupBox2.Controls.Add(this.textBoxObservation);
             this.timerDuree.Interval = 300000;
             this.timerDuree.Tick += new System.EventHandler(this.timerDuree_Tick);
-            this.saveFileDialog1.Filter = "Excel (*.xlsx)|*.xlsx";
+            this.saveFileDialog1.Filter = "Excel (*.xls)|*.xls";
             // 
             // FormHistoriqueLotOlive
             // 
