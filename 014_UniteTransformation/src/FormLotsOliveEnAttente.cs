@@ -248,7 +248,7 @@ namespace UniteTransformation
 
         public void exporterGridToExel()
         {
-            String nomFichier = "Lots_en_Attente.xlsx";
+            String nomFichier = "Lots_en_Attente.xls";
             Telerik.WinControls.UI.Export.ExportToExcelML excelExporter = new Telerik.WinControls.UI.Export.ExportToExcelML(gridViewListeLotsOlive);
 
             // Hidden columns are left out, so a sheet exported with the setting lacks the waiting
