@@ -71,7 +71,7 @@ namespace UniteTransformation
             exporter.SheetName = "Lots en Attente";
             exporter.SummariesExportOption = Telerik.WinControls.UI.Export.SummariesOption.ExportAll;
 
-            string fileName = "Hist_Registre_Correspondance.xlsx";
+            string fileName = "Hist_Registre_Correspondance.xls";
 
             /// Formatter le nom de fichier
             fileName = fileName.Replace("/", "-");
