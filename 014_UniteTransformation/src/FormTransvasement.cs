@@ -57,7 +57,7 @@ namespace UniteTransformation
             excelExporter.SheetMaxRows = ExcelMaxRows._1048576;
             excelExporter.SheetName = "Transvasements";
             excelExporter.SummariesExportOption = SummariesOption.ExportAll;
-            filename = "Hist_Transvasement.xlsx";
+            filename = "Hist_Transvasement.xls";
             string filename1 = filename;
             filename1 = filename1.Replace("/", "-");
             saveFileDialog1.FileName = filename1;
