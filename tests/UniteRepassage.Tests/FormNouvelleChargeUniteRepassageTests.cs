@@ -51,4 +51,26 @@ public class FormNouvelleChargeUniteRepassageTests
         // (8 normal hours + 3 overtime hours × 2) × 10 an hour.
         Assert.Equal(140, new AgriManagerDbContext().ChargeUniteRepassages.Single(c => c.IdActeurCUR == employe.Id_employe).CoutTotalCUR);
     }
+
+    [Fact]
+    public void Engin_abandonne_pour_une_charge_externe_n_enregistre_que_la_charge_externe()
+    {
+        string suffixe = Guid.NewGuid().ToString("N").Substring(0, 8);
+        U.dbContext.Add(new Engin_outil { Designation_engin_outil = "Moissonneuse " + suffixe, Immatriculation_engin_outil = "M-" + suffixe, Engin_outil_type = "Engin Autonome", Tag_actif = 1, Cout_par_defaut = 30, Capacite_reservoir_engin = 100 });
+        U.dbContext.Add(new Employe { Nom_employe = "Conducteur " + suffixe, Matricule_employe = "C01", Tag_actif = 1, Cout_horaire = 10, Type_employe = "MO-COND" });
+        U.dbContext.SaveChanges();
+        string libele = "Charge " + suffixe;
+        using (var form = new FormNouvelleChargeUniteRepassage())
+        {
+            form.Show();
+            Session.Field<RadTextBox>(form, "textBoxLibeleCharge").Text = libele;
+            // The machine picked first stays current when the user turns to an invoiced charge.
+            Session.Field<RadDropDownList>(form, "dropDownListTypeCharge").Text = "Engin Autonome";
+            Session.Field<RadDropDownList>(form, "dropDownListTypeCharge").Text = "Electricité";
+            Session.Field<RadSpinEditor>(form, "spinEditorQteCharge").Value = 2;
+            Session.Field<RadSpinEditor>(form, "spinEditorCoutUnitaireCharge").Value = 10;
+            Session.Field<RadButton>(form, "buttonValiderAjoutLotHuile").PerformClick();
+        }
+        Assert.Equal(new[] { "Electricité" }, new AgriManagerDbContext().ChargeUniteRepassages.Where(c => c.LibeleCUR.StartsWith(libele)).Select(c => c.TypeCUR).ToArray());
+    }
 }
