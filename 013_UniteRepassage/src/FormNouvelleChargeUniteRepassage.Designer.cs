@@ -526,7 +526,7 @@ namespace UniteRepassage
             // 
             this.dropDownListNomMO.AutoCompleteDisplayMember = "Nom_employe";
             this.dropDownListNomMO.AutoCompleteValueMember = "Id_employe";
-            this.dropDownListNomMO.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.typeressourceBindingSource, "Type_type_ressource", true));
+            this.dropDownListNomMO.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.employeBindingSource, "Nom_employe", true));
             this.dropDownListNomMO.DataSource = this.employeBindingSource;
             this.dropDownListNomMO.DisplayMember = "Nom_employe";
             this.dropDownListNomMO.DropDownSizingMode = ((Telerik.WinControls.UI.SizingMode)((Telerik.WinControls.UI.SizingMode.RightBottom | Telerik.WinControls.UI.SizingMode.UpDown)));
@@ -558,7 +558,7 @@ namespace UniteRepassage
             this.dropDownListMatriculeMO.AutoCompleteDataSource = this.employeBindingSource;
             this.dropDownListMatriculeMO.AutoCompleteDisplayMember = "Matricule_employe";
             this.dropDownListMatriculeMO.AutoCompleteValueMember = "Id_employe";
-            this.dropDownListMatriculeMO.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.typeressourceBindingSource, "Type_type_ressource", true));
+            this.dropDownListMatriculeMO.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.employeBindingSource, "Matricule_employe", true));
             this.dropDownListMatriculeMO.DataSource = this.employeBindingSource;
             this.dropDownListMatriculeMO.DisplayMember = "Matricule_employe";
             this.dropDownListMatriculeMO.Font = new System.Drawing.Font("Verdana", 8F);
