@@ -104,10 +104,8 @@ namespace UniteTransformation {
         public void extractionListeLotsOlivesSelectionnes() {
             //0)On verifie qu'il y a bien des lots dans la sélection:
             if (this.gridViewListeLotsOlive.SelectedRows.Count > 0) {
-                List<Chargement_Olive> listeLotulaisAExtraire = new List<Chargement_Olive>();
-                List<Chargement_Olive> listeLotulaisExtraire = new List<Chargement_Olive>();
-                listeLotulaisAExtraire = this.gridViewListeLotsOlive.SelectedRows.Select(r => r.DataBoundItem as Chargement_Olive).Where(l => l != null).Distinct().ToList();
-                FormRenseignementQtesATraiter formRenseignementQtesATraiter = new FormRenseignementQtesATraiter(listeLotulaisAExtraire);
+                List<Chargement_Olive> listeLotsAExtraire = this.gridViewListeLotsOlive.SelectedRows.Select(r => r.DataBoundItem as Chargement_Olive).Where(l => l != null).Distinct().ToList();
+                FormRenseignementQtesATraiter formRenseignementQtesATraiter = new FormRenseignementQtesATraiter(listeLotsAExtraire);
                 formRenseignementQtesATraiter.ShowDialog();
             }
         }
