@@ -576,7 +576,7 @@ namespace UniteTransformation
             this.RootElement.ApplyShapeToControl = true;
             this.Text = "Registre Correspondance Des Lots";
             this.ThemeName = "ControlDefault";
-            this.Load += new System.EventHandler(this.FormRegistreCorrespondanceDesLots_Load);
+            this.Load += new System.EventHandler(this.FormTransvasement_Load);
             ((System.ComponentModel.ISupportInitialize)(this.radGroupBox2)).EndInit();
             this.radGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gridViewTransvasements.MasterTemplate)).EndInit();

@@ -15,9 +15,9 @@ namespace UniteTransformation
         {
             InitializeComponent();
         }
-        private void FormRegistreCorrespondanceDesLots_Load(object sender, EventArgs e)
+        private void FormTransvasement_Load(object sender, EventArgs e)
         {
-            chargerListeRegistreCorresp();
+            chargerListeTransvasements();
             chargerListeCiternes();
         }
 
@@ -42,7 +42,7 @@ namespace UniteTransformation
                     // changed when it was saved stay as they are.
                     ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete((Transvasement)transvasementsBindingSource.Current);
                     ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
-                    chargerListeRegistreCorresp();
+                    chargerListeTransvasements();
                 }
             }
         }
@@ -80,7 +80,7 @@ namespace UniteTransformation
             radDateTimePickerTansvas.Value = DateTime.Now;
         }
 
-        private void chargerListeRegistreCorresp()
+        private void chargerListeTransvasements()
         {
             // Reloads the tracked objects of the shared context from the database so the list
             // shows the stored state.
@@ -190,7 +190,7 @@ namespace UniteTransformation
                 // stock line changes.
                 ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
                 modeNouveauTransvasement(false);
-                chargerListeRegistreCorresp();
+                chargerListeTransvasements();
             }
         }
 
