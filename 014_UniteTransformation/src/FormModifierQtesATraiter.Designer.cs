@@ -144,7 +144,7 @@ namespace UniteTransformation
             this.RootElement.ApplyShapeToControl = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Renseignement des Qtés d'Olives à traiter";
-            this.Load += new System.EventHandler(this.FormRenseignementQtesATraiter_Load);
+            this.Load += new System.EventHandler(this.FormModifierQtesATraiter_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridViewEmplacementQtesChoisies.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewEmplacementQtesChoisies)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceListeLotParent)).EndInit();

@@ -16,7 +16,7 @@ namespace UniteTransformation
 
             InitializeComponent();
         }
-        private void FormRenseignementQtesATraiter_Load(object sender, EventArgs e)
+        private void FormModifierQtesATraiter_Load(object sender, EventArgs e)
         {
             this.chargerListeLotParent();
         }
