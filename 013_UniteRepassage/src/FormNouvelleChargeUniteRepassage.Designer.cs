@@ -1252,7 +1252,7 @@ namespace UniteRepassage
             this.Text = "Nouveau Charge Unite de Repassage";
             this.TitleBar.StretchVertically = false;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FormNouvelleChargeUniteExtraction_Load);
+            this.Load += new System.EventHandler(this.FormNouvelleChargeUniteRepassage_Load);
             ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateTimePickerDateCharge)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel2)).EndInit();

@@ -29,7 +29,7 @@ namespace UniteRepassage
             InitializeComponent();
         }
 
-        private void FormNouvelleChargeUniteExtraction_Load(object sender, EventArgs e)
+        private void FormNouvelleChargeUniteRepassage_Load(object sender, EventArgs e)
         {
 
 
