@@ -33,7 +33,7 @@ namespace UniteTransformation {
         public FormLotsOliveEnAttenteShort() {
             this.InitializeComponent();
         }
-        private void FormLotsOliveEnAttente_Load(
+        private void FormLotsOliveEnAttenteShort_Load(
             object sender,
             EventArgs e) {
             amModifHuilerie = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Am_configurations.Where(am => am.Nom_configuration.Trim() == "modif_huilerie_CHO").FirstOrDefault();
@@ -601,7 +601,7 @@ namespace UniteTransformation {
             this.RootElement.ApplyShapeToControl = true;
             this.Text = "Lots Olive En Attente";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FormLotsOliveEnAttente_Load);
+            this.Load += new System.EventHandler(this.FormLotsOliveEnAttenteShort_Load);
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceListeLotsOliveFils)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewListeLotsOliveFils)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewListeLotsOlive.MasterTemplate)).EndInit();
