@@ -148,8 +148,7 @@ namespace UniteRepassage
 
                 foreach (var ligne in gridViewListeLotsPate.SelectedRows)
                 {
-                    Lot_pate lot_pate = new Lot_pate();
-                    lot_pate = (Lot_pate)ligne.DataBoundItem;
+                    Lot_pate lot_pate = (Lot_pate)ligne.DataBoundItem;
 
                     // All lots are summed here, before the split loop below, because each lot's
                     // share divides by the full paste total. Merging the two loops would divide by
@@ -159,8 +158,7 @@ namespace UniteRepassage
 
                 foreach (var ligne in gridViewListeLotsPate.SelectedRows)
                 {
-                    Lot_pate lot_pate = new Lot_pate();
-                    lot_pate = (Lot_pate)ligne.DataBoundItem;
+                    Lot_pate lot_pate = (Lot_pate)ligne.DataBoundItem;
 
                     operationRepasse.Lot_pates.Add(lot_pate);
 
