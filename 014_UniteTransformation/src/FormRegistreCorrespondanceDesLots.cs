@@ -49,8 +49,7 @@ namespace UniteTransformation
                     // Current is the row selected in the grid, since the grid is bound to this
                     // binding source.
                     ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete((AgriManagerDbOrm.Registre_Correspondance_Lot)registreCorrespondanceLotBindingSource.Current);
-                    AgriManagerDbOrm.AgriManagerDbContext dbContext2 = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext;
-                    dbContext2.SaveChanges();
+                    ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
 
                     chargerListeRegistreCorresp();
 
@@ -165,8 +164,7 @@ namespace UniteTransformation
                 nouv.Lot_production_registre = this.textBoxLotProduction.Text;
 
                 ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(nouv);
-                AgriManagerDbOrm.AgriManagerDbContext dbContext2 = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext;
-                dbContext2.SaveChanges();
+                ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
 
                 this.modeNouvelCorresp(false);
                 this.chargerListeRegistreCorresp();
