@@ -72,11 +72,11 @@ namespace UniteTransformation
         {
             // A null selection makes validation fail until the user picks a tank.
             dropDownListCitTransvaser.SelectedValue = null;
-            radSpinEditorQteTransvaser.Value = (decimal)0;
+            radSpinEditorQteTransvaser.Value = 0;
             dropDownListCitDestination.SelectedValue = null;
-            radSpinEditorQteDestination.Value = (decimal)0;
+            radSpinEditorQteDestination.Value = 0;
             dropDownListCitDecantation.SelectedValue = null;
-            radSpinEditorQteDecantation.Value = (decimal)0;
+            radSpinEditorQteDecantation.Value = 0;
             radDateTimePickerTansvas.Value = DateTime.Now;
         }
 
