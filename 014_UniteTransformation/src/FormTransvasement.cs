@@ -49,7 +49,6 @@ namespace UniteTransformation
 
         public void exporterGridTransvasementToExel()
         {
-            string filename;
             ExportToExcelML excelExporter = new ExportToExcelML(this.gridViewTransvasements);
             // The hidden identifier and name columns are left out of the file.
             excelExporter.HiddenColumnOption = HiddenOption.DoNotExport;
@@ -57,14 +56,13 @@ namespace UniteTransformation
             excelExporter.SheetMaxRows = ExcelMaxRows._1048576;
             excelExporter.SheetName = "Transvasements";
             excelExporter.SummariesExportOption = SummariesOption.ExportAll;
-            filename = "Hist_Transvasement.xls";
-            string filename1 = filename;
-            filename1 = filename1.Replace("/", "-");
-            saveFileDialog1.FileName = filename1;
+            string filename = "Hist_Transvasement.xls";
+            filename = filename.Replace("/", "-");
+            saveFileDialog1.FileName = filename;
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                filename1 = saveFileDialog1.FileName;
-                excelExporter.RunExport(filename1);
+                filename = saveFileDialog1.FileName;
+                excelExporter.RunExport(filename);
             }
         }
 
