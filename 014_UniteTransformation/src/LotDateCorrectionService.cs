@@ -146,7 +146,6 @@ namespace UniteTransformation
         private FileData ParseCsvContent(string[] lines)
         {
             FileData result = new FileData();
-            CultureInfo culture = CultureInfo.InvariantCulture;
 
             foreach (string line in lines)
             {
