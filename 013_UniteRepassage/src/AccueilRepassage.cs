@@ -73,7 +73,7 @@ namespace UniteRepassage
 
         private void buttonSupprimerChargeUR_Click(object sender, EventArgs e)
         {
-            afficher(ref formChargesUniteRepassage).suuprimerChargeUR();
+            afficher(ref formChargesUniteRepassage).supprimerChargeUR();
         }
 
         private void buttonElementRapportHistoriqueChargesUR_Click(object sender, EventArgs e)

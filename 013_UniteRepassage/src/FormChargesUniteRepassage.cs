@@ -53,7 +53,7 @@ namespace UniteRepassage
 
         }
 
-        public void suuprimerChargeUR()
+        public void supprimerChargeUR()
         {
             // Without this check, an empty list would have no current entry to delete.
             if (chargeUniteRepassageBindingSource.Count > 0)

@@ -175,7 +175,7 @@ public class UniteRepassageTests
             Assert.Equal(1, lignes);
 
             charges.Position = position;
-            Repondre(DialogResult.Yes, liste.suuprimerChargeUR);
+            Repondre(DialogResult.Yes, liste.supprimerChargeUR);
         }
         Assert.False(new AgriManagerDbContext().ChargeUniteRepassages.Any(c => c.LibeleCUR == libele));
     }
