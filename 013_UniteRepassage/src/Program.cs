@@ -17,7 +17,7 @@ namespace UniteRepassage
          // pour empecher instances multiples de l'application sur le meme poste
         static Mutex mutex1 = new Mutex(false, "Dramevex_AgriManager");
         /// <summary>
-        /// mutex1 is never released here, so it stays owned until the process exits.
+        /// mutex1 is released when the window closes, or when a second copy of this module is refused.
         /// </summary>
         static Mutex mutex2 = new Mutex(false, "Dramevex_AgriManager_UniteRepassage");
 
@@ -36,6 +36,7 @@ namespace UniteRepassage
 
             if (!mutex2.WaitOne(TimeSpan.FromSeconds(2), false))
             {
+                mutex1.ReleaseMutex();
                 MessageBox.Show("Une instance de AgriManager - Huillerie Unité Repassage est déja ouverte !", "AgriManager",
                                  MessageBoxButtons.OK);
                 return;
@@ -76,6 +77,7 @@ namespace UniteRepassage
             finally
             {
                 mutex2.ReleaseMutex();
+                mutex1.ReleaseMutex();
             }
 
         }
