@@ -33,6 +33,7 @@ namespace UniteTransformation
             // Mutex 2 (spécifique module) pour la vérification de la bonne fermeture des fenêtres précédentes
             if (!mutex2.WaitOne(TimeSpan.FromSeconds(2), false))
             {
+                mutex1.ReleaseMutex();
                 MessageBox.Show("Une instance de AgriManager - Huillerie Unité Transformation est déja ouverte !", "AgriManager", System.Windows.Forms.MessageBoxButtons.OK);
                 return;
             }
@@ -65,6 +66,7 @@ namespace UniteTransformation
             {
                 // Must run on the thread that called WaitOne, since Mutex ownership is per thread.
                 mutex2.ReleaseMutex();
+                mutex1.ReleaseMutex();
             }          
         }
     }
