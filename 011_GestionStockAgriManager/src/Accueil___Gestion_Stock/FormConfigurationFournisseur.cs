@@ -402,7 +402,7 @@ namespace GestionStockAgriManager.Accueil___Gestion_Stock
                 textBoxCodeCompt.Focus();
                 return false;
             }
-            else if (ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs.Where(f => f.Id_fournisseur == 0 || f.Code_comptable_fournisseur != fournisseurEdition.Code_comptable_fournisseur).Select(c => c.Code_comptable_fournisseur).ToList().Contains(textBoxCodeCompt.Text))
+            else if (ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fournisseurs.Where(f => f.Id_fournisseur == 0 || f.Code_comptable_fournisseur != fournisseurEdition.Code_comptable_fournisseur).Select(c => c.Code_comptable_fournisseur).ToList().Contains(textBoxCodeCompt.Text.Trim()))
             {
                 MessageBox.Show("Le code comptable existe déja !!!");
                 textBoxCodeCompt.Focus();
