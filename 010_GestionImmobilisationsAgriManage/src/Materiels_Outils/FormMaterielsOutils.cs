@@ -1593,7 +1593,7 @@ namespace GestionImmobilisationsAgriManager.Materiels_Outils
             
             // A "/" in the designation is replaced with "-" because "/" is not allowed in a file
             // name.
-            string nom = "ConsommationParEngin " + enginCourant.Designation_engin_outil.Trim() + ".xlsx";
+            string nom = "ConsommationParEngin " + enginCourant.Designation_engin_outil.Trim() + ".xls";
             string nomPropre = nom;
             nomPropre = nomPropre.Replace("/", "-");
             saveFileDialog1.FileName = nomPropre;
@@ -1619,7 +1619,7 @@ namespace GestionImmobilisationsAgriManager.Materiels_Outils
             excelExporter.SheetName = "Charges et entretiens engin";
             excelExporter.SummariesExportOption = SummariesOption.ExportAll;
 
-            string nom = "Charges_et_entretiens_" + enginCourant.Designation_engin_outil.Trim() + ".xlsx";
+            string nom = "Charges_et_entretiens_" + enginCourant.Designation_engin_outil.Trim() + ".xls";
             string nomPropre = nom;
             nomPropre = nomPropre.Replace("/", "-");
             saveFileDialog1.FileName = nomPropre;
