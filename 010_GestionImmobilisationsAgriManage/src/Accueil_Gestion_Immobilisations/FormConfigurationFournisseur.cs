@@ -88,6 +88,7 @@ namespace GestionImmobilisationsAgriManager.Accueil_Gestion_Immobilisations
             this.textBoxTelephone.Clear();
             this.textBoxCodeCompt.Clear();
             this.textBoxGsm.Clear();
+            this.textBoxFax.Clear();
             this.textBoxEmail.Clear();
             this.textBoxAdresse.Clear();
             errorProvider1.Clear();
@@ -244,6 +245,7 @@ namespace GestionImmobilisationsAgriManager.Accueil_Gestion_Immobilisations
             this.dropDownListType.Text = fournisseurCourant.Type_fournisseur;
             this.textBoxTelephone.Text = fournisseurCourant.Tel_fournisseur;
             this.textBoxGsm.Text = fournisseurCourant.Gsm_fournisseur;
+            this.textBoxFax.Text = fournisseurCourant.Fax_fournisseur;
             this.textBoxEmail.Text = fournisseurCourant.Mail_fournisseur;
             this.textBoxAdresse.Text = fournisseurCourant.Adresse_fournisseur;
             this.textBoxCodeCompt.Text = fournisseurCourant.Code_comptable_fournisseur;
@@ -293,6 +295,7 @@ namespace GestionImmobilisationsAgriManager.Accueil_Gestion_Immobilisations
             fournisseurEdition.Tag_fournisseur = 1;
             fournisseurEdition.Tel_fournisseur = textBoxTelephone.Text;
             fournisseurEdition.Gsm_fournisseur = textBoxGsm.Text;
+            fournisseurEdition.Fax_fournisseur = textBoxFax.Text;
             fournisseurEdition.Mail_fournisseur = textBoxEmail.Text;
             fournisseurEdition.Adresse_fournisseur = textBoxAdresse.Text;
             // Only the accounting code is trimmed before storage.
@@ -361,8 +364,7 @@ namespace GestionImmobilisationsAgriManager.Accueil_Gestion_Immobilisations
             Fournisseur emp = (Fournisseur)cell.RowInfo.DataBoundItem;
             Telerik.WinControls.UI.RadOffice2007ScreenTipElement element = new Telerik.WinControls.UI.RadOffice2007ScreenTipElement();
             element.CaptionLabel.Margin = new Padding(3);
-            // The html prefix makes the Telerik label render the bold tags and line breaks. The
-            // fax value comes from the entity, because the form never writes it.
+            // The html prefix makes the Telerik label render the bold tags and line breaks.
             string s = String.Format("<html><b>Type Fournisseur:</b> {0}<br><b>Nom Fournisseur:</b> {1}<br><b>Telephone Fournisseur:</b> {2}<br><b>GSM Fournisseur:</b> {3}<br><b>Fax Fournisseur:</b> {4}<br><b>Email Fournisseur:</b> {5}<br><b>Adresse Fournisseur:</b> {6}",
             emp.Type_fournisseur, emp.Nom_fournisseur, emp.Tel_fournisseur,
             emp.Gsm_fournisseur, emp.Fax_fournisseur, emp.Mail_fournisseur, emp.Adresse_fournisseur);
