@@ -125,7 +125,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     foreach (Produit_parcelle pp in listeDeParcellesChoisieBindingSource) 
                     { 
                         // ajouter la surface des parcelles choisies dans une variable pour situer le montant total d'argent
-                        surfaceTotal += pp.Surface_plantee_produit_parcelle.Value;
+                        surfaceTotal += pp.Surface_plantee_produit_parcelle.GetValueOrDefault();
                     }
                 }
                 else
@@ -168,7 +168,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 {
                     listeDeParcellesChoisieBindingSource.Add((Produit_parcelle)pdg.DataBoundItem);
                     // ajouter la surface des parcelles choisies dans une variable pour situer le montant total d'argent
-                    surfaceTotal += ((Produit_parcelle)pdg.DataBoundItem).Surface_plantee_produit_parcelle.Value;
+                    surfaceTotal += ((Produit_parcelle)pdg.DataBoundItem).Surface_plantee_produit_parcelle.GetValueOrDefault();
                 }
                 labelQteTravail.Text = surfaceTotal.ToString();
             }
@@ -197,7 +197,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 }
                 
                 // ajouter la surface des parcelles choisies dans une variable pour situer le montant total d'argent
-                surfaceTotal += ((Produit_parcelle)this.listeDeParcellesChoisieBindingSource[this.listeDeParcellesChoisieBindingSource.Count - 1]).Surface_plantee_produit_parcelle.Value;
+                surfaceTotal += ((Produit_parcelle)this.listeDeParcellesChoisieBindingSource[this.listeDeParcellesChoisieBindingSource.Count - 1]).Surface_plantee_produit_parcelle.GetValueOrDefault();
                 labelQteTravail.Text = surfaceTotal.ToString();
             }
 
@@ -213,7 +213,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 // This is subtracted before RemoveCurrent because Current moves to another plot
                 // once the row is gone. With an empty list there is no Current to read, and the
                 // total falls back to 0.
-                surfaceTotal -= ((Produit_parcelle)this.listeDeParcellesChoisieBindingSource.Current).Surface_plantee_produit_parcelle.Value;
+                surfaceTotal -= ((Produit_parcelle)this.listeDeParcellesChoisieBindingSource.Current).Surface_plantee_produit_parcelle.GetValueOrDefault();
             }
             catch 
             {
