@@ -103,7 +103,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
             // The five tag values are concatenated in this fixed order into a key, one character
             // per tag when each tag prints as a single digit: intrant-quantity, yield, mechanical,
-            // input, irrigation. Example: mechanical = 1 and all others 0 gives "00010", which
+            // input, irrigation. Example: input = 1 and all others 0 gives "00010", which
             // shows labour and traction. Reordering the operands changes every key below.
             switch (typeTacheChoisie.Tag_qte_travail_is_qte_intrant.ToString() + typeTacheChoisie.Tag_rdt_acc_type_travail.ToString() + typeTacheChoisie.Tag_mecanique_type_travail.ToString() + typeTacheChoisie.Tag_intrant_type_travail.ToString() + typeTacheChoisie.Tag_irrigation_type_travail.ToString())
             {
