@@ -588,17 +588,17 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         /// </summary>
         public bool verificationChampsConfigTravaux()
             {
-                if (!VerificationDesFormats.IsEmpty(textBoxLibelleTravail.Text))
+                if (!VerificationDesFormats.IsNotEmpty(textBoxLibelleTravail.Text))
                 {
                     errorProvider1.SetError(textBoxLibelleTravail, "Champs vide");
                     return false;
                 }
-                else if (!VerificationDesFormats.IsEmpty(dropDownListUniteTravail.Text))
+                else if (!VerificationDesFormats.IsNotEmpty(dropDownListUniteTravail.Text))
                 {
                     errorProvider1.SetError(dropDownListUniteTravail, "Champs vide");
                     return false;
                 }
-                else if (!VerificationDesFormats.IsEmpty(dropDownListCibles.Text))
+                else if (!VerificationDesFormats.IsNotEmpty(dropDownListCibles.Text))
                 {
                     errorProvider1.SetError(dropDownListCibles, "Champs vide");
                     return false;

@@ -643,9 +643,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             else
                 errorProvider1.Clear();
 
-            // Here IsEmpty(...) == false is the case treated as empty, so the check fails on an
-            // empty target.
-            if (VerificationDesFormats.IsEmpty(dropDownListCible.Text) == false)
+            // IsNotEmpty(...) == false is the empty case, so the check fails on an empty target.
+            if (VerificationDesFormats.IsNotEmpty(dropDownListCible.Text) == false)
             {
                 errorProvider1.SetError(dropDownListCible, "Champs vide");
                 return false;
@@ -664,7 +663,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 errorProvider1.Clear();
             }
 
-            if (VerificationDesFormats.IsEmpty(textBoxIntituleDelegation.Text) == false)
+            if (VerificationDesFormats.IsNotEmpty(textBoxIntituleDelegation.Text) == false)
             {
                 errorProvider1.SetError(textBoxIntituleDelegation, "Champs vide");
                 return false;
@@ -830,7 +829,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         private void dropDownListCible_TextChanged_1(object sender, EventArgs e)
         {
             RadDropDownList rddl = (RadDropDownList)sender;
-            if (VerificationDesFormats.IsEmpty(rddl.Text) == false)
+            if (VerificationDesFormats.IsNotEmpty(rddl.Text) == false)
             {
                 errorProvider1.SetError(dropDownListCible, "Champs vide");
             }
@@ -855,7 +854,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
         private void textBoxIntituleDelegation_TextChanged(object sender, EventArgs e)
         {
-            if (VerificationDesFormats.IsEmpty(textBoxIntituleDelegation.Text) == false)
+            if (VerificationDesFormats.IsNotEmpty(textBoxIntituleDelegation.Text) == false)
             {
                 errorProvider1.SetError(textBoxIntituleDelegation, "Champs vide");
             }

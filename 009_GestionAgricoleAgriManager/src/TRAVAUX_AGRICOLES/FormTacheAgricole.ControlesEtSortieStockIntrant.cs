@@ -182,8 +182,8 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
         /// </summary>
         public bool verifierChampsFOIntrant()
         {
-            // The error is set when IsEmpty returns false.
-            if (!VerificationDesFormats.IsEmpty(dropDownListIntrants.Text))
+            // The error is set when IsNotEmpty returns false.
+            if (!VerificationDesFormats.IsNotEmpty(dropDownListIntrants.Text))
             {
                 errorProvider.SetError(dropDownListIntrants, "Champs Vide");
 
@@ -194,7 +194,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                 // These two categories skip the usage and DAR checks.
                 if (dropDownListCategoriesIntrant.Text != ("Divers Consommables") && dropDownListCategoriesIntrant.Text != ("Plantations"))
                 {
-                    if (!VerificationDesFormats.IsEmpty(multiColumnComboBoxUsagesIntrantCulture.Text))
+                    if (!VerificationDesFormats.IsNotEmpty(multiColumnComboBoxUsagesIntrantCulture.Text))
                     {
                         errorProvider.SetError(multiColumnComboBoxUsagesIntrantCulture, "Champ vide");
                         return false;
