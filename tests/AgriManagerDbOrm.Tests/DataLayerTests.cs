@@ -1,5 +1,5 @@
 // Round trips of AgriManagerDbOrm's own context through the Data Access stand-in on the local
-// MariaDB (007_AgriManagerDbOrm/sql/setup-db.sh): inserts, identity keys, navigation, queries.
+// MariaDB (AgriManagerDbOrm/sql/setup-db.sh): inserts, identity keys, navigation, queries.
 using System;
 using System.Linq;
 using AgriManagerDbOrm;

@@ -13,7 +13,7 @@ namespace TestsCommon
 {
     public static class Session
     {
-        /// <summary>The administrator account of the seed data (007_AgriManagerDbOrm/sql).</summary>
+        /// <summary>The administrator account of the seed data (AgriManagerDbOrm/sql).</summary>
         public const string AdminLogin = "admin", AdminPassword = "admin";
 
         /// <summary>Types the login and password into FormAuthentificationModule and presses "Se connecter".</summary>
