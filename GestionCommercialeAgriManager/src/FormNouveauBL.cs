@@ -341,10 +341,10 @@ namespace GestionCommercialeAgriManager
 
                         }
                     }
+                    // Reset after the stock has been decremented, so the companion quantity is
+                    // stored as 0 on a validated line; an unvalidated line keeps it for its validation.
+                    ligne.nbr_quantite_lbl = 0;
                 }
-                // Reset after the stock has been decremented, so the companion quantity is stored
-                // as 0 on every saved line, whether or not the note was validated.
-                ligne.nbr_quantite_lbl = 0;
             }
 
             if (checkBoxEtatBL.Checked)
@@ -394,9 +394,9 @@ namespace GestionCommercialeAgriManager
                         // only filled when synchronisation was on while the line was added or
                         // modified.
                         recLigne.CaliberId = (int) l.IdCalibre_condiGest;
-                        // An empty unit sends the quantity as a piece count; any other unit sends
+                        // A line in pieces sends the quantity as a piece count; any other unit sends
                         // it as weight, truncated to a whole number before the float conversion.
-                        if (l.Unite_produit_lbl == "")
+                        if (l.Unite_produit_lbl == "Pièces")
                             recLigne.NbrPieces = ((int)l.Quantite_produit_lbl);
                         else
                             recLigne.Weight = (float)((int)l.Quantite_produit_lbl);

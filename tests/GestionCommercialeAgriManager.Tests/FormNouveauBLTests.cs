@@ -42,13 +42,13 @@ public class FormNouveauBLTests
         }
     }
 
-    /// <summary>An unvalidated note of 20 kg at 2 on a new product, in two units of a new packaging, opened for modification from the notes list.</summary>
-    static BonLivraisonProduction Modifier(FormGestionCommercialeContainer c, string transporteur)
+    /// <summary>An unvalidated note of 20 kg (and the given pieces) at 2 on a new product of 10 pieces, in two units of a new packaging, opened for modification from the notes list.</summary>
+    static BonLivraisonProduction Modifier(FormGestionCommercialeContainer c, string transporteur, double pieces = 0)
     {
-        var produit = VentesTests.Ajout(new LigneStockProduction { Libele_ligne_stock_prodution = Gc.Code(), Quantit_stocke_produit = 100, Nombre_pieces_stockes_produit = 0, Unite_produit_stocke = "kg", Tag_actif = true });
+        var produit = VentesTests.Ajout(new LigneStockProduction { Libele_ligne_stock_prodution = Gc.Code(), Quantit_stocke_produit = 100, Nombre_pieces_stockes_produit = 10, Unite_produit_stocke = "kg", Tag_actif = true });
         var note = new BonLivraisonProduction { Numero_BL = "0", Date_BL = DateTime.Today, Id_client_BL = VentesTests.NouveauClient().Id_client, Tag_etat_Bl = false,
             Transporteur_BL = transporteur, Matricule_camion = "123 TU 4567", Chauffeur_Bl = "Ali" };
-        var ligne = new LigneBonLivraison { Libele_produit_lbl = produit.Libele_ligne_stock_prodution, Quantite_produit_lbl = 20, Unite_produit_lbl = "kg", Prix_vente_unitaire_produit_lbl = 2, Prix_vente_totale_produit_lbl = 40, Brix_lbl = 0, LigneStockProduction = produit };
+        var ligne = new LigneBonLivraison { Libele_produit_lbl = produit.Libele_ligne_stock_prodution, Quantite_produit_lbl = 20, nbr_quantite_lbl = pieces, Unite_produit_lbl = "kg", Prix_vente_unitaire_produit_lbl = 2, Prix_vente_totale_produit_lbl = 40, Brix_lbl = 0, LigneStockProduction = produit };
         ligne.Emballage_ligne_BLs.Add(new Emballage_ligne_BL { Quantite_emballage_LBL = 2, Cout_unitaire_emballage_LBL = 1, Tag_recuperable = false,
             Intrant = VentesTests.Ajout(new Intrant { Nom_intrant = Gc.Code(), Categorie_intrant = "EMBALLAGE", Tag_actif = true, Unite_intrant = "unité" }) });
         note.LigneBonLivraisons.Add(ligne);
@@ -89,6 +89,23 @@ public class FormNouveauBLTests
             Gc.Relire();
             var ligne = U.dbContext.LigneBonLivraisons.Single(l => l.Id_BL == note.Id_bon_livraison);
             Assert.Equal(new double?[] { 25, 50 }, new[] { ligne.Quantite_produit_lbl, ligne.Prix_vente_totale_produit_lbl });
+        }
+    }
+
+    [Fact]
+    public void Note_saved_unvalidated_then_validated_takes_its_pieces_from_stock()
+    {
+        using (var c = Gc.Ouvrir())
+        {
+            var note = Modifier(c, "Transports T", 4);
+            var produit = note.LigneBonLivraisons.Single().LigneStockProduction;
+            Assert.Empty(Session.Messages(() => Gc.Clic(c, "radButtonEnregistrerOngletBL")));
+            VentesTests.Choisir<BonLivraisonProduction>(Session.Field<RadGridView>(Session.Field<FormGestionBonDeLivraison>(c, "formGestionBonLivrason"), "gridViewListeBL"), b => b.Id_bon_livraison == note.Id_bon_livraison);
+            Gc.Clic(c, "RadButtonElementModifierBLOngletBL");
+            Session.Field<RadCheckBox>(Session.Field<FormNouveauBL>(c, "formNouveauBL"), "checkBoxEtatBL").Checked = true;
+            Assert.Empty(Session.Messages(() => Gc.Clic(c, "radButtonEnregistrerOngletBL")));
+            Gc.Relire();
+            Assert.Equal(new double?[] { 80, 6 }, new double?[] { produit.Quantit_stocke_produit, produit.Nombre_pieces_stockes_produit });
         }
     }
 }
