@@ -105,7 +105,7 @@ namespace GestionStockAgriManager.Accueil___Gestion_Stock
                 var fournisseurCRM = new FournisseurCRM
                 {
                     hbg_ref_fournisseur = _fournisseur.Code_comptable_fournisseur,
-                    hbg_raison_sociale = _fournisseur.Code_tva_fournisseur,
+                    hbg_raison_sociale = _fournisseur.Nom_fournisseur,
                     hbg_telephone = _fournisseur.Gsm_fournisseur != null ? _fournisseur.Gsm_fournisseur.Trim() : "",
                     hbg_adresse = _fournisseur.Adresse_fournisseur,
                     hbg_email = _fournisseur.Mail_fournisseur,
