@@ -208,8 +208,8 @@ namespace UnitePesageChargementOlive
 
         private void buttonValiderAjoutPoidsSortie_Click(object sender, EventArgs e)
         {
-            // In location mode the form closes and returns whether or not the check passed, so the
-            // weighing path below never runs here.
+            // In location mode the form closes once the check passes, and stays open for a fix
+            // when it fails; the weighing path below never runs here.
             if(emplacement)
             {
                 if (verifierChampsLotOliveEmplacement())
@@ -232,9 +232,9 @@ namespace UnitePesageChargementOlive
                     lotOliveCourant.Variete_Olive = ((Olive_fournisseur)dropDownListOlives.SelectedItem.DataBoundItem).Variete_olive_fournisseur;
                     ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Add(lotOliveCourant);
                     ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
+                    if (ComPort.IsOpen) ComPort.Close();
+                    Close();
                 }
-                if (ComPort.IsOpen) ComPort.Close();
-                Close();
                 return;
             }
             if (verifierChampsLotOlive())

@@ -216,6 +216,11 @@ public class UnitePesageTests
             Session.Field<RadDropDownList>(form, "dropDownListTypeEntree").Text = "Service Extraction";
             Session.Field<RadSpinEditor>(form, "spinEditorPrixUnitaireFinal").Value = 0.25m;
             Session.Field<RadDropDownList>(form, "dropDownListOlives").SelectedIndex = 0;
+            // An empty palox is refused and the form stays open with the edits for the fix.
+            Session.Field<RadTextBox>(form, "textBoxQuitanceAnlyse").Text = "";
+            Assert.Equal(new[] { "Palox non renseigné !" }, Session.Messages(Session.Field<RadButton>(form, "buttonValiderAjoutPoidsSortie").PerformClick));
+            Assert.True(form.Visible);
+            Session.Field<RadTextBox>(form, "textBoxQuitanceAnlyse").Text = "P12";
             Session.Field<RadButton>(form, "buttonValiderAjoutPoidsSortie").PerformClick();
         }
         lot = Relu(lot);
