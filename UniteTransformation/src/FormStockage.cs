@@ -164,7 +164,7 @@ namespace UniteTransformation
 
 			// Remaining weight is rounded to the whole kilogram, so under 0.5 kg left counts as
 			// finished. Only then are the accumulated additions saved; until then they stay
-			// pending in the shared context.
+			// pending in the shared context, and closing the form first drops them.
 			if (Math.Round(this.quantiteRestante, MidpointRounding.AwayFromZero) == 0d)
 			{
 				ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
@@ -177,6 +177,17 @@ namespace UniteTransformation
 				this.spinEditorQuantiteAStocker.Value = (decimal) this.quantiteRestante;
 				this.futHuileBindingSource.DataSource = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Fut_Huiles;
 			}
+		}
+
+		private void radButton2_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		private void FormStockage_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			// A lot left partly stored keeps no tank, stock or storage change.
+			ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.ClearChanges();
 		}
 
 		protected override void Dispose(bool disposing)
@@ -370,6 +381,7 @@ namespace UniteTransformation
 			this.radButton2.Text = "Annuler";
 			this.radButton2.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.radButton2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.radButton2.Click += this.radButton2_Click;
 			//
 			//(Telerik.WinControls.UI.RadButtonItem)(Telerik.WinControls.UI.RadButtonElement)radButton2.GetChildAt(0))
 			//
@@ -473,6 +485,7 @@ namespace UniteTransformation
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Stockage Fut";
 			this.Load += this.FormStockage_Load;
+			this.FormClosed += this.FormStockage_FormClosed;
 			((System.ComponentModel.ISupportInitialize) this.gridViewListeFuts.MasterTemplate).EndInit();
 			((System.ComponentModel.ISupportInitialize) this.gridViewListeFuts).EndInit();
 			((System.ComponentModel.ISupportInitialize) this.futHuileBindingSource).EndInit();

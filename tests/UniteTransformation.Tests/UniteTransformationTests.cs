@@ -125,6 +125,31 @@ public class UniteTransformationTests
     }
 
     [Fact]
+    public void Storage_cancelled_after_part_of_the_lot_is_stored_keeps_nothing_for_a_later_save()
+    {
+        Fut_Huile fut = Citerne(100, "A");
+        var ligneCiterne = new LigneStockProduction { Libele_ligne_stock_prodution = "Citerne A" + fut.Id_Fut_Olive, Unite_produit_stocke = "kg", Id_stock_production = fut.Id_Fut_Olive, Quantit_stocke_produit = 100, Prix_unitaire_entree_pmp = 2 };
+        var lot = new Lot_Olive_Huile { Num_Lot = 0, Statu_Huile = "Extrait", Poids_Net_Olive = 5000, Poids_Net_Huile = 1000, Num_Quitance = "Q" };
+        U.dbContext.Add(ligneCiterne);
+        U.dbContext.Add(lot);
+        U.dbContext.SaveChanges();
+        using (var stockage = new UniteTransformation.FormStockage(lot))
+        {
+            stockage.Show();
+            Session.Field<RadSpinEditor>(stockage, "spinEditorQuantiteAStocker").Value = 300;
+            foreach (GridViewRowInfo ligne in Session.Field<RadGridView>(stockage, "gridViewListeFuts").Rows)
+                ligne.IsSelected = ((Fut_Huile)ligne.DataBoundItem).Id_Fut_Olive == fut.Id_Fut_Olive;
+            Session.Field<RadButton>(stockage, "buttonStockerDansFut").PerformClick();
+            Session.Field<RadButton>(stockage, "radButton2").PerformClick();
+        }
+        U.dbContext.SaveChanges();
+        var apres = new AgriManagerDbContext();
+        Assert.Equal(100, apres.Fut_Huiles.Single(f => f.Id_Fut_Olive == fut.Id_Fut_Olive).Poids_Cumule);
+        Assert.Equal(100, apres.LigneStockProductions.Single(l => l.Id_ligne_stock_production == ligneCiterne.Id_ligne_stock_production).Quantit_stocke_produit);
+        Assert.False(apres.StockageLotHuiles.Any(s => s.Id_lot_huile_stockage == lot.Id_Lot_Olive_Huile));
+    }
+
+    [Fact]
     public void Transfer_moves_the_quantity_out_of_the_tank_and_splits_it_between_destination_and_decantation()
     {
         Fut_Huile source = Citerne(1000, "S"), destination = Citerne(0, "D"), decantation = Citerne(0, "K");
