@@ -491,8 +491,8 @@ namespace GestionAgricoleAgriManager
                    }
                }
            }
-           // This method calls no SaveChanges. The deletes and adds stay pending in the shared
-           // dbContext until some later SaveChanges on it commits them.
+           // The deletes and adds are committed together.
+           ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
            FWAIT.Close();
            MessageBox.Show("Opération terminée avec succés !");
        }
@@ -501,7 +501,7 @@ namespace GestionAgricoleAgriManager
            FormWaiting FWAIT = new FormWaiting();
            FWAIT.Show();
            // Every investment charge is deleted and saved at once, before the rebuild. The rebuilt
-           // charges below are only added to the context; this method does not save them.
+           // charges below are saved at the end.
            ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Delete(ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Charge_investissement_produit_parcelles);
            ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
            foreach (var tache in ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Tache_agricoles)
@@ -729,6 +729,7 @@ namespace GestionAgricoleAgriManager
                    }
                }
            }
+           ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.SaveChanges();
            FWAIT.Close();
            MessageBox.Show("Opération terminée avec succés !");
        }

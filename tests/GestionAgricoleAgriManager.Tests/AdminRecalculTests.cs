@@ -88,6 +88,27 @@ public class AdminRecalculTests
     }
 
     [Fact]
+    public void Ressources_et_charges_d_investissement_regenerees_sont_enregistrees()
+    {
+        var db = new AgriManagerDbContext();
+        // The first plot is an investment plot.
+        db.Produit_parcelle_tache_agricoles.Where(p => p.Id_tache_agricole == tache.Id_tache_agricole).OrderBy(p => p.Prorata).First().Tag_produit_parcelle_courant = 1;
+        db.SaveChanges();
+        int jour = tache.Tache_journalieres.Single().Id_tache_journaliere;
+        using (var form = new FormConfigAdminAM())
+        {
+            form.Show();
+            Assert.Equal(new[] { "Opération terminée avec succés !" }, Repondre(DialogResult.OK, () => Clic(form, "buttonRegenererRessourcesTA_Click")));
+            // The worker, the hitch and the tractor.
+            Assert.Equal(3, new AgriManagerDbContext().Ressource_tache_journaliere_agricoles.Count(r => r.Id_tache_journaliere == jour));
+            Assert.Equal(new[] { "Opération terminée avec succés !" }, Repondre(DialogResult.OK, () => Clic(form, "buttonRecalculerChargesInvestissement_Click")));
+        }
+        // The labour's 90 and the traction's 4, a third of each on the investment plot.
+        var charges = new AgriManagerDbContext().Charge_investissement_produit_parcelles.Where(c => c.Id_tache_agricole_charge_Inv == tache.Id_tache_agricole).ToList();
+        Assert.Equal(new[] { 1.333333, 30.0 }, charges.Select(c => Math.Round(c.Cout_charge_invest_PP.Value, 6)).OrderBy(c => c));
+    }
+
+    [Fact]
     public void Cout_de_traction_par_parcelle_cumule_les_jours_valides()
     {
         var db = new AgriManagerDbContext();
