@@ -65,6 +65,27 @@ public class TacheAgricoleTests
         Assert.Equal(new[] { e.Plantations[0].Id_produit_parcelle, e.Plantations[1].Id_produit_parcelle }, tp.Produit_parcelle_tache_planifiees.Select(p => p.Id_produit_parcelle.Value).OrderBy(i => i));
         Assert.Equal(6, tp.Intrant_tache_planifies.Single(i => i.Id_intrant == e.Intrant.Id_intrant).Quantite_totale_intrant_tache_planifiee);
     }
+
+    [Fact]
+    public void Tache_repetitive_garde_sa_culture_apres_le_retrait_d_une_de_ses_parcelles()
+    {
+        var e = new Exploitation();
+        using (var conteneur = new GestionAgricoleAgriManager.FormGestionAgricoleContainer())
+        {
+            conteneur.Show();
+            Clic(conteneur, "radButtonTachesGardiennage_Click");
+            var form = Champ<FormTacheRepetitive>(conteneur, "formTacheGardiennage");
+            Choisir<Groupe_de_parcelle>(Champ<BindingSource>(form, "groupedeparcelleBindingSource"), g => g.Id_groupe_parcelle == e.Groupe.Id_groupe_parcelle);
+            Clic(form, "buttonAjouterTtLeGroupe_Click");
+            // The first plot taken out again, the second one stays.
+            Champ<BindingSource>(form, "listeDeParcellesChoisieBindingSource").Position = 0;
+            Clic(form, "buttonEnleverParcelle_Click");
+            Assert.Empty(Repondre(DialogResult.OK, () => Clic(conteneur, "buttonElementEnregistrerTacheGardiennage_Click")));
+        }
+        var db = new AgriManagerDbContext();
+        var tp = db.Produit_parcelle_tache_planifiees.Single(p => p.Id_produit_parcelle == e.Plantations[1].Id_produit_parcelle).Tache_planifiee;
+        Assert.Equal(db.Produit_parcelles.Single(p => p.Id_produit_parcelle == e.Plantations[1].Id_produit_parcelle).Variete.Id_culture, tp.Id_culture_tache_planifiee);
+    }
 }
 
 public class TacheAgricoleExecutionTests

@@ -228,9 +228,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             }
             catch { }
 
-            // The culture is cleared after any removal. The next add reloads it from whichever
-            // plot is first in the list at that time.
-            chargerCultureCourante(false);
+            // The culture is cleared once the last plot is removed. The next add reloads it from
+            // whichever plot is first in the list at that time.
+            if (listeDeParcellesChoisieBindingSource.Count == 0)
+                chargerCultureCourante(false);
         }
 
         private void buttonViderListeParcelleChoisies_Click(object sender, EventArgs e)
