@@ -34,15 +34,15 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
             {
                 buttonMenuAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
                 buttonMenuSupprimerOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
-                buttonMenuValiderAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
-                buttonMenuAnnulerAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+                buttonMenuValiderAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+                buttonMenuAnnulerAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Visible;
             }
             else
             {
                 buttonMenuAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Visible;
                 buttonMenuSupprimerOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Visible;
-                buttonMenuValiderAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Visible;
-                buttonMenuAnnulerAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+                buttonMenuValiderAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+                buttonMenuAnnulerAjoutOuvrierFOMO.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
             }
          }
 
