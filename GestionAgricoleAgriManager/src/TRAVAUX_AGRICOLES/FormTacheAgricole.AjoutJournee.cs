@@ -287,9 +287,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
         /// <summary>
         /// Builds a day in memory only. Nothing is saved here, the grid is not refreshed and the
-        /// planned day count is unchanged. Unlike the saving version, the date follows the earliest
-        /// day and the coefficient is 1. No allocation rows or irrigation order are created, and
-        /// harvest families get no separate date rule.
+        /// planned day count is unchanged. Unlike the saving version, the coefficient is 1. No
+        /// allocation rows or irrigation order are created, and harvest families get no separate
+        /// date rule.
         /// </summary>
         private void ajouterNouvelleTacheJournaliereSansSauvegarde()
         {
@@ -297,9 +297,9 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
 
             var derniereTache = tacheAgricoleCourante.Tache_journalieres.First();
 
-            // Here the earliest-dated day sets the date, and the same rest-day rule applies to the
-            // day after it.
-            var derniereTache2 = tacheAgricoleCourante.Tache_journalieres.Where<Tache_journaliere>(tache => tache.Date_tache_journaliere == tacheAgricoleCourante.Tache_journalieres.Select(tache1 => tache1.Date_tache_journaliere).Min())
+            // As in the saving version, the latest-dated day sets the date, and the same rest-day
+            // rule applies to the day after it.
+            var derniereTache2 = tacheAgricoleCourante.Tache_journalieres.Where<Tache_journaliere>(tache => tache.Date_tache_journaliere == tacheAgricoleCourante.Tache_journalieres.Select(tache1 => tache1.Date_tache_journaliere).Max())
                 .First();
 
             if (derniereTache2.Date_tache_journaliere.Value.AddDays(1).DayOfWeek == repodDay && jourRepos != null)
