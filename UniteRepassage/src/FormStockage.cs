@@ -79,8 +79,10 @@ namespace UniteRepassage
             LigneStockProduction nouveauLigneStockProd = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.LigneStockProductions.Where(lsp => lsp.Id_stock_production == futSelectionne.Id_Fut_Olive).FirstOrDefault();
 
             // The production stock line updated is the one whose id equals the tank's
-            // Id_Fut_Olive.
-            nouveauLigneStockProd.Quantit_stocke_produit = nouveauLigneStockProd.Quantit_stocke_produit + sh.Poids_stocke;
+            // Id_Fut_Olive. A tank with none yet gets it, at its cumulative weight, from the
+            // commercial module's synchronisation.
+            if (nouveauLigneStockProd != null)
+                nouveauLigneStockProd.Quantit_stocke_produit = nouveauLigneStockProd.Quantit_stocke_produit + sh.Poids_stocke;
 
 
             quantiteStockee = quantiteStockee + (double)spinEditorQuantiteAStocker.Value;

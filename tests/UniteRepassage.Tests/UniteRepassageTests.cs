@@ -113,6 +113,21 @@ public class UniteRepassageTests
     }
 
     [Fact]
+    public void Oil_stored_in_a_tank_with_no_stock_line_yet_is_saved()
+    {
+        var fut = new Fut_Huile { Capacite_Fut = 5000, Poids_Cumule = 0, Statu_chargement = "CT" };
+        U.dbContext.Add(fut);
+        U.dbContext.SaveChanges();
+        using (var stockage = new UniteRepassage.FormStockage(8))
+        {
+            stockage.Show();
+            foreach (GridViewRowInfo ligne in Session.Field<RadGridView>(stockage, "gridViewListeFuts").Rows) ligne.IsSelected = ((Fut_Huile)ligne.DataBoundItem).Id_Fut_Olive == fut.Id_Fut_Olive;
+            Session.Field<RadButton>(stockage, "buttonStockerDansFut").PerformClick();
+        }
+        Assert.Equal(8, new AgriManagerDbContext().Fut_Huiles.Single(f => f.Id_Fut_Olive == fut.Id_Fut_Olive).Poids_Cumule);
+    }
+
+    [Fact]
     public void History_lists_the_operations_of_the_period_and_its_report_shows_them()
     {
         Campagne campagne = Courante();
