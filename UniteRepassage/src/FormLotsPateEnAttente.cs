@@ -45,8 +45,8 @@ namespace UniteRepassage
         {
             
             // This overwrites the shared context with database values and drops any unsaved
-            // changes. The timer calls it every 10 seconds, and each call also sets the weight
-            // editors back to zero.
+            // changes. The timer calls it every 10 seconds while no output weight is entered and
+            // no storage is open, and each call also sets the weight editors back to zero.
             ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Refresh(RefreshMode.OverwriteChangesFromStore);
 
             // This is a prefix match, so any state beginning with "En Attente" is listed. Lots set
@@ -58,7 +58,8 @@ namespace UniteRepassage
 
         private void timerDuree_Tick(object sender, EventArgs e)
         {
-            chargerListeLotsPateAttente();
+            if (totalPoidsSortie == 0)
+                chargerListeLotsPateAttente();
         }
 
         private void buttonRefreshList_Click(object sender, EventArgs e)
@@ -205,7 +206,9 @@ namespace UniteRepassage
                 // The oil weight entered by the operator is passed to the modal storage dialog
                 // once the save is done.
                 FormStockage formStockage = new FormStockage(operationRepasse.Poids_huile_repassage.Value);
+                timerDuree.Stop();
                 formStockage.ShowDialog();
+                timerDuree.Start();
             }
                 
             else
