@@ -27,9 +27,9 @@ public class DonneesSurTravauxTests
         idPpc = new AgriManagerDbContext().Produit_parcelle_campagnes.Single(p => p.Id_produit == e.Plantations[0].Id_produit_parcelle).Id_produit_parcelle_campagne;
     }
 
-    /// <summary>A validated day of a task of that type and label on the first plot (400 done over 2 ha in 8 h),
-    /// with the worker's validated labour order and, for a machine harvest (work type 4), the tractor's 5 h.</summary>
-    Tache_agricole Travail(string type, string libelle, int typeTravail = 1)
+    /// <summary>A validated day of a task of that type and label on the first plot (400 done over 2 ha in 8 h, or over
+    /// the plot's share of them), with the worker's validated labour order and, for a machine harvest (work type 4), the tractor's 5 h.</summary>
+    Tache_agricole Travail(string type, string libelle, int typeTravail = 1, double prorata = 1)
     {
         var db = new AgriManagerDbContext();
         int numero = (int)(DateTime.Now.Ticks % 1000000000);
@@ -40,7 +40,7 @@ public class DonneesSurTravauxTests
             Quantite_cible_tache_agricole = 50, Quantite_travail_planifiee_tache_agricole = 500, Quantite_travail_reel_tache_agricole = 400
         };
         var tj = new Tache_journaliere { Tache_agricole = ta, Numero_tache_agricole = numero, Date_tache_journaliere = jour, Quantite_travail_realisee_TJ = 2, Statu_tache_journaliere = "Validée" };
-        var tjppc = new Tache_journaliere_PPC { Tache_journaliere = tj, Id_PPC = idPpc, Prorata = 1, Quantite_travail_TJPPC = 400, Nombre_heure_travail_TJPPC = 8 };
+        var tjppc = new Tache_journaliere_PPC { Tache_journaliere = tj, Id_PPC = idPpc, Prorata = prorata, Quantite_travail_TJPPC = 400, Nombre_heure_travail_TJPPC = 8 };
         var fomo = new Fiche_ordre_main_oeuvre_TJA { Tache_journaliere = tj, Statu = "Validée" };
         fomo.Ligne_fiche_ordre_main_oeuvres.Add(new Ligne_fiche_ordre_main_oeuvre
         {
@@ -213,6 +213,22 @@ public class DonneesSurTravauxTests
             Choisir(form, "dropDownListParcelles", idPpc);
             Clic(form, "buttonRafraichir_Click");
             Assert.Equal(ta.Numero_tache_agricole, Champ<RadGridView>(form, "gridViewTrvxMemeTypeMemePPC").Rows.Single().Cells["numTA"].Value);
+        });
+    }
+
+    [Fact]
+    public void Rendement_par_hectare_sur_la_part_de_la_parcelle_d_une_journee_repartie()
+    {
+        string type = "Taille " + e.Suffixe;
+        // Half of the day's 2 ha was on this plot, where 400 were done.
+        Travail(type, "Taille " + e.Suffixe, prorata: 0.5);
+        Ouvrir(form =>
+        {
+            Choisir(form, "dropDownListTypesTravaux", type);
+            Choisir(form, "dropDownListParcelles", idPpc);
+            Clic(form, "buttonRafraichir_Click");
+            var ligne = Champ<RadGridView>(form, "gridViewTrvxMemeTypeMemePPC").Rows.Single();
+            Assert.Equal(new object[] { 1.0, 400.0 }, new[] { ligne.Cells["qteHa"].Value, ligne.Cells["qteParHa"].Value });
         });
     }
 

@@ -34,11 +34,11 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                     numTA = (int?)ta.Min(t => t.Tache_journaliere.Numero_tache_agricole),
                     qteTrv = (double?)ta.Sum(t => t.Quantite_travail_TJPPC),
                     nbrHeures = (double?)ta.Sum(t => t.Nombre_heure_travail_TJPPC),
-                    qteHa = (double?)ta.Sum(t => t.Tache_journaliere.Quantite_travail_realisee_TJ),
+                    qteHa = (double?)ta.Sum(t => t.Tache_journaliere.Quantite_travail_realisee_TJ * t.Prorata),
                     qteParHa = (double?)(
 
                     ta.Sum(t => t.Quantite_travail_TJPPC) /
-                    ta.Sum(t => t.Tache_journaliere.Quantite_travail_realisee_TJ)
+                    ta.Sum(t => t.Tache_journaliere.Quantite_travail_realisee_TJ * t.Prorata)
 
                     ) // end of qteParHa
                 }
