@@ -56,4 +56,29 @@ public class ValidationFicheOrdreIntrantTests
         // Nothing of the refused validation is stored: no return for the first input.
         Assert.Empty(new AgriManagerDbContext().Entree_en_stocks.Where(en => en.Id_tache_agricole == ta.Id_tache_agricole).ToList());
     }
+    [Fact]
+    public void Retour_du_surplus_d_un_intrant_devenu_inactif()
+    {
+        var e = new Exploitation();
+        Tache_agricole ta = TacheAgricoleExecutionTests.Preparer(e);
+        int tj = ta.Tache_journalieres.Single().Id_tache_journaliere;
+        U.dbContext = new AgriManagerDbContext();
+        using (var form = new FormTacheAgricole(ta.Id_tache_agricole, tj))
+        {
+            form.Show();
+            Application.DoEvents();
+            Clic(form, "bindingSourceTachesJournalieres_CurrentChanged");
+            // The stock issues 6 L, the order then asks 4 L, and the input is made inactive before validation.
+            form.enregisterNouvelleSortieStock();
+            var fo = Champ<Fiche_ordre_intrant>(form, "ficheOrdreIntrantCourante");
+            var ligne = fo.Ligne_fiche_ordre_intrants.Single();
+            ligne.Id_ligne_sortie_stock = U.dbContext.Sortie_de_stocks.Where(s => s.Id_fiche_ordre_sortie_stock == fo.Id_fiche_ordre_intrant_TJA).ToList().Last().Ligne_sortie_stocks.Single().Id_ligne_sortie_stock;
+            ligne.Quantite_totale_intrant_fo_intrant_TJA = 4;
+            U.dbContext.Intrants.Single(i => i.Id_intrant == e.Intrant.Id_intrant).Tag_actif = false;
+            U.dbContext.SaveChanges();
+            Repondre(DialogResult.Yes, () => Clic(form, "buttonValiderFoIntrant_Click"));
+        }
+        var retour = new AgriManagerDbContext().Entree_en_stocks.Single(en => en.Id_tache_agricole == ta.Id_tache_agricole);
+        Assert.Equal(2, retour.Ligne_entree_stocks.Single(l => l.Id_intrant == e.Intrant.Id_intrant).Qte_intrant_entree);
+    }
 }

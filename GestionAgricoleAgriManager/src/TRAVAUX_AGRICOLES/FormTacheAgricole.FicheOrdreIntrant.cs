@@ -55,10 +55,10 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                                 // below.
                                 List<Ligne_sortie_stock> lsSIS = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_sortie_stocks.Where(s => s.Sortie_de_stock.Id_fiche_ordre_sortie_stock == this.ficheOrdreIntrantCourante.Id_fiche_ordre_intrant_TJA && s.Id_intrant == lfoi.Id_intrant).ToList();
 
-                                // Only active inputs are matched (Tag_actif null or true). art
+                                // The input is matched even when it has since been made inactive. art
                                 // supplies the article and the weighted average price for the
                                 // return line.
-                                Intrant art = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Intrants.Where(i => i.Id_intrant == lfoi.Id_intrant && (i.Tag_actif == null || i.Tag_actif == true)).FirstOrDefault();
+                                Intrant art = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Intrants.Where(i => i.Id_intrant == lfoi.Id_intrant).FirstOrDefault();
                                 // An entry for the same task, the same delivery date and the same
                                 // input counts as an earlier return. When one exists, both
                                 // quantity checks below are skipped for this input. A second
@@ -354,7 +354,7 @@ namespace GestionAgricoleAgriManager.TRAVAUX_AGRICOLES
                         {
                             List<Ligne_sortie_stock> lsSIS = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Ligne_sortie_stocks.Where(s => s.Sortie_de_stock.Id_fiche_ordre_sortie_stock == this.ficheOrdreIntrantCourante.Id_fiche_ordre_intrant_TJA && s.Id_intrant == lfoi.Id_intrant).ToList();
 
-                            Intrant art = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Intrants.Where(i => i.Id_intrant == lfoi.Id_intrant && (i.Tag_actif == null || i.Tag_actif == true)).FirstOrDefault();
+                            Intrant art = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Intrants.Where(i => i.Id_intrant == lfoi.Id_intrant).FirstOrDefault();
                             Entree_en_stock esexist = ClassUtilitairesAgriManager.ClassUtilitairesAgriManager.dbContext.Entree_en_stocks.Where(entr => entr.Id_tache_agricole == this.tacheAgricoleCourante.Id_tache_agricole && entr.Date_livraison == this.tacheJournaliereCourante.Date_tache_journaliere && entr.Ligne_entree_stocks.Any(s => s.Id_intrant == lfoi.Id_intrant)).FirstOrDefault();
                             // Works as in the branch above: the first over-ordered line stops
                             // validation before the final save.
