@@ -240,12 +240,12 @@ namespace GestionCommercialeAgriManager
             blModif.Transporteur_BL = dropDownListTransporteur.Text;
             blModif.Matricule_camion = textBoxMatriculeCamion.Text;
             blModif.Chauffeur_Bl = textBoxChauffeur.Text;
-            // A selected loading is consumed by this note: its Num_Chargement is copied into
+            // A selected loading is consumed by this note: the net weight shown for it is copied into
             // Poids_entree and its status switches to "Livré", so it leaves the "En Attente de
             // Livraison" list on the next load.
             if (cllo != null && dropDownListCalibreQualite.Text != "")
             {
-                blModif.Poids_entree = cllo.Num_Chargement;
+                blModif.Poids_entree = (double)spinEditorPoidsEntree.Value;
                 cllo.Statu_Olive = "Livré";
             }
 

@@ -108,4 +108,20 @@ public class FormNouveauBLTests
             Assert.Equal(new double?[] { 80, 6 }, new double?[] { produit.Quantit_stocke_produit, produit.Nombre_pieces_stockes_produit });
         }
     }
+    [Fact]
+    public void Note_saved_with_a_loading_keeps_its_net_weight_as_entry_weight()
+    {
+        var chargement = VentesTests.Ajout(new Chargement_Olive { Num_Chargement = (int)(DateTime.Now.Ticks % 1000000), Type_entree_lot_olive = "Sortie", Statu_Olive = "En Attente de Livraison", Poids_net = 1234 });
+        using (var c = Gc.Ouvrir())
+        {
+            var note = Modifier(c, "Transports T");
+            var bl = Session.Field<FormNouveauBL>(c, "formNouveauBL");
+            var chargements = Session.Field<RadDropDownList>(bl, "dropDownListCalibreQualite");
+            chargements.SelectedIndex = chargements.Items.ToList().FindIndex(i => Equals(i.Value, chargement.Id_Chargement_Olive));
+            Assert.Equal(1234m, Session.Field<RadSpinEditor>(bl, "spinEditorPoidsEntree").Value);
+            Assert.Empty(Session.Messages(() => Gc.Clic(c, "radButtonEnregistrerOngletBL")));
+            Gc.Relire();
+            Assert.Equal(new object[] { 1234.0, "Livré" }, new object[] { note.Poids_entree, chargement.Statu_Olive });
+        }
+    }
 }
