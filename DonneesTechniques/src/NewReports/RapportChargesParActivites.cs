@@ -92,13 +92,13 @@ namespace GestionAgricoleAgriManager.Accueil___Gestion_Agricole
         private Telerik.Reporting.TextBox textBox22;
 
         /// <summary>
-        /// Static totals shared by every instance of this report in the process, so two reports
+        /// Area in hectares, number of plants and weight in kilograms: static totals shared by every instance of this report in the process, so two reports
         /// rendered at once overwrite each other's values. They keep the last values loaded until
-        /// the next NeedDataSource run and are 0 before the first one.
+        /// the next NeedDataSource run and are -1, meaning not yet set, before the first one.
         /// </summary>
-        public static double nbrHaPpcs;
-        public static double nbrPiedsPpcs;
-         public static double nbrKgPpcs;
+        public static double nbrHaPpcs = -1;
+        public static double nbrPiedsPpcs = -1;
+         public static double nbrKgPpcs = -1;
 
 
         public RapportChargesParActivites()
