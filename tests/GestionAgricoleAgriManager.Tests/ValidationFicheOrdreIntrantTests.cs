@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using AgriManagerDbOrm;
@@ -32,53 +34,54 @@ public class ValidationFicheOrdreIntrantTests
             Unite_intrant_fo_intrant_TJA = "Kg", Quantite_totale_intrant_fo_intrant_TJA = 5, Cout_unitaire_fo_intrant_TJA = 2
         });
         db.SaveChanges();
-        U.dbContext = new AgriManagerDbContext();
-        using (var form = new FormTacheAgricole(ta.Id_tache_agricole, tj))
+        // The stock issues 6 L and 5 kg; the order then asks 4 L (2 L to return) and 8 kg.
+        var messages = Valider(ta, (fo, sortie) =>
         {
-            form.Show();
-            Application.DoEvents();
-            Clic(form, "bindingSourceTachesJournalieres_CurrentChanged");
-            // The stock issues 6 L and 5 kg; the order then asks 4 L (2 L to return) and 8 kg.
-            form.enregisterNouvelleSortieStock();
-            var fo = Champ<Fiche_ordre_intrant>(form, "ficheOrdreIntrantCourante");
-            var sortie = U.dbContext.Sortie_de_stocks.Where(s => s.Id_fiche_ordre_sortie_stock == fo.Id_fiche_ordre_intrant_TJA).ToList().Last();
             foreach (var l in fo.Ligne_fiche_ordre_intrants)
             {
                 l.Id_ligne_sortie_stock = sortie.Ligne_sortie_stocks.First(ls => ls.Id_intrant == l.Id_intrant).Id_ligne_sortie_stock;
                 l.Quantite_totale_intrant_fo_intrant_TJA = l.Id_intrant == engrais.Id_intrant ? 8 : 4;
             }
-            U.dbContext.SaveChanges();
             Assert.Equal(new int?[] { e.Intrant.Id_intrant, engrais.Id_intrant }, fo.Ligne_fiche_ordre_intrants.Select(l => l.Id_intrant));
-            var messages = Repondre(DialogResult.Yes, () => Clic(form, "buttonValiderFoIntrant_Click"));
-            Assert.Single(messages);
-            Assert.StartsWith("Quantité Intrant que vous voulez valider est supérieure", messages[0]);
-        }
+        });
+        Assert.Single(messages);
+        Assert.StartsWith("Quantité Intrant que vous voulez valider est supérieure", messages[0]);
         // Nothing of the refused validation is stored: no return for the first input.
         Assert.Empty(new AgriManagerDbContext().Entree_en_stocks.Where(en => en.Id_tache_agricole == ta.Id_tache_agricole).ToList());
     }
+
     [Fact]
     public void Retour_du_surplus_d_un_intrant_devenu_inactif()
     {
         var e = new Exploitation();
         Tache_agricole ta = TacheAgricoleExecutionTests.Preparer(e);
-        int tj = ta.Tache_journalieres.Single().Id_tache_journaliere;
+        // The stock issues 6 L, the order then asks 4 L, and the input is made inactive before validation.
+        Valider(ta, (fo, sortie) =>
+        {
+            var ligne = fo.Ligne_fiche_ordre_intrants.Single();
+            ligne.Id_ligne_sortie_stock = sortie.Ligne_sortie_stocks.Single().Id_ligne_sortie_stock;
+            ligne.Quantite_totale_intrant_fo_intrant_TJA = 4;
+            U.dbContext.Intrants.Single(i => i.Id_intrant == e.Intrant.Id_intrant).Tag_actif = false;
+        });
+        var retour = new AgriManagerDbContext().Entree_en_stocks.Single(en => en.Id_tache_agricole == ta.Id_tache_agricole);
+        Assert.Equal(2, retour.Ligne_entree_stocks.Single(l => l.Id_intrant == e.Intrant.Id_intrant).Qte_intrant_entree);
+    }
+
+    /// <summary>Opens the prepared task's day, has the stock issue its input order, lets the test set the order's lines
+    /// against that issue, then validates the order, answering Yes; returns the messages shown.</summary>
+    static List<string> Valider(Tache_agricole ta, Action<Fiche_ordre_intrant, Sortie_de_stock> regler)
+    {
         U.dbContext = new AgriManagerDbContext();
-        using (var form = new FormTacheAgricole(ta.Id_tache_agricole, tj))
+        using (var form = new FormTacheAgricole(ta.Id_tache_agricole, ta.Tache_journalieres.Single().Id_tache_journaliere))
         {
             form.Show();
             Application.DoEvents();
             Clic(form, "bindingSourceTachesJournalieres_CurrentChanged");
-            // The stock issues 6 L, the order then asks 4 L, and the input is made inactive before validation.
             form.enregisterNouvelleSortieStock();
             var fo = Champ<Fiche_ordre_intrant>(form, "ficheOrdreIntrantCourante");
-            var ligne = fo.Ligne_fiche_ordre_intrants.Single();
-            ligne.Id_ligne_sortie_stock = U.dbContext.Sortie_de_stocks.Where(s => s.Id_fiche_ordre_sortie_stock == fo.Id_fiche_ordre_intrant_TJA).ToList().Last().Ligne_sortie_stocks.Single().Id_ligne_sortie_stock;
-            ligne.Quantite_totale_intrant_fo_intrant_TJA = 4;
-            U.dbContext.Intrants.Single(i => i.Id_intrant == e.Intrant.Id_intrant).Tag_actif = false;
+            regler(fo, U.dbContext.Sortie_de_stocks.Where(s => s.Id_fiche_ordre_sortie_stock == fo.Id_fiche_ordre_intrant_TJA).ToList().Last());
             U.dbContext.SaveChanges();
-            Repondre(DialogResult.Yes, () => Clic(form, "buttonValiderFoIntrant_Click"));
+            return Repondre(DialogResult.Yes, () => Clic(form, "buttonValiderFoIntrant_Click"));
         }
-        var retour = new AgriManagerDbContext().Entree_en_stocks.Single(en => en.Id_tache_agricole == ta.Id_tache_agricole);
-        Assert.Equal(2, retour.Ligne_entree_stocks.Single(l => l.Id_intrant == e.Intrant.Id_intrant).Qte_intrant_entree);
     }
 }
